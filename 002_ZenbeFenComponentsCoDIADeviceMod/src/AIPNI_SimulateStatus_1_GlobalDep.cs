@@ -1,0 +1,55 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.DataTypes;
+    using global::CoDIA.Extension.Elements;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Presentation;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Presentation.Controls;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.Elements;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Services;
+    using global::CoDIA.Infrastructure;
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Infrastructure.Logging;
+    using global::CoDIA.Services;
+    using System;
+
+    /// <summary>
+    /// AIPNI_SimulateStatus_1 uses the same lock rule as AIPNI_SimulateEnabled_1 and does not
+    /// depend on the online state.
+    /// </summary>
+    public class AIPNI_SimulateStatus_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            // Attribute arguments:
+            EDDU8DataObject dataObject = DataObject as EDDU8DataObject; // Attribute has datatype U8.
+            // Calculation argument list:
+            EDDBitEnumerated16DataObject AIPNI_ParameterAccess = _arguments[0] as EDDBitEnumerated16DataObject;
+
+            Log.Debug(this, "Parameter: AIPNI_SimulateStatus_1 start WriteProtection Dependency");
+
+            // Calculation logic.
+            calcInfo.CheckArgument(AIPNI_ParameterAccess);
+            // Writable only with neither bit 256 nor bit 512 set. Example: Value 768 locks it, and
+            // Value 1024 unlocks it.
+            if ((AIPNI_ParameterAccess.Value & 256) != 256 && (AIPNI_ParameterAccess.Value & 512) != 512)
+            {
+                // Both branches assign IsDeviceWritable, so the result depends only on the current
+                // bits.
+                dataObject.IsDeviceWritable = true;
+            }
+            else
+            {
+                dataObject.IsDeviceWritable = false;
+            }
+
+            // Set attribute arguments:
+            calcInfo.CheckAttribute(dataObject, ("Handling")); // Attribute is of type Handling.
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Decides whether the device IP address may be written. Only the online state matters here;
+    /// the write-protection bits are not consulted.
+    /// </summary>
+    public class CDIIP_DeviceIPAddress_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDStringASCIIDataObject dataObject = this.DataObject as EDDStringASCIIDataObject;
+            EDDBitEnumerated16DataObject writeProtection = _arguments[0] as EDDBitEnumerated16DataObject;
+
+            if (!calcInfo.IsParameterOnline(dataObject))
+            {
+                (dataObject).IsDeviceWritable = false;
+            }
+            // The result is true exactly when the parameter is online, and false otherwise.
+            if (!calcInfo.IsParameterOnline(dataObject))
+            {
+                (dataObject).IsDeviceWritable = false;
+            }
+            else
+            {
+                (dataObject).IsDeviceWritable = true;
+            }
+            // Runs after IsDeviceWritable has been assigned on both branches.
+            calcInfo.CheckAttribute((IDataObjectBase)(dataObject), "Handling");
+        }
+    }
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Holds no protocol-specific settings.
+/// </summary>
+internal class Configuration_ProtocolSpecific
+{
+}

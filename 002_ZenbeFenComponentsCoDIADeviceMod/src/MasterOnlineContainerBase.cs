@@ -1,0 +1,26 @@
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Interfaces;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.ProtocolSpecific.CDI;
+using System.Windows.Forms;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.BasicDataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Online device-model container. It adds nothing to CDIOnlineDeviceModelBase and only gives
+    /// the model a type of its own.
+    /// </summary>
+    public class MasterOnlineContainerBase : CDIOnlineDeviceModelBase
+    {
+        public MasterOnlineContainerBase()
+            : base()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Resources;
+
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Infrastructure;
+using CoDIA.Infrastructure.Services;
+using CoDIA.Services;
+using CoDIA.Extension.Services;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Extension.BasicDataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+        /// <summary>
+        /// External pressure min/max menu: it holds only one page, referenced by name.
+        /// </summary>
+        class Offline_ExternalPressureMinMax_141820414_62569406_1_MenuItemsList : IEDDMenuItemsListProvider
+        {
+            public MenuListItem[] GetList()
+            {
+                MenuListItem[] returnMenuListItemArray = new MenuListItem[1];
+                // The referenced page name must match a menu defined elsewhere. The string is not
+                // checked here.
+                returnMenuListItemArray[0] = new MenuMenuListItem("Offline_ExternalPressureMinMaxPage_894666861_141820414_1");
+            
+                return returnMenuListItemArray;
+            }
+        }
+}

@@ -1,0 +1,35 @@
+using System.Drawing;
+
+using CoDIA.Infrastructure.Extension.Service;
+using CoDIA.DataTypes.BasicModel;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+using EDDFont = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Provides the contents of one analog input value menu. The list holds only a single submenu,
+    /// referenced by name.
+    /// </summary>
+    internal class Online_AnalogInput_X_Values_1885856510_200418906_4_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        #region IMenuItemsListProvider Members
+
+        /// <summary>
+        /// The trailing digit of the page name tracks the trailing digit of this class name. Keep
+        /// the two aligned when copying.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]{          
+       new MenuMenuListItem("Online_AnalogInput_X_Page_726254074_1885856510_4")
+			
+}; 
+
+          }
+
+        #endregion
+    }
+}

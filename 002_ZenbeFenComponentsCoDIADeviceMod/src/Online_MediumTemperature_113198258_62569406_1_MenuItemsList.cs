@@ -1,0 +1,24 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+    /// <summary>
+    /// Wrapper under the min/max menu whose only entry opens the medium temperature page.
+    /// </summary>
+    internal class Online_MediumTemperature_113198258_62569406_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        #region Методы API
+
+        public MenuListItem[] GetList()
+        {
+            // The target name must exactly match an existing menu definition.
+            MenuListItem[] menuItemsList = new MenuListItem[] {
+                new MenuMenuListItem("Online_MediumTemperaturePage_1377464974_113198258_1")};
+            return menuItemsList;
+        }
+
+        #endregion Методы API
+    }
+}

@@ -1,0 +1,28 @@
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.BasicDataTypes;
+using CoDIA.Infrastructure.Interfaces.Text;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure.Interfaces.Instrumentation;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.Interfaces;
+using CoDIA.Extension.Interfaces.EDDEvaluation;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+/// <summary>
+/// Shows the value and status of the process value record for input 1. This is the sub-menu opened
+/// from the analog input page.
+/// </summary>
+internal class Online_Record_ProcessValue_1337541546_726254074_1_MenuItemsList: IEDDMenuItemsListProvider
+{
+    public MenuListItem[] GetList ()
+    {
+        return new MenuListItem[] {
+new ParameterMenuListItem ("AIPNI_ProcessValueValue_1"),
+new ParameterMenuListItem ("AIPNI_ProcessValueStatus_1") };
+    }
+}
+}

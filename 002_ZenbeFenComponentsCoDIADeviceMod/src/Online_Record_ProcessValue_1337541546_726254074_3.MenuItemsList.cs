@@ -1,0 +1,27 @@
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.BasicDataTypes;
+using CoDIA.Infrastructure.Interfaces.Text;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure.Interfaces.Instrumentation;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.Interfaces;
+using CoDIA.Extension.Interfaces.EDDEvaluation;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+/// <summary>
+/// Shows the value and status of the process value record for input 3.
+/// </summary>
+internal class Online_Record_ProcessValue_1337541546_726254074_3_MenuItemsList: IEDDMenuItemsListProvider
+{
+    public MenuListItem[] GetList ()
+    {
+        return new MenuListItem[] {
+new ParameterMenuListItem ("AIPNI_ProcessValueValue_3"),
+new ParameterMenuListItem ("AIPNI_ProcessValueStatus_3") };
+    }
+}
+}

@@ -1,0 +1,58 @@
+using System.Drawing;
+using System.Web;
+using CoDIA.BasicDataTypes.Numeric.Integral;
+using CoDIA.BasicDataTypes.Text;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.Commands;
+using CoDIA.Extension.EDDDataTypes.DeviceCharacteristics;
+using CoDIA.Extension.EDDDataTypes.DeviceCharacteristics.ConfigurationSet;
+using CoDIA.Extension.EDDDataTypes.DeviceCharacteristics.VariableElements;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes.Localizable;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.ListItem.UserInterfaceLayout;
+using CoDIA.Extension.EDDDataTypes.Methods;
+using CoDIA.Extension.EDDDataTypes.ValueTypeDescription;
+using CoDIA.Extension.EDDDataTypes.ValueTypeDescription.ValueConstraintDescription;
+using CoDIA.Extension.EDDDataTypes.ValueTypeDescription.ValueRepresentationSection;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Services;
+using CoDIA.Services.MethodContext;
+using CoDIA.Services.PowerUpDiagnostics.ModelDefinitions;
+using CoDIA.Services.Trace;
+using CoDIA.Services.Xml;
+using System.Runtime.CompilerServices;
+using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    ///    Provides the MenuListItems of the EDD Menu CoDIA.Extension.EDDDataTypes.DeviceCharacteristics.VariableElements.Menu.Menu.SimulationExpertPage3
+    /// </summary>
+    class Online_SimulationExpertPage3_641232611_1773115228_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+
+        /// <summary>
+        /// Repeats the layout of SimulationPage3 exactly: the same parameters, column break,
+        /// resource keys and help blocks. The two lists are separate copies, so an edit made to
+        /// only one of them will make the pages show different content. SPV_SimulationEvent_1 has
+        /// no help block here either.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            // Each help string names its parameter through the "Parameters." plus name reference,
+            // and the names must stay in step with the parameter entries above.
+            return  new MenuListItem[]{new ParameterMenuListItem("SPV_SimulationFailsafeMode_1"), 
+                new ParameterMenuListItem("SPV_SimulationEvent_1"), 
+                new ParameterMenuListItem("SPV_SimulateDiagCode_1"), 
+                new ColumnbreakMenuListItem(0), 
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SimulationDeviceAlarm", "b598e20b-1604-8f4c-2f4f-574e7d944927", "Device alarm simulation", "Wizard help text", new object[0]), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[]{"Parameters.SPV_SimulationFailsafeMode_1"}), 
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SimulationDeviceAlarmNew_OH", "a3c89cb3-894a-8912-f226-f05357520411", "Switch the device alarm simulation on or off. \n\nWhile simulation is in progress, a diagnostic message of the Function Check (C) category is displayed.", "Wizard help text", new object[0]), new Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[]{"Parameters.SPV_SimulationFailsafeMode_1"}), 
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Device alarm simulationWizardEmptyLine", "", "\n*    *    *", "Device alarm simulationTest ", new object[0]), new Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[]{"Parameters.SPV_SimulationFailsafeMode_1"}), 
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SimulationDiagnosticEvent", "bfcaea13-07db-06b1-9dc3-574e817f4732", "Diagnostic event simulation", "Wizard help text", new object[0]), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[]{"Parameters.SPV_SimulateDiagCode_1"}), 
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DiagnosticEventSimulation_OH", "32474642-456e-7a18-f945-35365b48c4f9", "Select the diagnostic event to simulate.", "Wizard help text", new object[0]), new Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[]{"Parameters.SPV_SimulateDiagCode_1"}), 
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Diagnostic event simulationWizardEmptyLine", "", "\n*    *    *", "Diagnostic event simulationTest ", new object[0]), new Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[]{"Parameters.SPV_SimulateDiagCode_1"})};
+        }
+    }
+}

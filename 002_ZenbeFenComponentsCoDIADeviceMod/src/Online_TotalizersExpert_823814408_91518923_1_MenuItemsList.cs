@@ -1,0 +1,21 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Expert totalizers menu. It only links to one sub-page, referenced by name.
+    /// </summary>
+    internal class Online_TotalizersExpert_823814408_91518923_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            // The name must exactly match the sub-page menu's identifier.
+            return new MenuListItem[]{ 
+				new MenuMenuListItem("Online_TotalizersExpertPage_1754773556_823814408_1")
+			};
+        }
+
+    }
+}

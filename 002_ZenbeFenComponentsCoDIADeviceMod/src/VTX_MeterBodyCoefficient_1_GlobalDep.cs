@@ -1,0 +1,51 @@
+using CoDIA.Extension.Frameworks.DataObjects.FrameworkEventArgs;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Layout;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Interfaces.Renderer.FFSpecialFunctions;
+using CoDIA.Extension.Interfaces.Services;
+using CoDIA.Extension.Services.DeviceServices;
+using CoDIA.Extension.Interfaces.EDDParser;
+using CoDIA.Extension.Interfaces.EDDDataTypes;
+
+// device attributes
+using CoDIA.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.RTSServices.Framework;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Sets only write protection for this float parameter; its visibility is not set here.
+    /// </summary>
+    public class VTX_MeterBodyCoefficient_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            // determine the dependent object
+            var dataObject = this.DataObject as EDDFloatDataObject;
+            // The only argument, so it must be registered at position 0.
+            var VariableHandling_1 = _arguments[0] as EDDBitEnumerated16DataObject;
+
+            Log.Debug(this, "Parameter: VTX_MeterBodyCoefficient_1 start WriteProtection Dependency");
+
+            calcInfo.CheckArgument(VariableHandling_1);
+
+            // Check if Writable is active
+            if ((VariableHandling_1.Value & 0x100) != 0x100 && (VariableHandling_1.Value & 0x200) != 0x200)
+            {
+                dataObject.IsDeviceWritable = true;
+            }
+            else
+            {
+                dataObject.IsDeviceWritable = false;
+            }
+            // Reports "Handling" after the flag is set.
+            calcInfo.CheckAttribute(dataObject, "Handling");
+
+        }
+    }
+}

@@ -1,0 +1,74 @@
+using System;
+
+using CoDIA.BasicDataTypes;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Services;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DeviceBlocks;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects.Dependencies;
+using CoDIA.Extension.Frameworks.DataObjects.FormattingService;
+using CoDIA.Extension.Frameworks.DataObjects.RawData;
+using CoDIA.Extension.Services.Communication.CommonRequestCommands;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.ClassGenerator.RawData;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	/// <summary>
+	/// Global Dependency for Attribute '' in DataObject ''.
+	/// </summary>
+	public class VTX_MinVortexFrequencyLiquid_1_GlobalDep : AttributeDependency
+	{
+		/// <summary>
+		/// Shows and allows editing of this frequency parameter only for one medium selection, and
+		/// locks it under write protection.
+		/// </summary>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDFloatDataObject Parameter = DataObject as EDDFloatDataObject;
+			EDDEnumerated16DataObject MediumSelector = _arguments[0] as EDDEnumerated16DataObject;
+			EDDBitEnumerated16DataObject WriteProtection = _arguments[1] as EDDBitEnumerated16DataObject;
+
+			Log.Debug(this, "IsVisible Dependency: IsMediumLiquid");
+
+			calcInfo.CheckArgument(MediumSelector);
+
+			// Only medium code 32957 makes the parameter visible; every other code hides it and
+			// keeps it off printouts.
+			if(MediumSelector.Value == 32957) 
+			{
+				Parameter.IsVisible   = true;
+				Parameter.IsPrintable = true;
+			}
+			else
+			{
+				Parameter.IsVisible   = false;
+				Parameter.IsPrintable = false;
+			}
+
+			// Visibility is reported before write access; the two checks are independent of each
+			// other.
+			calcInfo.CheckAttribute(Parameter, "Validity");
+
+			Log.Debug(this, "Parameter: VTX_MinVortexFrequencyLiquid_1 start WriteProtection Dependency");
+
+			calcInfo.CheckArgument(WriteProtection);
+
+			// Bits 256 and 512 both have to be clear for the device to accept writes.
+			if(( WriteProtection.Value & 256 ) !=  256 && ( WriteProtection.Value & 512 ) !=  512)
+			{
+				Parameter.IsDeviceWritable = true;
+			}
+			else
+			{
+				Parameter.IsDeviceWritable = false;
+			}
+
+			calcInfo.CheckAttribute(Parameter, "Handling");
+		}
+	}
+}

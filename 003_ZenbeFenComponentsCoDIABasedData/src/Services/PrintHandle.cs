@@ -1,0 +1,12 @@
+using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services;
+
+namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Services
+{
+    /// <summary>
+    /// Adds nothing to the base handle type; it only gives it a type in this namespace.
+    /// </summary>
+    public class PrintHandle : OneClickPrintService.OneClickPrintHandle
+    {
+        
+    }
+}
