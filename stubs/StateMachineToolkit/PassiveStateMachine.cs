@@ -133,16 +133,7 @@ namespace Sanford.StateMachineToolkit
 
       protected void Initialize(State initialState)
       {
-         List<State> path = new List<State>();
-         for (State s = initialState; s != null; s = s.Superstate)
-         {
-            path.Insert(0, s);
-         }
-         foreach (State s in path)
-         {
-            s.Enter();
-         }
-         _Current = EnterSubstates(initialState);
+         _Current = EnterDownTo(initialState, null);
       }
 
       public void Send(int eventId, params object[] args)
@@ -208,6 +199,12 @@ namespace Sanford.StateMachineToolkit
          }
          RunActions(transition, args);
 
+         _Current = EnterDownTo(target, domain);
+      }
+
+      /// <summary>Enters the states below domain down to target, then target's substates; returns the leaf.</summary>
+      private static State EnterDownTo(State target, State domain)
+      {
          List<State> path = new List<State>();
          for (State s = target; s != domain; s = s.Superstate)
          {
@@ -217,7 +214,7 @@ namespace Sanford.StateMachineToolkit
          {
             s.Enter();
          }
-         _Current = EnterSubstates(target);
+         return EnterSubstates(target);
       }
 
       private static void RunActions(Transition transition, object[] args)
