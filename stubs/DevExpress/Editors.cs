@@ -17,20 +17,20 @@ namespace DevExpress.XtraEditors
    {
    }
 
-   /// <summary>A label whose appearance text options set its alignment.</summary>
+   /// <summary>A label whose appearance text options set its alignment when it is shown.</summary>
    public class LabelControl : Label
    {
       public LabelControl()
       {
          AutoSize = true;
-         Appearance = new AppearanceObject(ApplyTextOptions);
       }
 
-      public AppearanceObject Appearance { get; }
+      public AppearanceObject Appearance { get; } = new AppearanceObject();
 
-      private void ApplyTextOptions()
+      protected override void OnHandleCreated(EventArgs e)
       {
-         if (Appearance == null || !Appearance.Options.UseTextOptions)
+         base.OnHandleCreated(e);
+         if (!Appearance.Options.UseTextOptions)
          {
             return;
          }
