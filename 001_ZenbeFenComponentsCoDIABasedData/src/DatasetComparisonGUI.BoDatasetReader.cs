@@ -1,4 +1,5 @@
 using CoDIA.Infrastructure.AsynchronousExecution;
+using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Services.Application.DataAccess;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
@@ -20,8 +21,30 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI
 
         [CoRoutine]
         [SynchronousExecutionAllowed]
-        public void Sequence_Read(params BoDatasetMemberId[] members)
+        public void Sequence_Read(SequenceContext context, params BoDatasetMemberId[] members)
         {
+            context = context ?? new SequenceContext();
+            context.ContextInformation.SequenceFunction = new SequenceFunction(Sequence_Read_Proxy);
+            CoRoutine.ExecuteSequence(context, new object[] { members });
+        }
+
+        [SequenceImplementationFound(SequenceSynchronizationType.Synchronized)]
+        private void Sequence_Read_Proxy(SequenceContext context)
+        {
+            Sequence_Read_Impl(context, (BoDatasetMemberId[])context.SequenceParameters[0]);
+        }
+
+        /// <summary>
+        /// Expanded coroutine body: position 0 sends the read request, position 1 (or the same
+        /// call, when the answer came at once) hands the values to OnReadCompleted.
+        /// </summary>
+        private void Sequence_Read_Impl(SequenceContext context, BoDatasetMemberId[] members)
+        {
+            if (context.ExecutionPosition < 0) { throw new ExecutionNotStartedException(); }
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            if (context.ExecutionPosition != 1)
+            {
+            if (context.ExecutionPosition > 1) { throw new ExecutionFinishedException(); }
             DbC.RequireParameterNotNull(this, members);
             // Without a handler the response would have nowhere to go, so a read with no
             // subscriber is rejected up front.
@@ -35,19 +58,22 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI
                 references[i] = new DataReference(new CoDIA.BasicDataTypes.DataObjectReferenceValue(BoDatasetNames.FromMemberId(members[i])), (int)members[i]);
             }
 
-            _Server.ReadDataObjectsRequest(__coRoutineCaller__.RequestIdentifier, references);
+            _Server.ReadDataObjectsRequest(context.RequestIdentifier, references);
             // Execution leaves here and resumes when the server response arrives.
-            __yield__();
+            context.Yield();
+            if (context.WaitForResponse(1)) { return; }
+            context.BreakAfterYield = true;
+            }
 
-            if (!__executionResult__.IsSuccessful())
+            if (!context.ExecutionResult.IsSuccessful())
             {
                 // On failure the handler gets null arrays, so handlers must check the result
                 // before touching members or values.
-                OnReadCompleted(this, __executionResult__, null, null);
+                OnReadCompleted(this, context.ExecutionResult, null, null);
             }
             else
             {
-                DataAccessClientData.ReadDataObjectsResponse response = __executionResult__.Result as DataAccessClientData.ReadDataObjectsResponse;
+                DataAccessClientData.ReadDataObjectsResponse response = context.ExecutionResult.Result as DataAccessClientData.ReadDataObjectsResponse;
                 DbC.Require(this, response != null, "Expected DataAccessClientData.ReadDataObjectsResponse");
                 ReadResponseData[] data = response.DataObjects;
                 int dataCount = data.Length;
@@ -63,8 +89,9 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI
                     readValues[i] = data[i].Value;
                 }
 
-                OnReadCompleted(this, __executionResult__, readMembers, readValues);
+                OnReadCompleted(this, context.ExecutionResult, readMembers, readValues);
             }
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         public event BoDatasetReadCompletedHandler OnReadCompleted;

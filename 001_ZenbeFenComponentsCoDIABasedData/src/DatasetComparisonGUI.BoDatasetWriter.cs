@@ -1,5 +1,6 @@
 using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure.AsynchronousExecution;
+using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
@@ -18,8 +19,30 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI
         }
 
         [CoRoutine]
-        public void Sequence_Write(BoDatasetMemberId member, object value)
+        public void Sequence_Write(SequenceContext context, BoDatasetMemberId member, object value)
         {
+            context = context ?? new SequenceContext();
+            context.ContextInformation.SequenceFunction = new SequenceFunction(Sequence_Write_Proxy);
+            CoRoutine.ExecuteSequence(context, member, value);
+        }
+
+        [SequenceImplementationFound(SequenceSynchronizationType.Synchronized)]
+        private void Sequence_Write_Proxy(SequenceContext context)
+        {
+            Sequence_Write_Impl(context, (BoDatasetMemberId)context.SequenceParameters[0], context.SequenceParameters[1]);
+        }
+
+        /// <summary>
+        /// Expanded coroutine body: position 0 sends the write request, position 1 (or the same
+        /// call, when the answer came at once) reports it through OnWritten.
+        /// </summary>
+        private void Sequence_Write_Impl(SequenceContext context, BoDatasetMemberId member, object value)
+        {
+            if (context.ExecutionPosition < 0) { throw new ExecutionNotStartedException(); }
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            if (context.ExecutionPosition != 1)
+            {
+            if (context.ExecutionPosition > 1) { throw new ExecutionFinishedException(); }
             WriteRequestData[] requestData = new WriteRequestData[1];
 
             switch (member)
@@ -44,17 +67,20 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI
                     break;
             }
 
-            _Server.WriteDataObjectsRequest(__coRoutineCaller__.RequestIdentifier, requestData);
+            _Server.WriteDataObjectsRequest(context.RequestIdentifier, requestData);
 
-            // dispatch to server call - sequence _stops_ (immediately returns) at __yield__() statement below and 
+            // dispatch to server call - sequence _stops_ (immediately returns) at Yield() statement below and 
             // continues directly afterwards - when (server) response arrives
 
-            __yield__();
+            context.Yield();
+            if (context.WaitForResponse(1)) { return; }
+            context.BreakAfterYield = true;
+            }
 
             // continue when server response has arrived and coroutine is signaled
-            // Be aware that process flow may break at __yield__()!
+            // Be aware that process flow may break at Yield()!
 
-            if (!__executionResult__.IsSuccessful())
+            if (!context.ExecutionResult.IsSuccessful())
             {
                 Log.Error(this, "Writing failed");
             }
@@ -63,7 +89,8 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI
             // call between the check and the invoke.
             BoDatasetWrittenHandler writtenHandler = OnWritten;
             // OnWritten is raised even when the write failed, so handlers must inspect the result.
-            if (writtenHandler != null) writtenHandler(this, __executionResult__, member, value);
+            if (writtenHandler != null) writtenHandler(this, context.ExecutionResult, member, value);
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         public event BoDatasetWrittenHandler OnWritten;

@@ -72,9 +72,19 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI
 
         [CoRoutine]
         [SynchronousExecutionAllowed]
-        public void Sequence_StartObserveConnectionState()
+        public void Sequence_StartObserveConnectionState(SequenceContext context)
         {
-            if (!_ObserverActive)
+            ExecuteSequence(context, Sequence_StartObserveConnectionState_Impl);
+        }
+
+        /// <summary>
+        /// Expanded coroutine body: position 0 sends the subscribe request, position 1 (or the same
+        /// call, when the answer came at once) keeps the subscription and listens to it.
+        /// </summary>
+        [SequenceImplementationFound(SequenceSynchronizationType.Synchronized)]
+        private void Sequence_StartObserveConnectionState_Impl(SequenceContext context)
+        {
+            if (context.ExecutionPosition == 0 && !_ObserverActive)
             {
                 // Set before the server call, so a failed subscribe still leaves the observer
                 // active and Stop will still send an unsubscribe.
@@ -89,11 +99,16 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI
 						new DataReference(new DataObjectReferenceValue("CommunicationInformation.ConnectionState"), (int) EClientRef.ConnectionState)
 					};
 
-                _BaseSubscriptionServer.SubscribeRequest(__coRoutineCaller__.RequestIdentifier, references);
+                _BaseSubscriptionServer.SubscribeRequest(context.RequestIdentifier, references);
 
-                __yield__();
-                BaseSubscriptionClientData.SubscribeResponse subscribeResponse = BaseSubscriptionClientData.SubscribeResponse.FromResult(__executionResult__);
-                if (__executionResult__.IsSuccessful())
+                context.Yield();
+                if (context.WaitForResponse(1)) { return; }
+                context.BreakAfterYield = true;
+            }
+            if (context.ExecutionPosition == 1)
+            {
+                BaseSubscriptionClientData.SubscribeResponse subscribeResponse = BaseSubscriptionClientData.SubscribeResponse.FromResult(context.ExecutionResult);
+                if (context.ExecutionResult.IsSuccessful())
                 {
                     _subscriptionId = subscribeResponse.SubscriptionId;
                     _BaseSubscriptionClient.Published += new BaseSubscriptionClient.PublishedEventHandler(_BaseSubscriptionClient_Published);
@@ -105,9 +120,19 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI
         }
         
         [CoRoutine]
-        public void Sequence_StopObserveConnectionState()
+        public void Sequence_StopObserveConnectionState(SequenceContext context)
         {
-            if (IsActive)
+            ExecuteSequence(context, Sequence_StopObserveConnectionState_Impl);
+        }
+
+        /// <summary>
+        /// Expanded coroutine body: position 0 sends the unsubscribe request, position 1 (or the
+        /// same call, when the answer came at once) checks it.
+        /// </summary>
+        [SequenceImplementationFound(SequenceSynchronizationType.Synchronized)]
+        private void Sequence_StopObserveConnectionState_Impl(SequenceContext context)
+        {
+            if (context.ExecutionPosition == 0 && IsActive)
             {
                 _ObserverActive = false;
 
@@ -118,15 +143,30 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI
                 }
 
                 // Sent even when subscribing failed, in which case the id is still -1.
-                _BaseSubscriptionServer.UnsubscribeRequest(__coRoutineCaller__.RequestIdentifier, _subscriptionId);
+                _BaseSubscriptionServer.UnsubscribeRequest(context.RequestIdentifier, _subscriptionId);
 
-                __yield__();
-                BaseSubscriptionClientData.UnsubscribeResponse unsubscribeResponse = BaseSubscriptionClientData.UnsubscribeResponse.FromResult(__executionResult__);
+                context.Yield();
+                if (context.WaitForResponse(1)) { return; }
+                context.BreakAfterYield = true;
+            }
+            if (context.ExecutionPosition == 1)
+            {
+                BaseSubscriptionClientData.UnsubscribeResponse unsubscribeResponse = BaseSubscriptionClientData.UnsubscribeResponse.FromResult(context.ExecutionResult);
                 
-                DbC.Assert(this, __executionResult__.IsSuccessful(), "could not successful unsubscribe SubscriptionId: " + this._subscriptionId.ToString());
+                DbC.Assert(this, context.ExecutionResult.IsSuccessful(), "could not successful unsubscribe SubscriptionId: " + this._subscriptionId.ToString());
                 // Reset so a later Start passes its "not already started" assertion.
                 _subscriptionId = -1;
             }
+        }
+
+        /// <summary>
+        /// Starts the sequence function (expanded form) with the given context, or a new one.
+        /// </summary>
+        private static void ExecuteSequence(SequenceContext context, SequenceFunction sequenceFunction)
+        {
+            context = context ?? new SequenceContext();
+            context.ContextInformation.SequenceFunction = sequenceFunction;
+            CoRoutine.ExecuteSequence(context);
         }
 
         internal delegate void ConnectionStateChangeDelegate();

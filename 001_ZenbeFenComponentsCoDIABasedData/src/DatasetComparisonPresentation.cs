@@ -4,14 +4,12 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using CoDIA.Infrastructure.Utils.Enums;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA;
 using ZenbeFen.Frameworks.GenericUI.Presentation;
-using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Messages;
 using ZenbeFen.Frameworks.GenericUI.Logic;
@@ -337,7 +335,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI
 
       // Initialization
       _MainStateMachine.SendAndExecuteSignal (new SignalContainer (0, this,
-                                                                   StateMachineSignals.Signals.Module.MainStateMachine.InitializationCompleted,
+                                                                   StateMachine.StateMachineSignals.Signals.Module.MainStateMachine.InitializationCompleted,
                                                                    new object[] { }));
     }
 

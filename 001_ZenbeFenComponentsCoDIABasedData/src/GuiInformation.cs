@@ -2,11 +2,9 @@ using System;
 using System.IO;
 
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
-using CoDIA.Frameworks.DeviceApplicationModules.DataObjectParserShell.GuiPresentationLayer.WindowsFormsPresentation;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Infrastructure;
 
-using ZenbeFen.Frameworks.GenericUI.Logic.SanfordStatemachine.SamplingBased;
 using ZenbeFen.Frameworks.GenericUI.Presentation;
 
 using ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.ModuleInformation;

@@ -9,22 +9,15 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.UserInterface
    using CoDIA.Services.AbstractService;
    using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
    using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-   using CoDIA.Services.Implementation.Servers.Application.DataAccess.BaseSubscriptionService;
    using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
-   using CoDIA.Services.Implementation.Servers.Application.DataAccess.DataAccessService;
    using CoDIA.Services.Application.DataAccess.DataAccessService;
    using ZenbeFen.Components.CoDIABased.DatasetComparison.Service;
-   using CoDIA.Services.Implementation.Servers.Application.UserInteraction.MessagingService;
    using CoDIA.Services.Application.UserInteraction.MessagingService;
    using ZenbeFen.Frameworks.GenericUI.Presentation.Messages;
    using ZenbeFen.Frameworks.GenericUI.Logic.Messages;
    using CoDIA.BasicDataTypes;
    using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
-   using CoDIA.Services.Implementation.Servers.Application.UserInteraction.FunctionExecutionService;
    using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
-   using CoDIA.Services.Implementation.Servers.Application.DataAccess.EddRepositoryService;
-   using CoDIA.Services.Application.DataAccess.EddRepositoryService;
-   using CoDIA.Infrastructure.DataStructures;
 
    /// <summary>
    /// These attributes declare the service ports this control needs. "BoDatasetPort" is the only

@@ -6,15 +6,12 @@ using CoDIA.Extension.DataTypes;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.DesignByContract;
-using CoDIA.Infrastructure.Utils.Threading;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using CoDIA.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService;
 using ZenbeFen.Frameworks.GenericUI.DtmDataTypes;
 
 using ZenbeFen.Components.CoDIABased.DatasetComparison.Service;
-using ZenbeFen.Components.CoDIABased.DatasetComparison.Service.InputParameter;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.Service.ComparisonTree;
-using ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.Presentation.ComparisonDxPanel.PageComparison;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.UserInterface;
 
 namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine.MainStateMachine
