@@ -2,7 +2,9 @@
 // execution, messaging, timer) and the clients that turn responses into sequence results.
 // A client forwards each response to the sequence that sent the request
 // (CoRoutine.ContinueSequence with a typed response, an AsyncResult) and raises an event for
-// each notification. The XClientData classes hold the typed responses.
+// each notification. The XClientData classes (static classes) hold the typed responses.
+// A provider port hands out its servers through methods GetService(<client interface>) that
+// ModuleHost calls when it wires a RequiredService to that port.
 namespace CoDIA.Services.AbstractService
 {
     /// <summary>The side of a service that a module hands to the provider to receive responses.</summary>
