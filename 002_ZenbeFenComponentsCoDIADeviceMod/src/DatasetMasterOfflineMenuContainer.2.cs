@@ -3,12 +3,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     
     public partial class DatasetMasterOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineDeviceModelBase {
         
-        /// <summary>
-        /// Shared second argument for every UserLevelValidityAttribute below, so all user-level
-        /// checks in this container read the same setting. Changing this field changes the
-        /// visibility rule of every menu that carries a user level.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Each *_Attrs method builds a fresh array on every call, so callers never share attribute

@@ -22,12 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
  #region fields (static)
 
-/// <summary>
-/// Every UserLevelValidityAttribute in this region reads the user level from this string. Nothing
-/// in the lines here assigns it, so it must be filled in before any of these attribute arrays are
-/// built. Otherwise each page is checked against whatever value the field holds at that moment.
-/// </summary>
-static readonly string _String_Parameters_LocalUserLevel;
 
 #endregion
 

@@ -9,13 +9,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     public partial class DatasetMasterOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineDeviceModelBase {
         
         /// <summary>
-        /// Every page except the extended order code record passes this field as the second
-        /// argument to UserLevelValidityAttribute, so changing it affects the user-level check on
-        /// all those pages at once. It is static readonly, so it can be assigned only in a static
-        /// initializer or static constructor of this partial class.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Builds the decorator set for one menu page. Every factory here returns a new array on
         /// each call, so a caller that changes the result does not affect later calls.
         /// </summary>

@@ -28,11 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOfflineMenuContainer : CDIOfflineDeviceModelBase
     {
     
-      /// <summary>
-      /// Shared by every local menu below as the second argument of its user-level check, next to
-      /// level 1. Changing it changes the check for all four of those menus.
-      /// </summary>
-      private static readonly string _String_Parameters_LocalUserLevel;
 
 #region "Parameters"
 

@@ -147,12 +147,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
-        /// <summary>
-        /// Declared readonly and never assigned in this file, so any value must be set in a static
-        /// constructor or initializer elsewhere in this partial class. Without one it stays null
-        /// and the user-level rule receives null.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Decorators for the plugin menu entry that saves health verification results as a

@@ -10,12 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #region Local types
 
         /// <summary>
-        /// Every menu below that has a user-level rule passes this same string as the second
-        /// argument of UserLevelValidityAttribute. Changing it here changes all of them at once, so
-        /// give a single menu its own value instead of editing this one.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = "0xb689a546";
-        /// <summary>
         /// Builds the attributes for the "External compensation" subgroup. Each call returns a new
         /// array, so callers never share or change one another's attribute instances. All methods
         /// below return the same kinds of attributes in the same order: menu constraint, style,

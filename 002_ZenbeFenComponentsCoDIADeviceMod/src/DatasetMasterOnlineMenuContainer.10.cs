@@ -41,7 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
 	{
 		// Static-cached-Attributes
-		private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Builds the attributes for the third analog output value table. The label here is the

@@ -37,14 +37,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
     {
         /// <summary>
-        /// This field is passed as the second argument of every UserLevelValidityAttribute in this
-        /// class. All gated pages therefore compare their level against the same parameter
-        /// reference. Its name follows the "Parameters.&lt;name&gt;" form used in the dependency
-        /// string below. It is static readonly, so it is fixed once per type, and changing it
-        /// affects every page at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Every attribute factory below follows the same order: constraint, style, access, item
         /// list, label and optional user level. The constraint is built inside a one-element array
         /// and taken out with [0]. The effect is the same as adding the attribute directly, so a

@@ -22,14 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
     {
         /// <summary>
-        /// Every page in this file passes this field as the second argument of its
-        /// UserLevelValidityAttribute, so all page levels are read against the same user-level
-        /// source. The field is static and readonly, so it can only be assigned in a static
-        /// initializer or the static constructor of this class. Renaming or repointing it changes
-        /// the level check for every page at once.
-        /// </summary>
-        private static readonly String _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Each *_Attrs method builds a new array on every call, so callers never share or mutate
         /// one another's attribute instances. The same order is used throughout: constraint, style,
         /// access, value list, label, then user level. This main electronic module page requires

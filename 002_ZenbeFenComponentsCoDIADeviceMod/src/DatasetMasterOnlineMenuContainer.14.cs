@@ -11,11 +11,6 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     {
         #region constants
 
-        /// <summary>
-        /// Never assigned in the code here, so the user level check receives whatever value it
-        /// holds at runtime.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         #endregion constants
 

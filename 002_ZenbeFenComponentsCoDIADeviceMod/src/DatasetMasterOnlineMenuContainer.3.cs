@@ -10,12 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineDeviceModelBase
     {
         /// <summary>
-        /// Every page's UserLevelValidityAttribute receives this as the name of the parameter that
-        /// holds the active user level. Because it is shared by all pages, changing it changes the
-        /// level source for all of them at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Each *_Attrs method builds a new decorator array on every call, so callers never share
         /// one instance. Every page carries the same core set of attributes: a menu constraint, a
         /// layout style, read access, its items list type, a label and a user level. A page whose

@@ -42,11 +42,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
 	{
-        /// <summary>
-        /// This holds the user-level parameter that every UserLevelValidityAttribute in this file
-        /// is checked against. The number passed with it is the level each page requires.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Each Attrs method builds a new array on every call, so callers never share one attribute

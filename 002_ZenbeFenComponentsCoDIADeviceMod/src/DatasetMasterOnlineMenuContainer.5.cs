@@ -18,12 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer:  CDIOnlineDeviceModelBase
     {
         /// <summary>
-        /// This is the second argument of every UserLevelValidityAttribute in this class. All menu
-        /// entries that check a user level read the same value from it. It is static readonly, so
-        /// it can only be set in a static initializer or a static constructor of this type.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Each method of this form returns the decorator set for one menu entry. The array holds
         /// the menu constraint, style, access, item list type, label and, where present, the user
         /// level rule.

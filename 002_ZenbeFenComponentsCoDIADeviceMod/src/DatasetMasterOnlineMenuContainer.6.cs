@@ -11,12 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
     {
-        /// <summary>
-        /// Every menu below passes this field with its required level to
-        /// UserLevelValidityAttribute, so all of them check against the same parameter. The levels
-        /// used here are 1, 2 and 3.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Builds the attribute set for the Totalizer menu. It is a list-style menu with a fixed

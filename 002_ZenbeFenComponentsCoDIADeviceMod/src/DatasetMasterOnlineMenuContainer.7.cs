@@ -12,13 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
 	{
-		/// <summary>
-		/// Every menu below except the extended order code record passes this field as the second
-		/// argument of its UserLevelValidityAttribute. Every user-level check in this container
-		/// therefore refers to the same member, so renaming or re-pointing it changes access for
-		/// all of those menus together.
-		/// </summary>
-		static readonly string _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 		/// Each method returns a newly allocated attribute array on every call, so callers never

@@ -11,11 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
     {
-        /// <summary>
-        /// Shared by every UserLevelValidityAttribute in this class as its second argument, so
-        /// changing it changes the visibility check of every menu at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         #region -- DiagnosticListExpert_1392826523 --
         /// <summary>
         /// Each call builds a fresh attribute array, so callers never share or mutate one instance.

@@ -22,12 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineDeviceModelBase
     {
-        /// <summary>
-        /// The user-level parameter name is read once from the resource class and shared by every
-        /// UserLevelValidityAttribute below, so all menus check the same parameter. Renaming the
-        /// resource entry changes it for every menu at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = global::ZenbeFen.Components.CoDIA.DeviceModel.DeviceModelResources.String_Parameters_LocalUserLevel;
         
         #region MenuMember: Parameters.ProcessParameters.1721572901.1.1
         

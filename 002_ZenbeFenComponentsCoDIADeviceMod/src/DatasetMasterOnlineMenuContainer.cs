@@ -13,7 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetMasterOnlineMenuContainer: 
 		CDIOnlineDeviceModelBase
 	{
-		private static readonly string _String_Parameters_LocalUserLevel;
 		private static Framework.DataObjectDecoratorAttributeBase[] FMCS_Ok_DiagnosticImage_Attrs()
 		{
 			// Ok image: constant path and no DependencyAttribute, so it never changes with the

@@ -26,29 +26,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public EDDI32DataObject LocalUserLevel;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
-        public EDDEnumerated16DataObject SU_Velocity_1;
         
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
-        public EDDEnumerated16DataObject SU_Pressure_1;
         
         public EDDEnumerated16DataObject SU_SpecificHeatCapacity_1;
         
-        public EDDEnumerated16DataObject VTX_MediumSelector_1;
         
-        public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
         
         public EDDEnumerated16DataObject VTX_ExternalInputSelector_1;
         
-        public EDDBitEnumerated32DataObject VTX_GasMixture_1;
         
-        public EDDEnumerated16DataObject VTX_DensityCalcSelector_1;
         
-        public EDDEnumerated16DataObject VTX_FluidSelectorLiquid_1;
         
         public EDDEnumerated16DataObject VTX_EnthalpyType_1;
         

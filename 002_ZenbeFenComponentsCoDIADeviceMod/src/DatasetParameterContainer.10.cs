@@ -31,11 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		public EDDU8DataObject CDIIP_WebserverAccess_1;
 		/// <summary>
-		/// Every writable network and web server object below lists this one as a dependency, so
-		/// changing it re-runs their dependency classes.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
 		/// Only the web server language depends on this field, where it feeds the language list
 		/// that is built at runtime.
 		/// </summary>

@@ -28,25 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// the compiler will not report it.
         /// </summary>
         public EDDFloatDataObject FLOW_SimulationValue_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// Every hidden entry in this file lists STD_SWOptionActiveOverview_1 as a dependency. This
-        /// field therefore affects the most parameters.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         public EDDEnumerated16DataObject SU_CorrVolumeFlow_1;
-        public EDDEnumerated16DataObject SU_MassFlow_1;
-        /// <summary>
-        /// SU_Pressure_1 is referenced only by the calculated saturated steam pressure entry.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Pressure_1;
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
-        /// <summary>
-        /// VTX_MediumSelector_1 is listed as a dependency of steam pressure, steam quality, total
-        /// mass flow and the related status entries. Changing it re-evaluates all of them.
-        /// </summary>
-        public EDDEnumerated16DataObject VTX_MediumSelector_1;
-        public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
         #endregion
 
         #region Dataset Attributes

@@ -66,50 +66,23 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     
     public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
     
-    /// <summary>
-    /// Gates writable parameters such as flow damping and pressure shock suppression through their
-    /// dependencies.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
     
-    /// <summary>
-    /// Feeds the visibility and enum dependencies of several flow parameters.
-    /// </summary>
-    public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
     
-    /// <summary>
-    /// Drives the unit of the reference and DSC temperatures.
-    /// </summary>
-    public EDDEnumerated16DataObject SU_Temperature_1;
     
     /// <summary>
     /// Drives the unit of the condensate mass flow.
     /// </summary>
     public EDDEnumerated16DataObject SU_MassFlow_1;
     
-    /// <summary>
-    /// Drives the unit of the actual pressure.
-    /// </summary>
-    public EDDEnumerated16DataObject SU_Pressure_1;
     
     /// <summary>
     /// Drives the unit of the heat flow difference.
     /// </summary>
     public EDDEnumerated16DataObject SU_EnergyFlow_1;
     
-    public EDDEnumerated16DataObject VTX_MediumSelector_1;
     
-    public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
     
-    /// <summary>
-    /// Dependency source for the pressure-cell verification result.
-    /// </summary>
-    public EDDEnumerated16DataObject VTX_PackagePSensor_1;
     
-    /// <summary>
-    /// Dependency source for the DSC temperature PT2.
-    /// </summary>
-    public EDDEnumerated16DataObject VTX_Package_1;
     
     #endregion
     

@@ -18,23 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetParameterContainer: DataObjectContainerBase
     {
-        /// <summary>
-        /// These fields are the dependency drivers. Each DependencyAttribute below names them by
-        /// string, so renaming a field does not update those strings. The dependency would then
-        /// point at a name that no longer exists, and the compiler cannot catch it.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Pressure_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_VolumeFlow_1;
-        /// <summary>
-        /// This field is referenced only by the pressure-cell result dependency.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_PackagePSensor_1;
-        /// <summary>
-        /// This field is referenced only by the DSC PT2 temperature dependency, together with
-        /// SU_Temperature_1.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_Package_1;
 		/// <summary>
 		/// Each *_Attrs method builds a fresh attribute array on every call, so callers never share
 		/// one instance. The second argument of the CDI attribute differs for every parameter in

@@ -21,14 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
    public partial class DatasetParameterContainer: DataObjectContainerBase
    {
-      /// <summary>
-      /// Enumerated 16-bit settings that other parameters name as dependency sources by their field
-      /// name. The dependency attributes below refer to these names as strings, so renaming a field
-      /// means updating every dependency attribute that lists it.
-      /// </summary>
-      public EDDEnumerated16DataObject SU_Temperature_1;
-      public EDDEnumerated16DataObject VTX_PackagePSensor_1;
-      public EDDEnumerated16DataObject VTX_Package_1;
 
       /// <summary>
       /// Hidden temperature read from device block 158, offset 128, two registers. Its unit is

@@ -36,31 +36,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetParameterContainer : DataObjectContainerBase 
 	{
 		/// <summary>
-		/// Holds the selected temperature unit. The dependency on "SU_Temperature_1" in the
-		/// reference, electronics and DSC temperature attribute sets ties their displayed unit to
-		/// this field, so renaming it breaks those dependencies by string.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
-		/// <summary>
 		/// Pressure unit selector. PressureActual names it by string in its dependency, so the two
 		/// must stay in step.
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Pressure_1;
 		/// <summary>
-		/// Volume flow unit selector. Both FlowVelocityActual and VolumeFlowActual depend on it by
-		/// name, so one unit change affects both values.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_VolumeFlow_1;
-		/// <summary>
 		/// Named only by the pressure cell verification result dependency. That result is also
 		/// marked not visible, so how it is shown rests on the dependency logic.
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_PackagePSensor_1;
-		/// <summary>
-		/// Named, together with the temperature unit, by the DSC PT2 temperature dependency, which
-		/// is also marked not visible.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_Package_1;
 		
 		/// <summary>
 		/// Attribute set for the gap capacity difference. CDI read/write address 158/14, class 2,

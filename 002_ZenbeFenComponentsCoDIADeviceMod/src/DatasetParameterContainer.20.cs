@@ -39,22 +39,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
 		#region Data Objects
-		/// <summary>
-		/// This field is named as a string in the dependencies of the temperature parameters:
-		/// pressure cell, DSC PT1, process and pre-amplifier. Keep the field name and those strings
-		/// in step.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
-		/// <summary>
-		/// Only the pressure cell temperature dependency names this field as a string. Renaming it
-		/// needs the same change there.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_PackagePSensor_1;
-		/// <summary>
-		/// The dependencies of the temperature sensor result and the DSC PT1 temperature name this
-		/// field as a string. Keep them matched.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_Package_1;
 		#region HBTR_TemperaturePSensor_4 Attributes
 		/// <summary>
 		/// Every attribute factory in this class follows one pattern: it returns a fresh array on

@@ -17,16 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
 #region Attribute Definitions
 
-        /// <summary>
-        /// These enumerated fields are not shown values themselves. They are the dependency sources
-        /// named by string in the DependencyAttribute entries below. Renaming a field without
-        /// changing those strings breaks the link, because the names are only matched as text.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_Pressure_1;
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
-        public EDDEnumerated16DataObject VTX_PackagePSensor_1;
-        public EDDEnumerated16DataObject VTX_Package_1;
 #endregion
 #region Attribute Getters
 

@@ -14,14 +14,6 @@ using CoDIA.BasicDataTypes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
 	public partial class DatasetParameterContainer : DataObjectContainerBase {
 		/// <summary>
-		/// The names of these three fields also appear as plain strings in the DependencyAttribute
-		/// lists below. Renaming a field here will not produce a compile error, but it breaks every
-		/// dependency that lists the old name, so search for the string too.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDEnumerated16DataObject VTX_PackagePSensor_1;
-		public EDDEnumerated16DataObject VTX_Package_1;
-		/// <summary>
 		/// The unit is dynamic and depends on SU_Temperature_1, unlike the fixed Hz and pF units
 		/// elsewhere. Visibility is also driven by VTX_PackagePSensor_1 through
 		/// HBTR_TemperaturePSensor_5_GlobalDep. Both dependency names must match the field names

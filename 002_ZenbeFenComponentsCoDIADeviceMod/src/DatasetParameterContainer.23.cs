@@ -23,16 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
 		#region DataObject Variables
 
-		/// <summary>
-		/// These field names are referenced as plain strings in the dataObjectNames arguments of
-		/// the DependencyAttribute entries below, so renaming a field also means updating every
-		/// matching string. The compiler will not catch a mismatch.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDEnumerated16DataObject SU_Pressure_1;
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
-		public EDDEnumerated16DataObject VTX_PackagePSensor_1;
-		public EDDEnumerated16DataObject VTX_Package_1;
 
 		#endregion
 

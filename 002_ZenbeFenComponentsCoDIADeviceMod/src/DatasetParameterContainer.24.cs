@@ -325,19 +325,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel{
             };
         }
 
-        /// <summary>
-        /// The dependency attributes name these fields by string, so renaming one breaks that link
-        /// without any compile error.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject VTX_PackagePSensor_1;
-        public EDDEnumerated16DataObject VTX_Package_1;
-        /// <summary>
-        /// The enumerated attributes read these static lists when the attribute arrays are built.
-        /// They must therefore be assigned before any of the _Attrs methods run, or the attributes
-        /// receive null.
-        /// </summary>
-        public static EnumItemsList verificationmode_enum16_list;
-        public static EnumItemsList verificationresult_enum16_list;
     }
 }

@@ -14,16 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// These unit and package selection fields are the targets named by string in the
-        /// DependencyAttribute entries below. Renaming any of them silently breaks the dependencies
-        /// that name it.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_Pressure_1;
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
-        public EDDEnumerated16DataObject VTX_PackagePSensor_1;
-        public EDDEnumerated16DataObject VTX_Package_1;
 
         /// <summary>
         /// Attribute set for the gap capacity difference reading. The unit is fixed to pF, so no

@@ -14,18 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The field names here are the strings listed in the DependencyAttribute entries below. A
-        /// rename must update those strings too, or the dependency classes will no longer be tied
-        /// to these fields.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject VTX_PackagePSensor_1;
-        /// <summary>
-        /// VTX_Package_1 drives both the PT sensor result and the DSC temperature PT1.
-        /// VTX_PackagePSensor_1 drives only the pressure cell temperature.
-        /// </summary>
-        public EDDEnumerated16DataObject VTX_Package_1;
         
         /// <summary>
         /// The unit and the float default are dynamic rather than constant. Together with the

@@ -27,17 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 
-		/// <summary>
-		/// The dependency classes name this field by the string "SU_Temperature_1", so renaming it
-		/// breaks those links without a compile error.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
-		/// <summary>
-		/// Referred to by name from the process pressure dependency, so keep the field name and
-		/// that string in step.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Pressure_1;
 
 		/// <summary>
 		/// Both flow values, velocity and volume flow, name this field as their dependency source.
@@ -45,17 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
-		/// <summary>
-		/// Only the pressure cell result names this field, so it drives the only dependency a
-		/// verification result has.
-		/// </summary>
-		public EDDEnumerated16DataObject VTX_PackagePSensor_1;
 
-		/// <summary>
-		/// Paired with "SU_Temperature_1" in the DSC PT2 dependency, so both fields must exist
-		/// under these exact names.
-		/// </summary>
-		public EDDEnumerated16DataObject VTX_Package_1;
 
 		/// <summary>
 		/// Every builder here returns a new array on each call, so callers never share attribute

@@ -20,11 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 		
-        /// <summary>
-        /// Referenced by name in the DependencyAttribute lists of several temperature parameters.
-        /// Its value drives their dependency classes and, with them, the dynamic units.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Attribute sets are built by static factory methods, so each call returns a fresh array.
@@ -66,7 +61,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new UserLevelValidityAttribute(1)};
         }
 
-        public EDDEnumerated16DataObject VTX_PackagePSensor_1;
 
         /// <summary>
         /// NotPersistentAttribute keeps this value out of the stored dataset, unlike the other
@@ -88,11 +82,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new UserLevelValidityAttribute(1)};
         }
 
-        /// <summary>
-        /// Referenced by the string "VTX_Package_1" in the PT sensor result and DSC PT1 temperature
-        /// dependencies. Keep the field name and those strings identical.
-        /// </summary>
-        public EDDEnumerated16DataObject VTX_Package_1;
 
         /// <summary>
         /// Every CommunicationConfigCDIReadWriteAttribute in this file passes 158 and 7 and differs

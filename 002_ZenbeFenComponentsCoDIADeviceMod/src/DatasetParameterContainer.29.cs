@@ -36,11 +36,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         
         public EDDEnumerated16DataObject HBT_SelectVerificationResultSet_1;
         
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
         
         private static DataObjectDecoratorAttributeBase[] HBTR_GapCapacityDelta_8_Attrs() {
             return new DataObjectDecoratorAttributeBase[] {

@@ -18,39 +18,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        public EDDStringASCIIDataObject Tag;
         
         public EDDEnumerated16DataObject UpDownloadDatasetParameter;
         
-        public EDDEnumerated16DataObject AIPNI_InternalChannel_1;
         
-        /// <summary>
-        /// This locking state is the dependency that gates editing of the simulation, damping and
-        /// IM Tag parameters.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         public EDDU16DataObject STD_AccessCode_1;
         
         public EDDEnumerated16DataObject STD_UserLevel_1;
         
-        public EDDEnumerated16DataObject SU_Velocity_1;
         
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
-        public EDDEnumerated16DataObject SU_CorrVolumeFlow_1;
         
-        public EDDEnumerated16DataObject SU_MassFlow_1;
         
         public EDDEnumerated16DataObject SU_Density_1;
         
-        public EDDEnumerated16DataObject SU_Pressure_1;
         
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
         
-        public EDDEnumerated16DataObject SU_SpecificVolume_1;
         
-        public EDDEnumerated16DataObject SU_EnergyFlow_1;
         
         /// <summary>
         /// The tag is 1 to 36 characters from printable ASCII and Latin-1, and is checked by

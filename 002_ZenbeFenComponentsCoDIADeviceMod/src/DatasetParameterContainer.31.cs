@@ -21,12 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// its name must stay in step with those dependency lists.
         /// </summary>
         public EDDU8DataObject MDI_ModuleAvailable_4;
-        /// <summary>
-        /// The name, hardware revision and serial number parameters list this field as a second
-        /// dependency next to the availability flag. Renaming it means updating those strings as
-        /// well.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Builds the attributes for the firmware build number of module 3. The parameter is read

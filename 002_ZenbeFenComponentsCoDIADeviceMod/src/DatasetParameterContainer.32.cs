@@ -17,11 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 
 		/// <summary>
-		/// Availability flag for module 4, named as an input to the hardware revision dependency
-		/// below.
-		/// </summary>
-		public EDDU8DataObject MDI_ModuleAvailable_4;
-		/// <summary>
 		/// Each *_Attrs method returns a new array on every call, holding the attributes that
 		/// describe one parameter.
 		/// </summary>
@@ -34,17 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] { new NotPersistentAttribute(), new CommunicationConfigCDIReadWriteAttribute(1, 20, 3), new NotVisibleAttribute(), new ConstantHelpLinkAttribute(""), new ConstantStringDefaultAttribute("- none -"), new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,16}$"), new ConstraintAttribute(typeof(StringRegexValidationMatchRule)), new EDDStringSizeAttribute(16), new DependencyAttribute(typeof(MDI_ModuleHardwareRevision_4_GlobalDep), new string[] { "MDI_ModuleAvailable_4", "STD_LockingState_1" }), new ConstantLabelAttribute("DeviceModelResources", "HardwareVersion", "ed3b366b-6b7b-7d15-dce3-bab6f0f1a4b3", "Hardware version", "no description available"), new ConstantHelpAttribute("DeviceModelResources", "HardwareVersion_Module_TT", "87819079-7f79-6bee-c515-ec5d43580ef4", "Displays the hardware version of the module.", "no description available"), new UserLevelAttribute(3, 4) };
 		}
 
-		/// <summary>
-		/// Locking state. Every DependencyAttribute in this part lists it, so each dependent
-		/// parameter is re-evaluated when it changes.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		/// <summary>
-		/// EnumItemsList used by PHYPNI_UpdateEventMode_1_Attrs for its allowed values and by
-		/// EDDEnumValidationRule for checking them.
-		/// </summary>
-		public  static EnumItemsList updateeventmode_enum8_list;
 		/// <summary>
 		/// Installation date: a free-text string, editable at user levels 1 and 2.
 		/// </summary>
@@ -66,11 +51,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// 16-bit range by U16MinMaxRule.
 			return new DataObjectDecoratorAttributeBase[] { new DeviceReadableWritableAttribute(true, false), new CommunicationConfigCDIReadWriteAttribute(true, 311, 24, 0), new ConstantHelpLinkAttribute("PHYPNI_IMRevisionCounter_1_1.html"), new ConstraintAttribute(typeof(U16MinMaxRule)), new ConstantLabelAttribute("DeviceModelResources", "ConfigurationCounter", "2c2b3e63-6254-1eca-0008-36515af6a693", "Configuration counter", "no description available"), new ConstantHelpAttribute("DeviceModelResources", "StaticRevision_TT", "2d2a3e6a-5945-11f0-dfc1-c7f2e3e05ec0", "Shows the number of changes made to static parameters (e.g. configuration parameters)", "no description available"), new UserLevelValidityAttribute(1) };
 		}
-		/// <summary>
-		/// Dataset name passed to DatasetAffinityAttribute for the update event mode. It is only
-		/// read here, so the value it holds when the attributes are built is the one used.
-		/// </summary>
-		private static readonly string _String_UpDownloadDatasetParameter;
 		/// <summary>
 		/// Update event mode: an 8-bit enumerated parameter with default 0.
 		/// </summary>

@@ -26,12 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// name, so renaming the field means updating those DependencyAttribute arguments too.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PNIO_ArState_1;
-        /// <summary>
-        /// Several editable parameters name "STD_LockingState_1" in their DependencyAttribute
-        /// (device location, target mode, installation date, tag location). The string must stay
-        /// identical to this field name.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 
         #region DataObjectContainerGeneratorTool_221

@@ -26,35 +26,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
 		// Member variables holding all single variables
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject											Tag								        ;
-		/// <summary>
-		/// Field names are referenced as strings by the dependency and refresh attributes below. A
-		/// rename must be mirrored in those strings.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject											AIPNI_InternalChannel_1	                    ;
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject											AIPNI_InputSelector_1	                    ;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject											AIPNI_InternalChannel_2	                    ;
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject											AIPNI_InputSelector_2	                    ;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject											AIPNI_InternalChannel_3	                    ;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject											AIPNI_InternalChannel_4	                    ;
-		/// <summary>
-		/// The locking state is a bit-enumerated value. Most editable parameters list it as a
-		/// dependency, so locking the device affects whether they can be edited.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject										STD_LockingState_1	                    ;
 		/// <summary>
 		/// The SU_* unit selectors each feed the dynamic unit of the simulation and process values
 		/// of instance 2.
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject											SU_Velocity_1	                            ;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject											SU_Temperature_1	                        ;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject											SU_CorrVolumeFlow_1	                        ;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject											SU_MassFlow_1	                            ;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject											SU_Density_1 	                            ;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject											SU_Pressure_1 	                            ;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject											SU_VolumeFlow_1	                            ;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject											SU_SpecificVolume_1	                        ;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject											SU_EnergyFlow_1	                            ;
 		#region Constants for static variables, containers and collections
 
 		// Constants that are not translated

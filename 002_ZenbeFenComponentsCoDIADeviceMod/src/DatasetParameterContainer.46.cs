@@ -29,30 +29,11 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 	#region DataObject-Properties:
 	/// <summary>
-	/// Dependency lists in the attribute builders name these fields by string. A renamed field is
-	/// not caught by the compiler, so every matching string must be renamed with it.
-	/// </summary>
-	public EDDBitEnumerated16DataObject STD_LockingState_1;
-	public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-	public EDDEnumerated16DataObject SU_Temperature_1;
-	public EDDEnumerated16DataObject SU_Density_1;
-	public EDDEnumerated16DataObject SU_Pressure_1;
-	/// <summary>
 	/// Several parameters depend on this selector by name: Mol% Kr, ambient pressure is not among
 	/// them, but fixed density, steam quality, calorific value type and the minimum liquid vortex
 	/// frequency are.
 	/// </summary>
 	public EDDEnumerated16DataObject VTX_MediumSelector_1;
-	public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
-	public EDDEnumerated16DataObject VTX_ExternalInputSelector_1;
-	public EDDEnumerated16DataObject VTX_SteamCalcalculationMode_1;
-	/// <summary>
-	/// This field is a 32-bit bit-enumerated value, not a single enum. Mol% Kr, fixed density and
-	/// calorific value type list it as a dependency.
-	/// </summary>
-	public EDDBitEnumerated32DataObject VTX_GasMixture_1;
-	public EDDEnumerated16DataObject VTX_FluidSelectorLiquid_1;
-	public EDDEnumerated16DataObject VTX_EnthalpyType_1;
 	#endregion
 	
 	#region DataObject-Attribute lists:

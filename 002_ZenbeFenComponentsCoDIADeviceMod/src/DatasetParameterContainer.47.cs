@@ -17,18 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// These fields are the dependency sources named by string in the DependencyAttribute lists
-        /// below. Their field names must stay exactly as they are for those lists to resolve.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject VTX_MediumSelector_1;
-        public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
-        public EDDBitEnumerated32DataObject VTX_GasMixture_1;
-        public EDDEnumerated16DataObject VTX_DensityCalcSelector_1;
-        public EDDEnumerated16DataObject VTX_Package_1;
 
         private static DataObjectDecoratorAttributeBase[] VTX_FixFluidTemperature_1_Attrs() {
             // The range of -200 to 450 and the default of 20 are given in the unit chosen through

@@ -29,40 +29,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         
-        /// <summary>
-        /// Data object "DatasetParameterContainer.STD_LockingState_1".
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        /// <summary>
-        /// Data object "DatasetParameterContainer.STD_SWOptionActiveOverview_1".
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
-        /// <summary>
-        /// Data object "DatasetParameterContainer.SU_Pressure_1".
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Pressure_1;
         
-        /// <summary>
-        /// Data object "DatasetParameterContainer.VTX_MediumSelector_1".
-        /// </summary>
-        public EDDEnumerated16DataObject VTX_MediumSelector_1;
         
         /// <summary>
         /// Data object "DatasetParameterContainer.VTX_FluidSelectorGas_1".
         /// </summary>
         public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
         
-        /// <summary>
-        /// Data object "DatasetParameterContainer.VTX_PackagePSensor_1".
-        /// </summary>
-        public EDDEnumerated16DataObject VTX_PackagePSensor_1;
         
-        /// <summary>
-        /// Data object "DatasetParameterContainer.VTX_GasMixture_1".
-        /// </summary>
-        public EDDBitEnumerated32DataObject VTX_GasMixture_1;
         
         /// <summary>
         /// Data object "DatasetParameterContainer.VTX_DensityCalcSelector_1".

@@ -19,11 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         /// <summary>
-        /// The DependencyAttribute lists below name these fields by string. The compiler does not
-        /// check those strings, so renaming a field means updating every list that names it.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
         /// STD_LockingState_1 is listed by every dependency below except the pressure cell
         /// temperature one. STD_SWOptionActiveOverview_1 appears only on the user-editable
         /// parameters (UserLevelAttribute(1, 2)).
@@ -36,20 +31,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// unit attributes.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Pressure_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DynamicViscosity_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_MediumSelector_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_PackagePSensor_1;
         /// <summary>
         /// Bit-enumerated, so several bits can be set at once. It is listed by the C2H3Cl, Ar and
         /// gas viscosity entries.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject VTX_GasMixture_1;
-        /// <summary>
-        /// Listed by the H2O and Ar mole fraction entries.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_DensityCalcSelector_1;
 
         /// <summary>
         /// Calculated value: hidden, user level 3/4, and without a DatasetAffinityAttribute, unlike

@@ -15,27 +15,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
-        public EDDEnumerated16DataObject SU_Pressure_1;
         
-        public EDDEnumerated16DataObject VTX_MediumSelector_1;
         
-        public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
         
-        public EDDBitEnumerated32DataObject VTX_GasMixture_1;
         
         public EDDFloatDataObject VTX_VortexMinFlowCoeffUsed_1;
         
         public EDDEnumerated16DataObject VTX_EnthalpyCalcSelector_1;
         
-        public EDDEnumerated16DataObject VTX_DensityCalcSelector_1;
         
-        public EDDEnumerated16DataObject VTX_FluidSelectorLiquid_1;
         
         /// <summary>
         /// Attribute set for the reference combustion temperature. It is hidden (NotVisible), but

@@ -63,21 +63,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		#region fields
 		/// <summary>
 		/// Data object
-		/// Device model meta model data id: 18
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
-		/// Data object
-		/// Device model meta model data id: 56
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		/// <summary>
-		/// Data object
-		/// Device model meta model data id: 151
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
-		/// <summary>
-		/// Data object
 		/// Device model meta model data id: 152
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_SpecificVolume_1;
@@ -88,34 +73,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DynamicViscosity_1;
 		/// <summary>
 		/// Data object
-		/// Device model meta model data id: 168
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_MediumSelector_1;
-		/// <summary>
-		/// Data object
-		/// Device model meta model data id: 232
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
-		/// <summary>
-		/// Data object
-		/// Device model meta model data id: 236
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_PackagePSensor_1;
-		/// <summary>
-		/// Data object
 		/// Device model meta model data id: 252
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_SteamCalcalculationMode_1;
-		/// <summary>
-		/// Data object
-		/// Device model meta model data id: 254
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject VTX_GasMixture_1;
-		/// <summary>
-		/// Data object
-		/// Device model meta model data id: 260
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_FluidSelectorLiquid_1;
 		#endregion
 
 		/// <summary>

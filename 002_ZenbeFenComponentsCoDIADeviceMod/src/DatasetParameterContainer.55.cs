@@ -12,23 +12,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Each field name below is repeated as a plain string in the DependencyAttribute and
-		/// RefreshParametersAttribute lists further down. The compiler does not check those
-		/// strings, so renaming a field means updating every list that names it.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
 		public EDDEnumerated16DataObject SU_CalorificValue_1;
-		public EDDEnumerated16DataObject SU_Pressure_1;
-		public EDDEnumerated16DataObject VTX_MediumSelector_1;
-		public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
-		public EDDEnumerated16DataObject VTX_ExternalInputSelector_1;
-		public EDDBitEnumerated32DataObject VTX_GasMixture_1;
 		public EDDFloatDataObject VTX_MinVortexFrequencyGasUsed_1;
 		public EDDFloatDataObject VTX_MinVortexFrequencyLiquidUsed_1;
-		public EDDEnumerated16DataObject VTX_DensityCalcSelector_1;
 
 		
 		#region Methods returning DataObjectDecoratorAttributeBase arrays

@@ -56,19 +56,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
         #region DataObject Fields
-		 /// <summary>
-		 /// These fields are named by string in the DependencyAttribute lists below, so renaming
-		 /// one silently breaks every dependency that spells the old name.
-		 /// </summary>
-		 public EDDBitEnumerated16DataObject STD_LockingState_1;
-		 public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		 public EDDEnumerated16DataObject SU_Temperature_1;
-		 public EDDEnumerated16DataObject SU_Density_1;
-		 public EDDEnumerated16DataObject VTX_MediumSelector_1;
-		 public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
-		 public EDDBitEnumerated32DataObject VTX_GasMixture_1;
-		 public EDDEnumerated16DataObject VTX_Package_1;
-		 public EDDEnumerated16DataObject VTX_FluidSelectorLiquid_1;
         #endregion
         #region DataObject Attributes Methods
         /// <summary>

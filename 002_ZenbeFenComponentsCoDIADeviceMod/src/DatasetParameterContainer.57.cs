@@ -21,8 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public DatasetParameterContainer(AttributesProvider myAttributes) : base(myAttributes) {}
         
-        public EDDI32DataObject LocalUserLevel;
-        public EDDEnumerated16DataObject UpDownloadDatasetParameter;
         
         /// <summary>
         /// The default count of 459 comes with no constraints, so nothing here checks it against

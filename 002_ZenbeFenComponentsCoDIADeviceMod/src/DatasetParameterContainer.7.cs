@@ -287,7 +287,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         }
         #endregion
         #region dataobject fields
-        public EDDStringASCIIDataObject Tag;
         
         public EDDFloatDataObject AOPNI_FailSafeValue_2;
         
@@ -301,19 +300,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         
         public EDDEnumerated16DataObject AOPNI_ProcessValueUnit_2_Local;
         
-        public EDDFloatDataObject AOPNI_FailSafeValue_3;
         
-        public EDDFloatDataObject AOPNI_ProcessValueOutValue_3;
         
         public EDDFloatDataObject AOPNI_ProcessValueValue_3;
         
-        public EDDEnumerated16DataObject AOPNI_ProcessValueUnit_3;
         
-        /// <summary>
-        /// Locking state on which nearly every parameter above depends, so a change here
-        /// re-evaluates them all.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion
     }
 }

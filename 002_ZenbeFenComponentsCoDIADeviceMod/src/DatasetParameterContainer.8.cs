@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDStringASCIIDataObject Tag;
         /// <summary>
         /// This field is named in the unit's refresh list and offline unit dependency, so renaming
         /// it breaks those string references.
@@ -28,7 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// lists.
         /// </summary>
         public EDDFloatDataObject AOPNI_ProcessValueOutValue_3;
-        public EDDFloatDataObject AOPNI_ProcessValueValue_3;
         /// <summary>
         /// Three unit-bearing values list this field as a dependency, and it also drives the local
         /// unit copy.
@@ -39,11 +37,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// rather than by device communication.
         /// </summary>
         public EDDEnumerated16DataObject AOPNI_ProcessValueUnit_3_Local;
-        /// <summary>
-        /// Every editable parameter in this container lists STD_LockingState_1 as a dependency, so
-        /// this field must stay declared and named exactly as the dependency strings spell it.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// The IM tag function string is fixed at 32 characters. The regex accepts 0 to 32

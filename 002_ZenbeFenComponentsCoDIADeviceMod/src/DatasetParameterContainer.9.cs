@@ -52,17 +52,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{		
-	    /// <summary>
-	    /// Tag has no attribute factory here; it stays a plain public field of the container.
-	    /// </summary>
-	    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Tag;
 
 
-		/// <summary>
-		/// Every dependency below names this field as the string "STD_LockingState_1". Renaming the
-		/// field without updating those strings detaches the dependencies from it.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		
 		/// <summary>

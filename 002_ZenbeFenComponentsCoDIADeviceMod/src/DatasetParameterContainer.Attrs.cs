@@ -10,22 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 #pragma warning disable 0649
-        /// <summary>
-        /// Enumerated source parameter that the dependency lists of the temperature parameters
-        /// below name as a string. Renaming this field without updating those strings would leave
-        /// the dependency entries pointing at nothing.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        /// <summary>
-        /// Named only in the dependency list of HBTR_TemperaturePSensor_2, so renaming it touches
-        /// that single string array.
-        /// </summary>
-        public EDDEnumerated16DataObject VTX_PackagePSensor_1;
-        /// <summary>
-        /// Named in the dependency lists of HBTR_VerificationPTSensorResult_2 and
-        /// HBTR_DSCTemperaturePT1_2; both string arrays must follow any rename.
-        /// </summary>
-        public EDDEnumerated16DataObject VTX_Package_1;
 
         #region attributes
 

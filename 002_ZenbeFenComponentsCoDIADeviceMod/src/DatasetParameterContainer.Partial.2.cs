@@ -22,29 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// </summary>
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// These five enumerated objects act only as dependency sources for the attribute sets
-		/// below. Their names appear as strings in DependencyAttribute, so renaming a field without
-		/// updating those strings leaves the dependency pointing at nothing.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		/// <summary>
-		/// SU_Pressure_1 is named as a dependency by HBTR_PressureActual_2 only.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Pressure_1;
-		/// <summary>
-		/// SU_VolumeFlow_1 drives both the flow velocity and the volume flow objects. Changing it
-		/// affects two readings at once.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
-		/// <summary>
-		/// VTX_PackagePSensor_1 is the dependency of the hidden pressure cell verification result.
-		/// </summary>
-		public EDDEnumerated16DataObject VTX_PackagePSensor_1;
-		/// <summary>
-		/// VTX_Package_1 is named only by HBTR_DSCTemperaturePT2_2, together with SU_Temperature_1.
-		/// </summary>
-		public EDDEnumerated16DataObject VTX_Package_1;
 
 		//----------------------------------------------------------------------------------------------------
 		/// <summary>Data object HBTR_GapCapacityDelta_1</summary>

@@ -3,17 +3,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
         
-        /// <summary>
-        /// Named in string form by the DependencyAttribute lists of several temperature readings.
-        /// Renaming this field breaks those links without a compile error.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
         
-        /// <summary>
-        /// Named in string form only by HBTR_TemperaturePSensor_1_Attrs. Renaming this field breaks
-        /// that link without a compile error.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_PackagePSensor_1;
         
         /// <summary>
         /// Named in string form by HBTR_VerificationPTSensorResult_1_Attrs and

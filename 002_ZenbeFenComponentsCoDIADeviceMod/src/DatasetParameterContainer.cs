@@ -12,27 +12,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		/// <summary>
-		/// The union objects hold 32-bit enumerated values. Their allowed values come from
-		/// DeviceStates_ENUM32 or RemedyInformation_ENUM32, depending on which attribute set
-		/// applies.
-		/// </summary>
-		public EDDEnumerated32DataObject  SPV_DiagListItem2Union_1;
-		/// <summary>
 		/// Event categories are 8-bit enumerations. Each one is an input to the diagnosis
 		/// dependency of its list entry.
 		/// </summary>
 		public EDDEnumerated8DataObject  SPV_DiagItem3EventCategory_1;
-		/// <summary>
-		/// The timestamp is kept as an ASCII string. It is the first input named in the diagnosis
-		/// dependency for entry 2.
-		/// </summary>
-		public EDDStringASCIIDataObject  SPV_DiagItem2Timestamp_1;
-		public EDDEnumerated32DataObject  SPV_DiagListItem4Union_1;
-		public EDDEnumerated8DataObject  SPV_DiagItem2EventCategory_1;
-		public EDDStringASCIIDataObject  SPV_DiagItem3Timestamp_1;
-		public EDDEnumerated32DataObject  SPV_DiagListItem3Union_1;
-		public EDDStringASCIIDataObject  SPV_DiagItem4Timestamp_1;
-		public EDDEnumerated8DataObject  SPV_DiagItem4EventCategory_1;
 		/// <summary>
 		/// Attribute sets for the device-state view of list entry 2 when its category is out of
 		/// specification. Each entry has one method pair per category: the plain variant lists

@@ -22,13 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineSessionBase
     {           
         #region Dynamic attribute infrastructure         
-        /// <summary>
-        /// Every UserLevelValidityAttribute below receives this field as its second argument.
-        /// Because it is static readonly, it can only be assigned during static initialization of
-        /// this partial class. Any later change to how it is set therefore reaches all entries at
-        /// once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         #endregion
 
         

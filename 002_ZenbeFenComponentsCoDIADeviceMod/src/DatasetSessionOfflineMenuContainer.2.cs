@@ -13,11 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOfflineMenuContainer : CDIOfflineSessionBase
     {
         /// <summary>
-        /// Shared by every menu in this file as the parameter that each menu's required user level
-        /// is checked against. Changing it moves the access check of all these menus at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Diagnostics overview shown as a grid. It is the first menu here whose item list is
         /// dynamic, so it carries seven attributes instead of six.
         /// </summary>

@@ -10,17 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
   public partial class DatasetSessionOfflineMenuContainer : CDIOfflineSessionBase
   {
-	/// <summary>
-	/// This expression is shared by every UserLevelValidityAttribute in this class, so editing it
-	/// changes the level check of every page at once. The two "1 == 1" terms always hold, so only
-	/// the first term has any effect on the result. It is stored as a single static string so that
-	/// each page reuses one instance and does not build its own.
-	/// </summary>
-	static readonly string _String_Parameters_LocalUserLevel = 
-				  @"O = 1.000000000000000
-            && 1 == 1.000000000000000
-            && 1 == 1.000000000000000
-            ";
 
                   
     /// <summary>

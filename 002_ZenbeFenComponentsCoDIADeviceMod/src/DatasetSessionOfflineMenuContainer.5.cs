@@ -8,12 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     ///</summary>
     public partial class DatasetSessionOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineSessionBase {
 
-        /// <summary>
-        /// User-level parameter reference shared by every UserLevelValidityAttribute in this class.
-        /// Changing it moves the access check for all pages at once. The record entries are the
-        /// exception, because they do not use it.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Data logging page. Its item list is dynamic rather than constant, so the items shown are

@@ -16,11 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
    /// </summary>
    public partial class DatasetSessionOfflineMenuContainer : CDIOfflineSessionBase
    {
-      /// <summary>
-      /// Every user-level attribute except the one on the record table passes this name. Changing
-      /// it moves the visibility check of all those menus together.
-      /// </summary>
-      private static readonly string _String_Parameters_LocalUserLevel;
 
       /// <summary>
       /// This is the first of three totalizer groups whose factories differ only in item-list type,

@@ -9,11 +9,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
     public partial class DatasetSessionOfflineMenuContainer : CDIOfflineSessionBase {
-        /// <summary>
-        /// Built once for the class lifetime from the en-US parameter strings, so every user-level
-        /// check below shares the same label text whatever the session culture is.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = new Presentation_String_Parameters_en_US().LocalUserLevel;
 
         private static DataObjectDecoratorAttributeBase[] Offline_Record_ProcessValueOut_595714182_1713181926_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] {

@@ -8,12 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {        
     public partial class DatasetSessionOfflineMenuContainer : CDIOfflineSessionBase
     {
-        /// <summary>
-        /// The four offline menus (low flow cut off, expert, application and gas composition) pass
-        /// this field to UserLevelValidityAttribute with level 1. Changing it changes the
-        /// user-level check for all four menus together.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Builds the attribute set for the low flow cut off menu. Each call returns a new array,

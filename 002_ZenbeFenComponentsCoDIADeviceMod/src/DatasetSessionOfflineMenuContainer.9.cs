@@ -12,12 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOfflineMenuContainer  : CDIOfflineSessionBase
     { 
-        /// <summary>
-        /// Never assigned in the shown code, so it holds whatever the other parts of this partial
-        /// class set before the attribute factories run; until then UserLevelValidityAttribute
-        /// receives null.
-        /// </summary>
-        private static readonly String _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Each factory builds a fresh array on every call, so callers may keep or change the

@@ -24,11 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// </summary>
 	public partial class DatasetSessionOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineSessionBase
 	{
-		/// <summary>
-		///	As /RosettaSetUp/UserLevels/ApplicationUserLevel is "MUIB/RuntimeFields/CurrentUserLevel"
-		///	this string is created to check this value
-		/// </summary>
-		private static readonly String _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 		////RootPageWithDeviceImage

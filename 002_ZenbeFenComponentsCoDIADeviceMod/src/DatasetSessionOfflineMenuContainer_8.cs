@@ -10,12 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOfflineMenuContainer : CDIOfflineSessionBase
     {
-        /// <summary>
-        /// Every UserLevelValidityAttribute in this part gets this field as its second argument,
-        /// next to the minimum level in the first. Renaming or reassigning it affects every page
-        /// that carries a level check at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Each method builds a new attribute array on every call, so callers never share one

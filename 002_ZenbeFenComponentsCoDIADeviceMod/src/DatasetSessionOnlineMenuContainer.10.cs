@@ -22,13 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase
     {
-        /// <summary>
-        /// Every attribute set in this file that carries a UserLevelValidityAttribute passes this
-        /// same field as its second argument, so all of those menus are checked against one shared
-        /// user-level value. The record menus are the exception because they carry no such
-        /// attribute.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Top-level process parameters page. Pages, sections and records all share one attribute

@@ -9,13 +9,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
     public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase {
-        /// <summary>
-        /// Passed as the second argument to every UserLevelValidityAttribute in this part, so every
-        /// gated menu here checks its required level against the same parameter. No value is
-        /// assigned in this part, so the gating depends on the rest of the class setting it before
-        /// the menus are evaluated.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// This is the third analog output action button. Level 1 is the lowest level required

@@ -14,11 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase
     {
         /// <summary>
-        /// Only read here, as the user-level reference passed to the validity attribute; it is
-        /// static, so every menu instance shares the same value.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Builds the decorator set that defines the print menu entry: a menu constraint, an
         /// embedded plugin style naming the PrintControl assembly and type, a resource label, and a
         /// user-level restriction.

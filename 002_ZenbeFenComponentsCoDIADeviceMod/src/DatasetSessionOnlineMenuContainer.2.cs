@@ -38,13 +38,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
   public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase
   {
-        /// <summary>
-        /// Every menu's UserLevelValidityAttribute is handed this one field. Changing how it is set
-        /// therefore affects the user-level check of every menu in this container at once. It is
-        /// static readonly, so it can be assigned only in a static initializer or static
-        /// constructor of this partial class.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Data logging is one of only two menus here whose item list is dynamic. Its

@@ -28,11 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
 
-        /// <summary>
-        /// Every page in this class passes this one field as the second argument of its user level
-        /// validity attribute. Changing it changes the level check for all of these pages at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// This gas composition page has a constant items list and user level argument 1.

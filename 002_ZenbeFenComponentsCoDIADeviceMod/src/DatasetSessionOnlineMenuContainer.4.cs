@@ -21,13 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using ZenbeFen.Components.CoDIA.DeviceModel;
     public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase {
         
-        /// <summary>
-        /// Every UserLevelValidityAttribute in this class names this one field as the parameter it
-        /// checks. The number passed alongside it differs per page: 1 for most pages, 2 for the
-        /// verification, main electronic module and heartbeat setup pages, and 3 for gap capacity.
-        /// Changing this field moves the check for all pages at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// In each method of this class, the ConstantLabelAttribute arguments come in this order:

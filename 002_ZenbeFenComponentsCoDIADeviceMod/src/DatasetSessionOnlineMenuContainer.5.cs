@@ -23,12 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using global::CoDIA.BasicDataTypes;
     public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase {
         /// <summary>
-        /// Key of the parameter that every UserLevelValidityAttribute below compares its level
-        /// number against. It is resolved once for the whole class, so all pages in this container
-        /// are gated by the same local user level parameter.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = StaticStringLoader.ReferenceString("Parameters.LocalUserLevel");
-        /// <summary>
         /// Each method returns a fresh attribute array that describes one menu page. The array
         /// holds the menu constraint marker, the display style, the method access (None for all
         /// pages here), the type listing its entries, the localized label and, for most pages, a

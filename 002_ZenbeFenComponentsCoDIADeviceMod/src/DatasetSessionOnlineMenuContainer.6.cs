@@ -15,12 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     					
     public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase
     	{
-		/// <summary>
-		/// Passed as the second argument to every UserLevelValidityAttribute in this class. It is
-		/// never assigned here, so every page gets null for it and only the first argument, the
-		/// numeric level, differs from page to page.
-		/// </summary>
-		private static readonly String _String_Parameters_LocalUserLevel = null;
 		
 
 

@@ -17,10 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase
     {
-        /// <summary>
-        /// Creates the local user level global dependency of this session.
-        /// </summary>
-      private static readonly string _String_Parameters_LocalUserLevel = string.Format("{0};{1}", typeof(DatasetSessionOnlineMenuContainer).FullName, "UserLevelGlobalDep");
 
       /// <summary>
       /// Each page factory builds a fresh attribute array on every call, so no array instance is

@@ -10,11 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineSessionBase
 {
     /// <summary>
-    /// Every UserLevelValidityAttribute in this class receives this field as its second argument.
-    /// The first argument is the minimum level, which ranges from 1 to 3 here.
-    /// </summary>
-    private static readonly string _String_Parameters_LocalUserLevel;
-    /// <summary>
     /// Each method in this class returns a new attribute array that describes one online menu. The
     /// order is always the same: the constraint marker, the display style, the group access, the
     /// item list type, a resource-backed label, then the user-level check where one is present. The

@@ -15,12 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	//This class contains the display menu container object of the DeviceModel
 	public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase
 	{
-	    /// <summary>
-	    /// Every menu's user-level check reads its current level from this one parameter path, so
-	    /// renaming it here changes the gate for all menus at once. The path is parsed once when
-	    /// the type loads; the empty array means the string takes no format arguments.
-	    /// </summary>
-	    private static readonly string _String_Parameters_LocalUserLevel = CoDIA.BasicDataTypes.Strings.String.Parse( "Parameters.AT_USERLEVEL", new String[] {});
 
 	    #region Menu #1: Online-Display @ 1806563655
 

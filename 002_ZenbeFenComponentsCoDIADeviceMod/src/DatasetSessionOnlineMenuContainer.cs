@@ -190,7 +190,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #endregion
 
         // --- Local attributes ---
-        private static readonly string _String_Parameters_LocalUserLevel;
 
 
         // --- Member variable decorator attributes ---

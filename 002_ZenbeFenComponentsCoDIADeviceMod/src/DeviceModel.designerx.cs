@@ -48,12 +48,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_2;
 		/// <summary>
-		/// The name, hardware revision and serial number dependencies of every module refer to this
-		/// field by the string "STD_LockingState_1". Renaming it means updating those string lists
-		/// by hand.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
 		/// The bootloader revision of module 1 lives at CDI index 19. The third address argument
 		/// follows the module number minus one, so module 1 uses 0 and module 2 uses 1.
 		/// </summary>
@@ -238,11 +232,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new UserLevelAttribute(3, 4)
 			};
 		}
-		/// <summary>
-		/// Module 3's availability flag is declared here. Only the serial number attribute set for
-		/// module 3 appears in this section, and it refers to this flag by name.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_3;
 		/// <summary>
 		/// Module 2's flag is at index 34 with offset 1, next to module 1's flag at offset 0.
 		/// Module 3 would take offset 2 under the same pattern.

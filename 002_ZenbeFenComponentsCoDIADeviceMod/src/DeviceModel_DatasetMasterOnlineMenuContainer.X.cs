@@ -21,12 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     
     public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineDeviceModelBase
     {
-        /// <summary>
-        /// Every menu in this class passes this field to its UserLevelValidityAttribute as the
-        /// parameter path that the required level is checked against. Changing it changes the
-        /// visibility check for all menus at once, not just one.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         #region ConcreteMenuOnlineDisplay
         

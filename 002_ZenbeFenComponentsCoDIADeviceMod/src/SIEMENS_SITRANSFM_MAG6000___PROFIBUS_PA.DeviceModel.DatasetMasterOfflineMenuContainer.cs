@@ -32,12 +32,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     
     public partial class DatasetMasterOfflineMenuContainer : CDIOfflineDeviceModelBase
     {
-        /// <summary>
-        /// This field is passed to every UserLevelValidityAttribute in this file. Each page's
-        /// numeric level is checked against the parameter it names, so changing it affects every
-        /// page at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// This "Analog input 4" setup page uses the same resource key as the "Analog input 4" page

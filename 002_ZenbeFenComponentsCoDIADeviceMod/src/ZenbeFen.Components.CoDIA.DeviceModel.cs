@@ -54,13 +54,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 public partial class DatasetMasterOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineDeviceModelBase {
 /// <summary>
-/// Every UserLevelValidityAttribute in this class receives this same static string as its second
-/// argument, next to the numeric level. Any change to it affects the visibility rule of all menus
-/// and pages below at once. It is static readonly, so it can only be set in a static initializer or
-/// the static constructor.
-/// </summary>
-private static readonly string _String_Parameters_LocalUserLevel;
-/// <summary>
 /// Diagnostics is one of three entries here whose item list is dynamic. Its items come from
 /// Offline_Diagnostics_332436334_0_1_MenuItemsList, and the list is tied through a
 /// DependencyAttribute to Parameters.STD_SWOptionActiveOverview_1. When that parameter changes, the
