@@ -409,28 +409,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		
 		        #region Constraint Global Dependency Classes
 			/// <summary>
-			/// Each GlobalDep class is bound through the DependencyAttribute of its parameter and
-			/// is called when any listed parameter changes.
-			/// </summary>
-			private class VTX_RefFreqLimMax_1_GlobalDep : ConstraintGlobalDependencyBase
-			{
-	            public override void NotifyDependenciesChanged(object sender, NotifyChangedEventArgs e)
-	            {
-					// These asserts run only in debug builds. They tie this class to a float
-					// parameter with a FloatMinMaxRule, so changing either type in the attributes
-					// means changing them here too.
-					Debug.Assert(GetDataObject() is EDDFloatDataObject);
-					Debug.Assert(GetConstraint() is FloatMinMaxRule);
-					
-					/* <-- start --> FloatMinMaxRules and/or PartialFloatMinMax */
-					/* <-- end --> FloatMinMaxRules and/or PartialFloatMinMax */
-					
-					/* <-- start --> user defined constraints */
-		            /* <-- end --> user defined constraints */
-	            }
-			}
-			
-			/// <summary>
 			/// This class asserts an enumerated object and EDDEnumValidationRule, matching the
 			/// attributes of VTX_TemperatureCalcMode_1.
 			/// </summary>
@@ -506,68 +484,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	            }
 			}
 			
-			private class VTX_RefAmplLimMin_1_GlobalDep : ConstraintGlobalDependencyBase
-			{
-	            public override void NotifyDependenciesChanged(object sender, NotifyChangedEventArgs e)
-	            {
-					Debug.Assert(GetDataObject() is EDDFloatDataObject);
-					Debug.Assert(GetConstraint() is FloatMinMaxRule);
-					
-					/* <-- start --> FloatMinMaxRules and/or PartialFloatMinMax */
-					/* <-- end --> FloatMinMaxRules and/or PartialFloatMinMax */
-					
-					/* <-- start --> user defined constraints */
-		            /* <-- end --> user defined constraints */
-	            }
-			}
-			
 			private class VTX_LimitReynoldsnumber_1_GlobalDep : ConstraintGlobalDependencyBase
-			{
-	            public override void NotifyDependenciesChanged(object sender, NotifyChangedEventArgs e)
-	            {
-					Debug.Assert(GetDataObject() is EDDFloatDataObject);
-					Debug.Assert(GetConstraint() is FloatMinMaxRule);
-					
-					/* <-- start --> FloatMinMaxRules and/or PartialFloatMinMax */
-					/* <-- end --> FloatMinMaxRules and/or PartialFloatMinMax */
-					
-					/* <-- start --> user defined constraints */
-		            /* <-- end --> user defined constraints */
-	            }
-			}
-			
-			private class VTX_RefTemperature1LimMin_1_GlobalDep : ConstraintGlobalDependencyBase
-			{
-	            public override void NotifyDependenciesChanged(object sender, NotifyChangedEventArgs e)
-	            {
-					Debug.Assert(GetDataObject() is EDDFloatDataObject);
-					Debug.Assert(GetConstraint() is FloatMinMaxRule);
-					
-					/* <-- start --> FloatMinMaxRules and/or PartialFloatMinMax */
-					/* <-- end --> FloatMinMaxRules and/or PartialFloatMinMax */
-					
-					/* <-- start --> user defined constraints */
-		            /* <-- end --> user defined constraints */
-	            }
-			}
-			
-			/// <summary>
-			/// This class asserts the enumerated types that match the attributes of
-			/// VTX_EnthalpyType_1.
-			/// </summary>
-			private class VTX_EnthalpyType_1_GlobalDep : ConstraintGlobalDependencyBase
-			{
-	            public override void NotifyDependenciesChanged(object sender, NotifyChangedEventArgs e)
-	            {
-					Debug.Assert(GetDataObject() is EDDEnumerated16DataObject);
-					Debug.Assert(GetConstraint() is EDDEnumValidationRule);
-					
-					/* <-- start --> enumerated constraints */
-		            /* <-- end --> enumerated constraints */
-	            }
-			}
-			
-			private class VTX_GapCapacityDeltaLimMin_1_GlobalDep : ConstraintGlobalDependencyBase
 			{
 	            public override void NotifyDependenciesChanged(object sender, NotifyChangedEventArgs e)
 	            {

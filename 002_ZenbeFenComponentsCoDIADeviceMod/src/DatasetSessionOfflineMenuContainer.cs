@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		////RootPageWithDeviceImage
 		/// </summary>
-		static DataObjectDecoratorAttributeBase[] RootPageWithDeviceImage_Attrs()
+		internal static DataObjectDecoratorAttributeBase[] RootPageWithDeviceImage_Attrs()
 		{
 			// RootPageWithDeviceImage has no UserLevelValidityAttribute, so no user level check is
 			// attached to it, unlike the Offline_ pages below. Every *_Attrs method builds a new
@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		////OfflineDeviceMenu
 		/// </summary>
-		static DataObjectDecoratorAttributeBase[] OfflineDeviceMenu_Attrs()
+		internal static DataObjectDecoratorAttributeBase[] OfflineDeviceMenu_Attrs()
 		{
 			// This is the only page carrying ConstantEDDMenuEntryRootAttribute, which marks it as
 			// the entry point of the offline menu tree. Its style is FavoriteMenuContainer, and it
@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		////Offline_DisplayPage1_11971450_615670979_1
 		/// </summary>
-		static DataObjectDecoratorAttributeBase[] Offline_DisplayPage1_11971450_615670979_1_Attrs()
+		internal static DataObjectDecoratorAttributeBase[] Offline_DisplayPage1_11971450_615670979_1_Attrs()
 		{
 			// Each Offline_ page follows the same pattern: a constraint marker, a style, Select
 			// access, an item list type, a label and a user level rule. Pages with Normal style
@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		////Offline_Communication_23502453_2121525429_1
 		/// </summary>
-		static DataObjectDecoratorAttributeBase[] Offline_Communication_23502453_2121525429_1_Attrs()
+		internal static DataObjectDecoratorAttributeBase[] Offline_Communication_23502453_2121525429_1_Attrs()
 		{
 			// Communication is a View-style page with a fixed item list and user level 1.
 			return new DataObjectDecoratorAttributeBase[]
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		////Offline_CDIEthernetConfig_76418893_741950570_1
 		/// </summary>
-		static DataObjectDecoratorAttributeBase[] Offline_CDIEthernetConfig_76418893_741950570_1_Attrs()
+		internal static DataObjectDecoratorAttributeBase[] Offline_CDIEthernetConfig_76418893_741950570_1_Attrs()
 		{
 			// The label of this page reads "Web server" although the method name says
 			// CDIEthernetConfig. The resource key "WebServer" is what selects the displayed text.
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		////Offline_TrendExpert_77546349_264329845_1
 		/// </summary>
-		static DataObjectDecoratorAttributeBase[] Offline_TrendExpert_77546349_264329845_1_Attrs()
+		internal static DataObjectDecoratorAttributeBase[] Offline_TrendExpert_77546349_264329845_1_Attrs()
 		{
 			// Unlike most pages, this one builds its item list dynamically. The two Boolean arrays
 			// here each hold one entry, and the DependencyAttribute ties the list to
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		////Offline_SensorAdjustmentPage_79457507_1803021541_1
 		/// </summary>
-		static DataObjectDecoratorAttributeBase[] Offline_SensorAdjustmentPage_79457507_1803021541_1_Attrs()
+		internal static DataObjectDecoratorAttributeBase[] Offline_SensorAdjustmentPage_79457507_1803021541_1_Attrs()
 		{
 			// Sensor adjustment is a Normal-style page with a fixed item list.
 			return new DataObjectDecoratorAttributeBase[]
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		////Offline_AnalogInput_X_Setup_86285294_466845569_1
 		/// </summary>
-		static DataObjectDecoratorAttributeBase[] Offline_AnalogInput_X_Setup_86285294_466845569_1_Attrs()
+		internal static DataObjectDecoratorAttributeBase[] Offline_AnalogInput_X_Setup_86285294_466845569_1_Attrs()
 		{
 			// The four analog input pages are identical except for their index suffix, item list
 			// type, resource key and GUID. The GUIDs differ only in one hex digit, which runs 2
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		////Offline_AnalogInput_X_Setup_86285294_466845569_2
 		/// </summary>
-		static DataObjectDecoratorAttributeBase[] Offline_AnalogInput_X_Setup_86285294_466845569_2_Attrs()
+		internal static DataObjectDecoratorAttributeBase[] Offline_AnalogInput_X_Setup_86285294_466845569_2_Attrs()
 		{
 			// This is analog input 2 and mirrors input 1, with its own suffix, key and GUID.
 			return new DataObjectDecoratorAttributeBase[]
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		////Offline_AnalogInput_X_Setup_86285294_466845569_3
 		/// </summary>
-		static DataObjectDecoratorAttributeBase[] Offline_AnalogInput_X_Setup_86285294_466845569_3_Attrs()
+		internal static DataObjectDecoratorAttributeBase[] Offline_AnalogInput_X_Setup_86285294_466845569_3_Attrs()
 		{
 			// This is analog input 3 and mirrors input 1, with its own suffix, key and GUID.
 			return new DataObjectDecoratorAttributeBase[]
@@ -209,7 +209,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		////Offline_AnalogInput_X_Setup_86285294_466845569_4
 		/// </summary>
-		static DataObjectDecoratorAttributeBase[] Offline_AnalogInput_X_Setup_86285294_466845569_4_Attrs()
+		internal static DataObjectDecoratorAttributeBase[] Offline_AnalogInput_X_Setup_86285294_466845569_4_Attrs()
 		{
 			// This is analog input 4 and mirrors input 1, with its own suffix, key and GUID.
 			return new DataObjectDecoratorAttributeBase[]
@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		////Offline_HeartbeatBaseSettingsExpert_120541403_1940223357_1
 		/// </summary>
-		static DataObjectDecoratorAttributeBase[] Offline_HeartbeatBaseSettingsExpert_120541403_1940223357_1_Attrs()
+		internal static DataObjectDecoratorAttributeBase[] Offline_HeartbeatBaseSettingsExpert_120541403_1940223357_1_Attrs()
 		{
 			// Heartbeat base settings is the only page here that passes 2 to
 			// UserLevelValidityAttribute. Every other page passes 1, so this page has a different
@@ -244,7 +244,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		////Offline_ExternalPressureMinMax_141820414_62569406_1
 		/// </summary>
-		static DataObjectDecoratorAttributeBase[] Offline_ExternalPressureMinMax_141820414_62569406_1_Attrs()
+		internal static DataObjectDecoratorAttributeBase[] Offline_ExternalPressureMinMax_141820414_62569406_1_Attrs()
 		{
 			// External pressure is a View-style page with a fixed item list and user level 1.
 			return new DataObjectDecoratorAttributeBase[]
@@ -260,7 +260,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		////Offline_PSensoAdjustmentExpertPage_146649977_2060069643_1
 		/// </summary>
-		static DataObjectDecoratorAttributeBase[] Offline_PSensoAdjustmentExpertPage_146649977_2060069643_1_Attrs()
+		internal static DataObjectDecoratorAttributeBase[] Offline_PSensoAdjustmentExpertPage_146649977_2060069643_1_Attrs()
 		{
 			// The label of this page is "Installation settings", taken from the
 			// "InstallationSettings" key rather than from the method name.
@@ -277,7 +277,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		////Offline_EventClassConfiguration_162599659_826368362_1
 		/// </summary>
-		static DataObjectDecoratorAttributeBase[] Offline_EventClassConfiguration_162599659_826368362_1_Attrs()
+		internal static DataObjectDecoratorAttributeBase[] Offline_EventClassConfiguration_162599659_826368362_1_Attrs()
 		{
 			// This page is labelled "Diagnostic behavior" through the "EventLevel" key, and it is
 			// the View-style counterpart of the EventClassConfigurationPage.
@@ -294,7 +294,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		////Offline_Display_1_169540548_1781809451_1
 		/// </summary>
-		static DataObjectDecoratorAttributeBase[] Offline_Display_1_169540548_1781809451_1_Attrs()
+		internal static DataObjectDecoratorAttributeBase[] Offline_Display_1_169540548_1781809451_1_Attrs()
 		{
 			// This page reuses the "DisplayX_1" resource key from Offline_DisplayPage1 and differs
 			// from it in its GUID, its description text and its item list type.
@@ -311,7 +311,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		////Offline_AnalogInputsValues_200418906_332436334_1
 		/// </summary>
-		static DataObjectDecoratorAttributeBase[] Offline_AnalogInputsValues_200418906_332436334_1_Attrs()
+		internal static DataObjectDecoratorAttributeBase[] Offline_AnalogInputsValues_200418906_332436334_1_Attrs()
 		{
 			// Analog inputs values is a View-style page, and its label comes from the
 			// "AnalogInputs_Translated" key.
@@ -328,7 +328,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		////Offline_GasComposition_212543214_1445929958_1
 		/// </summary>
-		static DataObjectDecoratorAttributeBase[] Offline_GasComposition_212543214_1445929958_1_Attrs()
+		internal static DataObjectDecoratorAttributeBase[] Offline_GasComposition_212543214_1445929958_1_Attrs()
 		{
 			// Gas composition is a View-style page with a fixed item list and user level 1.
 			return new DataObjectDecoratorAttributeBase[]
@@ -344,7 +344,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		////Offline_DiagnosticsExpert_264329845_2121525429_1
 		/// </summary>
-		static DataObjectDecoratorAttributeBase[] Offline_DiagnosticsExpert_264329845_2121525429_1_Attrs()
+		internal static DataObjectDecoratorAttributeBase[] Offline_DiagnosticsExpert_264329845_2121525429_1_Attrs()
 		{
 			// Diagnostics is the other page with a dynamic item list. Both Boolean arrays hold
 			// four entries, the first two true and the last two false. The dependency names two
@@ -366,7 +366,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		////Offline_TrendExpertPage_274260613_77546349_1
 		/// </summary>
-		static DataObjectDecoratorAttributeBase[] Offline_TrendExpertPage_274260613_77546349_1_Attrs()
+		internal static DataObjectDecoratorAttributeBase[] Offline_TrendExpertPage_274260613_77546349_1_Attrs()
 		{
 			// This page shares the "DataLogging" key and label with Offline_TrendExpert but uses a
 			// fixed item list and its own GUID. In this class, the Normal-style pages carry
@@ -384,7 +384,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		////Offline_EventClassConfigurationPage_317327002_162599659_1
 		/// </summary>
-		static DataObjectDecoratorAttributeBase[] Offline_EventClassConfigurationPage_317327002_162599659_1_Attrs()
+		internal static DataObjectDecoratorAttributeBase[] Offline_EventClassConfigurationPage_317327002_162599659_1_Attrs()
 		{
 			// This page shares the "EventLevel" key and the "Diagnostic behavior" text with
 			// Offline_EventClassConfiguration. The two are told apart by their GUID, their style
