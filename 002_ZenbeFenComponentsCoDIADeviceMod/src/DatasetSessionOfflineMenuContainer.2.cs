@@ -248,7 +248,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Offline_DisplayExpert_615670979_979479758_1_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[6]
+            return new DataObjectDecoratorAttributeBase[7]
             {
                 (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute(),
                 (DataObjectDecoratorAttributeBase) new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DataGridView),

@@ -53,6 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // flag to true.
                 documentObject.IsDeviceWritable = false;
             }
+            calcInfo.CheckAttribute((IDataObjectBase)documentObject, "Handling");
         }
     }
 }

@@ -52,6 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // flag back to true.
                 documentObject.IsDeviceWritable = false;
             }
+            calcInfo.CheckAttribute((IDataObjectBase)documentObject, "Handling");
         }
     }
 }
