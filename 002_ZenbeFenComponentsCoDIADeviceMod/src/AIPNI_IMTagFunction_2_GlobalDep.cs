@@ -1,32 +1,32 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using CoDIA.Infrastructure.Logging;
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Infrastructure.Localization;
-	using CoDIA.Extension.Services;
-	using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-   	using CoDIA.Extension.Interfaces.Frameworks;
+    using global::CoDIA.Infrastructure.Logging;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Infrastructure.Localization;
+	using global::CoDIA.Extension.Services;
+	using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+   	using global::CoDIA.Extension.Interfaces.Frameworks;
     
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Interfaces.Communication;
-    using CoDIA.Extension.Interfaces.EddIds;
-    using CoDIA.Extension.Interfaces.FieldBusTypes;
-    using CoDIA.Extension.Interfaces.Protocols.HART.DataObjects;
-    using CoDIA.Extension.Interfaces.Protocols.HART.Packets;
-    using CoDIA.Infrastructure.Logging;
-    using CoDIA.Extension.Interfaces.Frameworks.Rules;
-    using CoDIA.Infrastructure.Localization;
-    using CoDIA.Extension.Frameworks.DataObjects.VariableTypeDataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.MenuItems;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.uiMenu;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Interfaces.Communication;
+    using global::CoDIA.Extension.Interfaces.EddIds;
+    using global::CoDIA.Extension.Interfaces.FieldBusTypes;
+    using global::CoDIA.Extension.Interfaces.Protocols.HART.DataObjects;
+    using global::CoDIA.Extension.Interfaces.Protocols.HART.Packets;
+    using global::CoDIA.Infrastructure.Logging;
+    using global::CoDIA.Extension.Interfaces.Frameworks.Rules;
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.Frameworks.DataObjects.VariableTypeDataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.MenuItems;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.uiMenu;
 
     /// <summary>
     /// Makes the tag function writable to the device only when bits 0x100 and 0x200 of the

@@ -1,21 +1,21 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using System;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Interfaces.Frameworks;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.VariableTypeDataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Interfaces.Communication;
-    using CoDIA.Extension.Interfaces.EddIds;
-    using CoDIA.Extension.Interfaces.FieldBusTypes;
-    using CoDIA.Extension.Interfaces.Protocols.HART.DataObjects;
-    using CoDIA.Extension.Interfaces.Protocols.HART.Packets;
-    using CoDIA.Infrastructure.Localization;
-    using CoDIA.Infrastructure.Logging;
-    using CoDIA.Extension.Interfaces.Frameworks.Rules;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Interfaces.Frameworks;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.VariableTypeDataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Interfaces.Communication;
+    using global::CoDIA.Extension.Interfaces.EddIds;
+    using global::CoDIA.Extension.Interfaces.FieldBusTypes;
+    using global::CoDIA.Extension.Interfaces.Protocols.HART.DataObjects;
+    using global::CoDIA.Extension.Interfaces.Protocols.HART.Packets;
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Infrastructure.Logging;
+    using global::CoDIA.Extension.Interfaces.Frameworks.Rules;
 
     /// <summary>
     /// Sets the display unit of the process value from the selection held in argument 3

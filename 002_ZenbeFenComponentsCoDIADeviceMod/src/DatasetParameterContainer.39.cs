@@ -4,26 +4,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     using System;
 
-    using CoDIA.DataObjects.Framework;
-    using CoDIA.DataObjects.RulesAndDependencies;
-    using CoDIA.Datasets;
-    using CoDIA.Devices;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.CDI.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.HART.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Interfaces;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-    using CoDIA.Services;
+    using global::CoDIA.DataObjects.Framework;
+    using global::CoDIA.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Datasets;
+    using global::CoDIA.Devices;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.CDI.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.HART.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Interfaces;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+    using global::CoDIA.Services;
     #endregion
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {

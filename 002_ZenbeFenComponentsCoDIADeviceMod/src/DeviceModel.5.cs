@@ -1,13 +1,13 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using System.Drawing;
     using CoDIA;
-    using CoDIA.BasicDataTypes.BasicTypes;
-    using CoDIA.Services.Frameworks.DataTransferService.BaseDataContracts;
-    using CoDIA.Extension;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Events;
-    using CoDIA.Extension.Frameworks.Localization;
+    using global::CoDIA.BasicDataTypes.BasicTypes;
+    using global::CoDIA.Services.Frameworks.DataTransferService.BaseDataContracts;
+    using global::CoDIA.Extension;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Events;
+    using global::CoDIA.Extension.Frameworks.Localization;
     
     /// <summary>
     /// Menu list provider

@@ -1,21 +1,21 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Interfaces;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjects.Interfaces;
-    using CoDIA.Extension.Frameworks.DataObjects.Factories;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.AbstractClasses;
-    using CoDIA.Extension.EDDDataTypes.MethodParameters;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes.StateSlices;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Interfaces;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjects.Interfaces;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Factories;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.AbstractClasses;
+    using global::CoDIA.Extension.EDDDataTypes.MethodParameters;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.StateSlices;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     
     #region ConcreteDatasetMasterOnlineMenuContainer
     

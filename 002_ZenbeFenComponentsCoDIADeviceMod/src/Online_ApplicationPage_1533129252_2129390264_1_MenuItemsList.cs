@@ -24,17 +24,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ParameterMenuListItem("Dev_ResetAllTotalizers_1"),
 				new ColumnbreakMenuListItem(),
         
-				new StringMenuListItem(new LocalizedString("DeviceModelResources","ResetAllTotalizers", "b5c8e5af-939e-6f44-3234-587e798a493e", "Reset all totalizers", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[]
+				new StringMenuListItem(new LocalizedString("DeviceModelResources","ResetAllTotalizers", "b5c8e5af-939e-6f44-3234-587e798a493e", "Reset all totalizers", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[]
         		{
         			"Parameters.Dev_ResetAllTotalizers_1"
         		}
         		),
-        		new StringMenuListItem(new LocalizedString("DeviceModelResources","ResetAllTotalizers_OH", "3b503e6a-8162-5825-dc0e-1ca3f5057ed3", "Reset all totalizers to \"0\" and restart the totalizers. The counter readings are not logged prior to the reset.", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[]
+        		new StringMenuListItem(new LocalizedString("DeviceModelResources","ResetAllTotalizers_OH", "3b503e6a-8162-5825-dc0e-1ca3f5057ed3", "Reset all totalizers to \"0\" and restart the totalizers. The counter readings are not logged prior to the reset.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[]
         		{
         			"Parameters.Dev_ResetAllTotalizers_1"
         		}
         		),
-        		new StringMenuListItem(new LocalizedString("DeviceModelResources","Reset all totalizersWizardEmptyLine", "", "\n*    *    *", "Reset all totalizersTest "), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[]
+        		new StringMenuListItem(new LocalizedString("DeviceModelResources","Reset all totalizersWizardEmptyLine", "", "\n*    *    *", "Reset all totalizersTest "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[]
         		{
         			"Parameters.Dev_ResetAllTotalizers_1"
         		}

@@ -27,13 +27,13 @@ new ParameterMenuListItem ("STD_UserLevel_1"),
 new ParameterMenuListItem ("STD_LockingState_1"),
 new ColumnbreakMenuListItem (),
 new StringMenuListItem (0, new LocalizedString ("DeviceModelResources", "LockingStatus", "50507c9f-9993-9c3f-1954-4a7e8d91dfc3", "Locking status", "Wizard help text")
-    , new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font (true, false, true, 100, Color.Black, Color.Empty)
+    , new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font (true, false, true, 100, Color.Black, Color.Empty)
     , true, "Parameters.STD_LockingState_1"),
 new StringMenuListItem (0, new LocalizedString ("DeviceModelResources", "LockingStatusNew_OH", "093318f3-07fb-0194-abb5-baf7eee693ce", "Indicates the write protection with the highest priority that is currently active.", "Wizard help text")
-    , new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font (false, false, false, 100, Color.Black, Color.Empty)
+    , new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font (false, false, false, 100, Color.Black, Color.Empty)
     , true, "Parameters.STD_LockingState_1"),
 new StringMenuListItem (0, new LocalizedString ("DeviceModelResources", "Locking statusWizardEmptyLine", "", "\n*    *    *", "Locking statusTest ")
-    , new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font (false, false, false, 100, Color.Black, Color.Empty)
+    , new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font (false, false, false, 100, Color.Black, Color.Empty)
     , true, "Parameters.STD_LockingState_1") };
     }
 }

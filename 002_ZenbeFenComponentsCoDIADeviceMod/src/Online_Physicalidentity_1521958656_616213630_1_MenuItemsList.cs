@@ -43,17 +43,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ParameterMenuListItem("PHYPNI_TargetMode_1"),
 				new ColumnbreakMenuListItem(),
         
-				new StringMenuListItem(new LocalizedString("DeviceModelResources","ConfigurationCounter", "c5b5f010-0793-954d-3841-5d73878c2333", "Configuration counter", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[]
+				new StringMenuListItem(new LocalizedString("DeviceModelResources","ConfigurationCounter", "c5b5f010-0793-954d-3841-5d73878c2333", "Configuration counter", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[]
         		{
         			"Parameters.PHYPNI_IMRevisionCounter_1"
         		}
         		),
-        		new StringMenuListItem(new LocalizedString("DeviceModelResources","StaticRevision_TT", "35584057-2f24-08af-a6c9-bfcfeddda1e0", "Shows the number of changes made to static parameters (e.g. configuration parameters)", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[]
+        		new StringMenuListItem(new LocalizedString("DeviceModelResources","StaticRevision_TT", "35584057-2f24-08af-a6c9-bfcfeddda1e0", "Shows the number of changes made to static parameters (e.g. configuration parameters)", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[]
         		{
         			"Parameters.PHYPNI_IMRevisionCounter_1"
         		}
         		),
-        		new StringMenuListItem(new LocalizedString("DeviceModelResources","Configuration counterWizardEmptyLine", "", "\n*    *    *", "Configuration counterTest "), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[]
+        		new StringMenuListItem(new LocalizedString("DeviceModelResources","Configuration counterWizardEmptyLine", "", "\n*    *    *", "Configuration counterTest "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[]
         		{
         			"Parameters.PHYPNI_IMRevisionCounter_1"
         		}

@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel 
 {
-  using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-  using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-  using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-  using CoDIA.Extension.Frameworks.DataObjects;
-  using CoDIA.Infrastructure.Logging;
+  using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+  using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+  using global::CoDIA.Extension.Frameworks.DataObjects;
+  using global::CoDIA.Infrastructure.Logging;
   
   /// <summary>
   /// Dependency rule for TOTPNI_Unit_2. On each calculation it resets the write protection and the
