@@ -1,41 +1,32 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Rules;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
     
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
-        public EDDEnumerated16DataObject SU_Pressure_1;
         
-        public EDDEnumerated16DataObject VTX_MediumSelector_1;
         
-        public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
         
-        public EDDBitEnumerated32DataObject VTX_GasMixture_1;
         
         public EDDFloatDataObject VTX_VortexMinFlowCoeffUsed_1;
         
         public EDDEnumerated16DataObject VTX_EnthalpyCalcSelector_1;
         
-        public EDDEnumerated16DataObject VTX_DensityCalcSelector_1;
         
-        public EDDEnumerated16DataObject VTX_FluidSelectorLiquid_1;
         
         /// <summary>
         /// Attribute set for the reference combustion temperature. It is hidden (NotVisible), but

@@ -4,62 +4,55 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	#pragma warning disable 1591
 
-	using CoDIA.Extension.Services.Naming;
-	using CoDIA.Frameworks.DeviceApplicationModules;
-	using CoDIA.Infrastructure.EDT.DataActivityModels.Pipelines;
-	using CoDIA.Extension.EDT.DataModels.CDI;
-	using CoDIA.CommonTypes;
-	using CoDIA.Frameworks.Services;
-	using CoDIA.Services;
-	using CoDIA.Extension.Services;
-	using CoDIA.Extension.Services.Device;
-	using CoDIA.Extension.Services.Infrastructure;
-	using CoDIA.Infrastructure.Common;
-	using CoDIA.Extension.Services.Infrastructure.Cache;
-	using CoDIA.Extension.EDT.DataModels.CDI.Cache;
-	using CoDIA.Extension.EDT.DataModels.CDI.Coherency;
-	using CoDIA.Extension.EDT.DataModels.CDI.Coherency.ImportExport;
-	using CoDIA.Extension.EDT.DataModels.CDI.IEC61131;
-	using CoDIA.Frameworks.DeviceApplicationModules.DataObject;
-	using CoDIA.Extension.Services.HardwareBased.DeviceAccess;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects.DDI.CDI.DeviceProject;
-	using CoDIA.Extension.Frameworks.DataObjects.Values.EDT;
-	using CoDIA.Extension.Frameworks.DataObjects.Values.Miscellaneous;
-	using CoDIA.Extension.Frameworks.DataObjects.Values.Miscellaneous.Values;
-	using CoDIA.Extension.Frameworks.Values.Timestamp;
-	using CoDIA.Extension.Frameworks.Values.Version;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Identification;
-	using CoDIA.Extension.Frameworks.DataObjects.IEC61804.EDDL.Menu.Local;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.SimpleVariable.StringVariable;
-	using CoDIA.Extension.Frameworks.DataObjects.Identification.Physical;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using CoDIA.Extension.Frameworks.DataObjects.PositionAndSize;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-	using CoDIA.Extension.EDDDataTypes;
-	using CoDIA.Extension.Frameworks.DataObjects.IEC61804.EDDL.MethodActivation;
-	using CoDIA.Extension.Frameworks.DataObjects.IEC61804.EDDL.Responses;
-	using CoDIA.Extension.Frameworks.DataObjects.DataObjectsResources;
-	using CoDIA.Extension.Frameworks.DataObjects.IEC61804.EDDL.Resources;
-	using CoDIA.Extension.Frameworks.Values.Spin;
-	using CoDIA.Extension.Frameworks.DataObjects.Values.EDT.Hierarchy;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.ProtocolResources;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.Datatypes.Primitive;
-	using CoDIA.Extension.Frameworks.DataObjects.Values;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Services.Naming;
+	using global::CoDIA.Frameworks.DeviceApplicationModules;
+	using global::CoDIA.Infrastructure.EDT.DataActivityModels.Pipelines;
+	using global::CoDIA.Extension.EDT.DataModels.CDI;
+	using global::CoDIA.CommonTypes;
+	using global::CoDIA.Frameworks.Services;
+	using global::CoDIA.Services;
+	using global::CoDIA.Extension.Services;
+	using global::CoDIA.Extension.Services.Device;
+	using global::CoDIA.Extension.Services.Infrastructure;
+	using global::CoDIA.Infrastructure.Common;
+	using global::CoDIA.Extension.Services.Infrastructure.Cache;
+	using global::CoDIA.Extension.EDT.DataModels.CDI.Cache;
+	using global::CoDIA.Extension.EDT.DataModels.CDI.Coherency;
+	using global::CoDIA.Extension.EDT.DataModels.CDI.Coherency.ImportExport;
+	using global::CoDIA.Extension.EDT.DataModels.CDI.IEC61131;
+	using global::CoDIA.Frameworks.DeviceApplicationModules.DataObject;
+	using global::CoDIA.Extension.Services.HardwareBased.DeviceAccess;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.DDI.CDI.DeviceProject;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Values.EDT;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Values.Miscellaneous;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Values.Miscellaneous.Values;
+	using global::CoDIA.Extension.Frameworks.Values.Timestamp;
+	using global::CoDIA.Extension.Frameworks.Values.Version;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Identification;
+	using global::CoDIA.Extension.Frameworks.DataObjects.IEC61804.EDDL.Menu.Local;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.SimpleVariable.StringVariable;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Identification.Physical;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+	using global::CoDIA.Extension.Frameworks.DataObjects.PositionAndSize;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+	using global::CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.IEC61804.EDDL.MethodActivation;
+	using global::CoDIA.Extension.Frameworks.DataObjects.IEC61804.EDDL.Responses;
+	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjectsResources;
+	using global::CoDIA.Extension.Frameworks.DataObjects.IEC61804.EDDL.Resources;
+	using global::CoDIA.Extension.Frameworks.Values.Spin;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Values.EDT.Hierarchy;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.ProtocolResources;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.Datatypes.Primitive;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Values;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	
 	#endregion namespace imports
 
 public partial class DatasetMasterOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineDeviceModelBase {
-/// <summary>
-/// Every UserLevelValidityAttribute in this class receives this same static string as its second
-/// argument, next to the numeric level. Any change to it affects the visibility rule of all menus
-/// and pages below at once. It is static readonly, so it can only be set in a static initializer or
-/// the static constructor.
-/// </summary>
-private static readonly string _String_Parameters_LocalUserLevel;
 /// <summary>
 /// Diagnostics is one of three entries here whose item list is dynamic. Its items come from
 /// Offline_Diagnostics_332436334_0_1_MenuItemsList, and the list is tied through a
