@@ -228,10 +228,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI
                         EConnectionState state = (subscriptionData.Value as IConnectionStateDataType).Value;
                         switch (state)
                         {
-                            // Disconnected, DeviceSet and Connecting leave the last known state
-                            // untouched.
-                            case EConnectionState.Disconnected:
-                                break;
+                            // DeviceSet and Connecting leave the last known state untouched.
                             case EConnectionState.DeviceSet:
                                 break;
                             case EConnectionState.Connecting:
@@ -239,9 +236,10 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI
                             case EConnectionState.Connected:
                                 SetCanCommunicate(true);
                                 break;
+                            case EConnectionState.Disconnected:
                             case EConnectionState.ConnectionError:
-                            // Every error-like state, including Undefined, turns communication
-                            // off.
+                            // A disconnection and every error-like state, including Undefined,
+                            // turn communication off.
                             case EConnectionState.Undefined:
                             case EConnectionState.Error:
                                 Log.Warn(this, "cancel print due to new connection state: " + state.ToString());

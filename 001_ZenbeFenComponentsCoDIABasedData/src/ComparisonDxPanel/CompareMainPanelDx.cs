@@ -526,7 +526,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.ComparisonDxPanel
             this._CancelButton.Name = "DatasetComparisonGUI.CompareMainPanelDx.CancelButton";
             this._Dataset1ButtonEdit.Name = "DatasetComparisonGUI.CompareMainPanelDx.Dataset1ButtonEdit";
             this._Dataset2ButtonEdit.Name = "DatasetComparisonGUI.CompareMainPanelDx.Dataset2ButtonEdit";
-            this._ShowDifferencesCheckEdit.Name = "DatasetComparisonGUI.CompareMainPanelDx.ShowOnlyDifferencesCheckEdit";
+            this._ShowOnlyDiffFilterCheckEdit.Name = "DatasetComparisonGUI.CompareMainPanelDx.ShowOnlyDifferencesCheckEdit";
         }
         #endregion
 

@@ -366,6 +366,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine.Main
          if ( handle == _FunctionHandle )
          {
             _ControlPort.IsCompareActive = false;
+            _Canceling = false;
             if ( result.IsSuccess() )
             {
                // The tree is shown before the success signal so the next state already finds the
