@@ -1,4 +1,7 @@
 // Stand-in for ZenbeFen.Frameworks.GenericUI: the bridge between a DTM user interface and its CoDIA control port.
+using System.Drawing;
+using System.IO;
+using System.Reflection;
 using CoDIA.Infrastructure.Localization;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer;
 using ZenbeFen.Frameworks.GenericUI.DtmDataTypes;
@@ -43,7 +46,48 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
 
       public IResourceManager ResourceManager
       {
-         get { return ControlPort.MainPort.ResourceManager; }
+         get { return new DtmResourceManager(ControlPort.MainPort.ResourceManager, DtmUserInterface.GetType().Assembly); }
+      }
+   }
+
+   /// <summary>
+   /// The module's resource manager, with the images that the DTM user interface's assembly
+   /// embeds as "base name.key.png".
+   /// </summary>
+   public class DtmResourceManager : IResourceManager
+   {
+      private readonly IResourceManager _ModuleResourceManager;
+      private readonly Assembly _Assembly;
+
+      public DtmResourceManager(IResourceManager moduleResourceManager, Assembly assembly)
+      {
+         _ModuleResourceManager = moduleResourceManager;
+         _Assembly = assembly;
+      }
+
+      public string GetString(LocalizedString text)
+      {
+         return _ModuleResourceManager.GetString(text);
+      }
+
+      public string GetString(string key)
+      {
+         return _ModuleResourceManager.GetString(key);
+      }
+
+      public Image GetImage(LocalizedImage image)
+      {
+         using (Stream stream = _Assembly.GetManifestResourceStream(image.BaseName + "." + image.Key + ".png"))
+         {
+            if (stream == null)
+            {
+               return _ModuleResourceManager.GetImage(image);
+            }
+            using (Image embedded = Image.FromStream(stream))
+            {
+               return new Bitmap(embedded);
+            }
+         }
       }
    }
 }
