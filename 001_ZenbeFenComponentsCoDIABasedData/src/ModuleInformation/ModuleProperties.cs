@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.ModuleInformation
          /// Must match the identifier under which the comparison function is registered, or the
          /// invoke request fails.
          /// </summary>
-         internal const string CompareDatasets = "CMP_StartCompare";
+         internal const string CompareDatasets = "StartCompare";
       }
 
       internal sealed class ConfigurationAttributes

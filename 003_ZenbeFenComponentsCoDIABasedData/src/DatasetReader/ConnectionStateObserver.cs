@@ -7,7 +7,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
     using CoDIA.Services.Application.DataAccess;
     using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
     using CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
-    using CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService.BaseSubscriptionClientData;
+    using static CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService.BaseSubscriptionClientData;
     using CoDIA.Extension.DataTypes;
 
     /// <summary>
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
 
                     case 1:
                         subscribeResponse = SubscribeResponse.FromResult(context.ExecutionResult);
-                        DbC.Assert(this, context.ExecutionResult.IsSuccessful(), "could not successful subscribe: " + dataRefs[0]);
+                        DbC.Assert(this, context.ExecutionResult.IsSuccessful(), "could not successful subscribe");
                         this.subscriptionId = subscribeResponse.SubscriptionId;
                         // The handler is attached only after the subscription id is known.
                         this.baseSubscriptionClient.Published += BaseSubscriptionClient_Published;

@@ -8,10 +8,7 @@ using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.RequestIdentifiers;
-using CoDIA.Infrastructure.RequestIdentifiers.RequestPaths.ApplicationProcess.DataAccess;
 using CoDIA.BasicDataTypes;
-using CoDIA.Frameworks.DeviceApplicationModules.ModuleInterfaces;
-using CoDIA.Services.Application.ApplicationModules.EDDConditionalBinding;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Services.Application.DataAccess;
@@ -20,7 +17,6 @@ using CoDIA.Extension.BasicDataTypes;
 using CoDIA.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
 using CoDIA.Extension.Services.Implementation.Application.Communication.ParameterBlockDataTransferService;
 
-using ZenbeFen.Components.CoDIABased.DatasetComparison.BO.EDDReader;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Helpers;
 
 namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader

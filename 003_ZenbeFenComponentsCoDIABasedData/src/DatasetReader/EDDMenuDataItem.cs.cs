@@ -7,6 +7,7 @@ using CoDIA.Infrastructure.Localization;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.RequestIdentifiers;
 using CoDIA.Services.Application.DataAccess;
+using DataAccessService = CoDIA.Services.Application.DataAccess.DataAccessService;
 
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.EDDDataTypes;

@@ -9,6 +9,7 @@ using CoDIA.Infrastructure.RequestIdentifiers;
 using CoDIA.Infrastructure.DesignByContract;
 
 using CoDIA.Services.Application.DataAccess;
+using DataAccessService = CoDIA.Services.Application.DataAccess.DataAccessService;
 
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.DataTypes;

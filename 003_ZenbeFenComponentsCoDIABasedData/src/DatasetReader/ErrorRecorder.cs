@@ -38,6 +38,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
                     {
                         allMessages.Append(string.Format("{0}{1}", this.messageQueue[i] as string, Environment.NewLine));
                     }
+                    messages = allMessages.ToString();
                 }
             }
 

@@ -8,6 +8,7 @@ using CoDIA.Infrastructure.Localization;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Services.Application.DataAccess;
+using DataAccessService = CoDIA.Services.Application.DataAccess.DataAccessService;
 
 #endregion Using Directives
 

@@ -20,7 +20,7 @@ using CoDIA.Services;
 using CoDIA.Services.Application.DataAccess;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
-using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
+using static CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
 
 using ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Helpers;
@@ -228,16 +228,13 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
          catch (Exception e)
          {
             // Parameter errors show an error message and answer the request with
-            // InvalidComparisonParametersException. They also raise OnComparisonCompleted, so the
+            // InvalidComparisonParametersException. They also complete the comparison, so the
             // host is not left waiting.
             LocalizedStringValue errorMessage = new LocalizedStringValue(LocalizableStrings.GetLocalizedString(moduleMainPort.ResourceManager, LocalizableStrings.Id.ErrorMessage_InternalError));
-            Sequence_SendErrorMessage(null, errorMessage);
+            Sequence_SendErrorMessage(new SequenceContext(), errorMessage);
             client.InvokeFunctionResponse(signalContainer.SignalIdentifier, new InvalidComparisonParametersException(e), this.currentComparisonHandle);
             result = false;
-            if (OnComparisonCompleted != null)
-            {
-               OnComparisonCompleted(this, System.EventArgs.Empty);
-            }
+            CompleteComparison();
          }
          if (result == true)
          {
@@ -272,7 +269,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
          else
          {
             LocalizedStringValue errorMessage = new LocalizedStringValue(LocalizableStrings.GetLocalizedString(moduleMainPort.ResourceManager, LocalizableStrings.Id.ErrorMessage_AbortHandleError));
-            Sequence_SendErrorMessage(null, errorMessage);
+            Sequence_SendErrorMessage(new SequenceContext(), errorMessage);
             client.CancelResponse(signalContainer.SignalIdentifier, new InvalidComparisonHandleException(), this.currentComparisonHandle);
          }
       }
@@ -686,7 +683,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
                            continue;
                         }
 
-                        treeNode = new ComparisonTreeNodeMenu(cmpMaster.IsValid, ((EDDMenuDataItem)cmpMaster.ChildDataItems[line]).Label, (cmpMaster.ChildDataItems[line] as EDDMenuDataItem).Name, childrenNodes);
+                        treeNode = new ComparisonTreeNodeMenu(lineDataItem.IsValid, ((EDDMenuDataItem)cmpMaster.ChildDataItems[line]).Label, (cmpMaster.ChildDataItems[line] as EDDMenuDataItem).Name, childrenNodes);
                      }
 
                      else if ((cmpMaster.ChildDataItems[line] is ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader.EDDVariableDataItem) == true)
@@ -835,7 +832,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
                            continue;
                         }
 
-                        treeNode = new ComparisonTreeNodeMenu(cmpMaster.IsValid, ((EDDMenuDataItem)cmpMaster.ChildDataItems[line]).Label, (cmpMaster.ChildDataItems[line] as EDDMenuDataItem).Name, childrenNodes);
+                        treeNode = new ComparisonTreeNodeMenu(lineDataItem.IsValid, ((EDDMenuDataItem)cmpMaster.ChildDataItems[line]).Label, (cmpMaster.ChildDataItems[line] as EDDMenuDataItem).Name, childrenNodes);
                      }
 
                      else if ((cmpMaster.ChildDataItems[line] is ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader.EDDVariableDataItem) == true)
@@ -1650,7 +1647,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
          {
             result = result && (dataset.DeviceDDRev == this.dDRev);
          }
-         return true;
+         return result;
       }
 
       [Sequence(SequenceType.Sequential, CallingPattern.Synchronous)]

@@ -70,8 +70,8 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.ModuleInformation
             this.additionalFunctionEntryMenuNameOffline = config.GetConfigAttribute(ModuleProperties.ConfigurationAttributes.AdditionalFunctionEntryMenuNameOffline);
             // ProgressProperties declares defaults for these two units, but this constructor
             // stores whatever the configuration returns.
-            this.unitForDisplayFtIn8 = config.GetConfigAttribute(ModuleProperties.ConfigurationAttributes.UnitForDisplayFtIn8);
-            this.unitForDisplayFtIn16 = config.GetConfigAttribute(ModuleProperties.ConfigurationAttributes.UnitForDisplayFtIn16);
+            this.unitForDisplayFtIn8 = config.GetConfigAttribute(ModuleProperties.ConfigurationAttributes.UnitForDisplayFtIn8) ?? ModuleProperties.UnitForDisplayFtIn8Default;
+            this.unitForDisplayFtIn16 = config.GetConfigAttribute(ModuleProperties.ConfigurationAttributes.UnitForDisplayFtIn16) ?? ModuleProperties.UnitForDisplayFtIn16Default;
         }
 
         #region properties

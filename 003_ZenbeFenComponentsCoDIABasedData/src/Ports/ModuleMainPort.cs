@@ -24,6 +24,7 @@ using ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Services;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.BO.StateMachine;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.BO.StateMachine.MainStateMachine;
+using StateMachineSignals = ZenbeFen.Components.CoDIABased.DatasetComparison.BO.StateMachine.StateMachineSignals;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.Service.ComparisonTree;
 
 namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Ports {
@@ -202,8 +203,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Ports {
             this.OfflineDataAccessRequiredService = new DataAccessRequiredService();
             this.MessagingRequiredService = new MessagingRequiredService();
 			this.ParameterBlockDataTransferRequiredService = new ParameterBlockDataTransferRequiredService();
-            // Subscribed once for the module's lifetime; ComparisonManager is set to null at
-            // shutdown without unsubscribing.
+            // Subscribed once for the module's lifetime.
             this.ComparisonManager.OnComparisonCompleted += new EventHandler(this.ComparisonManager_OnComparisonCompleted);
         }
 
@@ -381,14 +381,11 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Ports {
             // Attached before Sequence_ShutDown starts, in case the shutdown completes
             // synchronously.
             this.ComparisonManager.OnShutDownCompleted += new EventHandler(this.ComparisonManager_OnShutDownCompleted);
-            this.ComparisonManager.Sequence_ShutDown(null);
+            this.ComparisonManager.Sequence_ShutDown(new SequenceContext());
         }
 
         private void ComparisonManager_OnShutDownCompleted(object sender, EventArgs e) {
             this.ComparisonManager.OnShutDownCompleted -= new EventHandler(this.ComparisonManager_OnShutDownCompleted);
-            // ComparisonManager is cleared here and only re-created by Initialize. Anything that
-            // uses it after deactivation gets a null reference.
-            this.ComparisonManager = null;
             // This answers the deactivate request saved in DeactivateModule, which completes the
             // module deactivation.
             base.StatemachineContribution.ModuleDeactivateResponse(this.deactivateRequestId, CoDIAException.Success);

@@ -2,7 +2,6 @@ using CoDIA.Services.Application.UserInteraction.MessagingService;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Services.Implementation.Clients.Application.UserInteraction.MessagingService;
 using CoDIA.Services.Implementation;
-using CoDIA.Services.Util;
 
 namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Services
 {

@@ -7,6 +7,8 @@ using CoDIA.Services;
 using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure.Exceptions;
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services;
+using OneClickPrintCatalogService = ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
+using StateMachineSignals = ZenbeFen.Components.CoDIABased.DatasetComparison.BO.StateMachine.StateMachineSignals;
 
 namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Services
 {

@@ -5,10 +5,8 @@ using CoDIA.Services.AbstractService;
 using CoDIA.Services.Implementation;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.BO.StateMachine;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.BO.StateMachine.StateMachineSignals;
-using ZenbeFen.Components.CoDIABased.EH.DeviceModel.DataAccess;
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services;
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintService;
-using DEMChart.DataAccess;
 
 namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Services
 {

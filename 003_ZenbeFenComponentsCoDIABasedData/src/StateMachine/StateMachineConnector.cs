@@ -1,8 +1,6 @@
 using System;
 
 using CoDIA.Infrastructure.DesignByContract;
-using CoDIA.Infrastructure.Diagnostics;
-using CoDIA.Infrastructure.Diagnostics.Assert;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Infrastructure.RequestIdentifiers;
 

@@ -8,6 +8,7 @@ using ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Services;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.BO.StateMachine.StateMachineSignals;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers;
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services;
+using OneClickPrintCatalogService = ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
 using ZenbeFen.Framework.CoDIABased.DeviceApplicationModules.BasicBaseModules;
 
 namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.StateMachine.InitializationStateMachine
@@ -777,7 +778,8 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.StateMachine.Initi
             DbC.RequireParameterNotNull(this, printCatalog);
             DbC.RequireMemberNotNull(this, printCatalog.RootPrintItem);
 
-            // --- Response signal
+            // --- Response signal (only while a client has the catalog opened)
+            if (handle == null) return;
             oneClickPrintCatalogProvidedService.Client.PrintCatalogChangedNotification(handle,
                                                                                        printCatalog);
         }

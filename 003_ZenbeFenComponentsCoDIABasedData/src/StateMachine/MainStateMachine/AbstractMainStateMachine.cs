@@ -349,6 +349,8 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.StateMachine.MainS
             transition = new Sanford.StateMachineToolkit.Transition(null, this.stateShutDown);
             transition.Actions.Add(this.actionConfirmShutDown);
             this.statePreparingToShutDown.Transitions.Add((int)StateMachineSignals.Signals.SequenceSignals.ComparisonCompleted, transition);
+            transition = new Sanford.StateMachineToolkit.Transition(null, this.stateIdle);
+            this.stateShutDown.Transitions.Add((int)StateMachineSignals.Signals.Module.InitializationCompleted, transition);
             transition = new Sanford.StateMachineToolkit.Transition(null, null);
             transition.Actions.Add(this.actionSendCannotStartCompareWhileShutDown);
             this.stateShutDown.Transitions.Add((int)StateMachineSignals.Signals.DatasetComparisonPort.DatasetComparisonService.CompareDataTrigger.Request, transition);

@@ -8,37 +8,22 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.StateMachine.MainS
     using System;
     using CoDIA.BasicDataTypes;
     using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Services.ApplicationModel;
     using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
     using CoDIA.Infrastructure.AsynchronousExecution;
     using CoDIA.Infrastructure.DesignByContract;
     using CoDIA.Infrastructure.Exceptions;
-    using CoDIA.Infrastructure.Utilities.Logging;
-    using CoDIA.Services.Application.DatasetEditing;
     using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
-    using CoDIA.Services.Device.Monitoring.DeviceOperatorLogging;
-    using CoDIA.Services.Enterprise.ServerConnection;
     using ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Services;
     using ZenbeFen.Components.CoDIABased.DatasetComparison.Service;
     using ZenbeFen.Components.CoDIABased.DatasetComparison.Service.Exceptions;
-    using ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DataObjects;
     using ZenbeFen.Components.CoDIABased.DatasetComparison.BO.StateMachine;
-    using CoDIA.Services.Device.Operation.DeviceApplicationModuleLifeCycle;
     using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using CoDIA.Extension.Services.Actuators;
-    using CoDIA.Extension.Services.Sensors;
     using CoDIA.Extension.DataTypes;
     using CoDIA.Frameworks.BasicDataObjects;
-    using CoDIA.Extension.DataTypes.Utilities;
-    using CoDIA.Extension.Services.DataObjects;
-    using CoDIA.Services.Datalogging.HistoricalTrends;
     using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Services.Device.ModuleCommunication;
     using CoDIA.Extension.Services;
     using ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Ports;
     using ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Resources;
-    using CoDIA.Services.Device.Monitoring.Notification;
-    using CoDIA.Extension.Services.Notification;
 
     /// <summary>
     /// Implementation of state machine action layer.

@@ -1,5 +1,4 @@
 using CoDIA.Infrastructure;
-using CoDIA.Infrastructure.Diagnostic;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Logging;
 using System;

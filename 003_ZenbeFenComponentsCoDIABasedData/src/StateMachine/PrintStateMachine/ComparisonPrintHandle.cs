@@ -1,5 +1,5 @@
 using System;
-using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services;
+using OneClickPrintService = ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintService;
 
 namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.StateMachine.PrintStateMachine
 {

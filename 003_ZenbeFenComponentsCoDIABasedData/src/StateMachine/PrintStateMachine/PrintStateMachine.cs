@@ -81,7 +81,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.StateMachine.Print
 			// Each entry handler depends on the arguments saved for the transition that entered
 			// its state.
 			SignalContainer entryActionParameters = GetSignalContainer(this.EntryActionParameters);
-			this.actionLayer.Sequence_PreparePrint(null, entryActionParameters);
+			this.actionLayer.Sequence_PreparePrint(new CoDIA.Infrastructure.AsynchronousExecution.SequenceContext(), entryActionParameters);
 		}
 		protected override void EntryWaitForNextPage() {
 

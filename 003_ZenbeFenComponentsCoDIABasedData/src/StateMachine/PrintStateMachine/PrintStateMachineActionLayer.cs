@@ -10,11 +10,9 @@ using ZenbeFen.Components.CoDIABased.DatasetComparison.BO.PrintEngine;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Services;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.BO.StateMachine.StateMachineSignals;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.Service.ComparisonTree;
-using ZenbeFen.Components.CoDIABased.EH.DeviceModel.DataAccess;
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services;
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintService;
-using DEMChart.DataAccess;
 
 namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.StateMachine.PrintStateMachine
 {
