@@ -106,6 +106,9 @@ namespace CoDIA.BasicDataTypes
 
         public string Path { get { return string.Join(".", elements); } }
 
+        /// <summary>The path's elements.</summary>
+        public string[] Value { get { return (string[])elements.Clone(); } }
+
         public override object BoxedValue { get { return Path; } }
 
         public override string ToString() { return Path; }
@@ -119,8 +122,8 @@ namespace CoDIA.BasicDataTypes
         bool IsDynamic { get; }
     }
 
-    /// <summary>The flags of a data object as a service reads them.</summary>
-    public partial class DataObjectFlagsValue : ServiceParameterBase, IBasicDataObjectFlagsValue
+    /// <summary>The flags of a data object as a service reads them (also the value of a ".Flags" read).</summary>
+    public partial class DataObjectFlagsValue : CoDIAValue, IBasicDataObjectFlagsValue
     {
         public DataObjectFlagsValue(bool isVisible, bool isPrintable, bool isNotApplicable, bool isDynamic)
         {
@@ -134,6 +137,11 @@ namespace CoDIA.BasicDataTypes
         public bool IsPrintable { get; private set; }
         public bool IsNotApplicable { get; private set; }
         public bool IsDynamic { get; private set; }
+
+        public override object BoxedValue
+        {
+            get { return string.Format("Visible={0} Printable={1} NotApplicable={2} Dynamic={3}", IsVisible, IsPrintable, IsNotApplicable, IsDynamic); }
+        }
     }
 }
 

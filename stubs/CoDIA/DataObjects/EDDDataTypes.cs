@@ -540,12 +540,3 @@ namespace CoDIA.Extension.DataTypes
         public DataObjectReferenceValue EnumList { get; private set; }
     }
 }
-
-namespace CoDIA.BasicDataTypes
-{
-    /// <summary>Core value type, extended here: the elements of the path (003 takes an EDD object's name from its field paths).</summary>
-    public partial class DataObjectReferenceValue
-    {
-        public string[] Value { get { return (string[])elements.Clone(); } }
-    }
-}

@@ -3,12 +3,6 @@ namespace CoDIA.BasicDataTypes
 {
     using CoDIA.Services.Application.DataAccess.DataAccessService;
 
-    public partial class DataObjectReferenceValue
-    {
-        /// <summary>The path's elements (the parts between the dots).</summary>
-        public string[] Value { get { return (string[])elements.Clone(); } }
-    }
-
     public partial class LocalizedStringValue
     {
         public string DefaultText { get { return Value == null ? null : Value.DefaultText; } }
@@ -62,21 +56,6 @@ namespace CoDIA.Services.Application.DataAccess.DataAccessService
         public static explicit operator DataContainer(ReadResponseData data)
         {
             return data == null ? null : new DataContainer(data.ClientReference, data.Value, data.Flags);
-        }
-    }
-}
-
-namespace CoDIA.BasicDataTypes
-{
-    public partial class DataObjectFlagsValue
-    {
-        /// <summary>
-        /// 003 reads the flags also as the value of a ".Flags" read; the core's flags are no value,
-        /// so no value converts to them.
-        /// </summary>
-        public static explicit operator DataObjectFlagsValue(CoDIAValue value)
-        {
-            return null;
         }
     }
 }
