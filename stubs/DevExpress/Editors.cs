@@ -93,7 +93,7 @@ namespace DevExpress.XtraEditors
             Image = editorButton.Image,
             Enabled = editorButton.Enabled,
             Visible = editorButton.Visible,
-            Width = editorButton.Width > 0 ? editorButton.Width : 24,
+            Width = editorButton.Width > 0 ? editorButton.Width : 30,
             Dock = editorButton.IsLeft ? DockStyle.Left : DockStyle.Right
          };
          button.Click += (sender, e) => ButtonClick?.Invoke(this, new ButtonPressedEventArgs(editorButton));

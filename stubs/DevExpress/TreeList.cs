@@ -27,7 +27,6 @@ namespace DevExpress.XtraTreeList
    /// </summary>
    public class TreeList : UserControl, ISupportInitialize
    {
-      private const int ColumnWidth = 200;
       private readonly Panel _CaptionRow;
       private readonly TreeView _TreeView;
       private readonly Dictionary<int, TreeListNode> _Nodes = new Dictionary<int, TreeListNode>();
@@ -44,11 +43,18 @@ namespace DevExpress.XtraTreeList
          _TreeView.DrawNode += DrawRow;
          _CaptionRow = new Panel { Dock = DockStyle.Top, Height = Font.Height + 4 };
          _CaptionRow.Paint += DrawCaptions;
+         Resize += (sender, e) => { _CaptionRow.Invalidate(); _TreeView.Invalidate(); };
          Controls.Add(_TreeView);
          Controls.Add(_CaptionRow);
       }
 
       public TreeListColumnCollection Columns { get; }
+
+      /// <summary>The columns share the width equally.</summary>
+      private int ColumnWidth
+      {
+         get { return Math.Max(1, ClientSize.Width / Math.Max(1, Columns.Count)); }
+      }
       public TreeListOptionsMenu OptionsMenu { get; }
       public TreeListOptionsView OptionsView { get; }
 
