@@ -13,7 +13,6 @@ using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Services.Application.DataAccess;
 using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
-using CoDIA.Extension.BasicDataTypes;
 using CoDIA.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
 using CoDIA.Extension.Services.Implementation.Application.Communication.ParameterBlockDataTransferService;
 

@@ -3,12 +3,6 @@ namespace CoDIA.BasicDataTypes
 {
     using CoDIA.Services.Application.DataAccess.DataAccessService;
 
-    public partial class DataObjectReferenceValue
-    {
-        /// <summary>The path's elements (the parts between the dots).</summary>
-        public string[] Value { get { return (string[])elements.Clone(); } }
-    }
-
     public partial class LocalizedStringValue
     {
         public string DefaultText { get { return Value == null ? null : Value.DefaultText; } }

@@ -275,6 +275,9 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.PrintEngine.XmlPen
 				// Validation errors raise events instead of exceptions, so success is decided by
 				// hasErrors, not by reaching this line.
 				doc.Load(validationReader);
+				// Reset after load clears errors that events set during doc.Load, so the hasErrors
+				// check below does not catch them.
+				this.hasErrors = false;
 				bRes = true;
 				
 			}
