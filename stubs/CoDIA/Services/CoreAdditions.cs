@@ -59,18 +59,3 @@ namespace CoDIA.Services.Application.DataAccess.DataAccessService
         }
     }
 }
-
-namespace CoDIA.BasicDataTypes
-{
-    public partial class DataObjectFlagsValue
-    {
-        /// <summary>
-        /// 003 reads the flags also as the value of a ".Flags" read; the core's flags are no value,
-        /// so no value converts to them.
-        /// </summary>
-        public static explicit operator DataObjectFlagsValue(CoDIAValue value)
-        {
-            return null;
-        }
-    }
-}

@@ -2,9 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.AttributeInformation;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-using CoDIA.Services.Implementation.Clients.Core.BasicDataAccess;
 using CoDIA.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
@@ -368,6 +366,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine.Main
          if ( handle == _FunctionHandle )
          {
             _ControlPort.IsCompareActive = false;
+            _Canceling = false;
             if ( result.IsSuccess() )
             {
                // The tree is shown before the success signal so the next state already finds the
