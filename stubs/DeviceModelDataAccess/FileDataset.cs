@@ -1,4 +1,4 @@
-// Stand-in for EH.DeviceModel.DataAccess.Data.FileDataset: reads a dataset file in a plain text format (README.md, "Dataset file").
+// Stand-in for EH.DeviceModel.DataAccess.Data.FileDataset: reads a dataset file in a plain text format (described at the class).
 using System;
 using System.Collections;
 using System.Globalization;
@@ -14,6 +14,15 @@ namespace EH.DeviceModel.DataAccess.Data
     /// A dataset saved to a file: a header (device identification, file type, main menus) and
     /// data objects by "$." path. Parameter names are translated through the name mapping
     /// (old name → current name) while loading.
+    /// File format (UTF-8 text, one "key = value" a line; empty lines and "#" lines are skipped):
+    ///   header lines: Manufacturer, DeviceID, DeviceRev, DDRev (compared as text with the device
+    ///   model's identification), FileType (Standard or Reduced), MainMenus (comma-separated menu
+    ///   names);
+    ///   data lines: "$.name" (value), "$.name.Label", ".Unit", ".Validity", ".DisplayValue" (the
+    ///   text of an enumeration value), ".Flags", ".Base", and "$.menu.Items" (a menu's items);
+    ///   each data value is "type:text" with type text (a label or unit), string, bool, int,
+    ///   uint, float, double (invariant culture) or items (comma-separated item names).
+    /// Example: "$.Flow = float:12.5", "$.Flow.Label = text:Flow", "$.Setup.Items = items:Flow,Unit".
     /// </summary>
     public class FileDataset
     {

@@ -1200,11 +1200,12 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
                         }
                      }
                   }
+
+                  // Set in the last step: the reads above may wait (timer), and the result must be
+                  // the one of the finished steps. dataItemInfos stays null if the main menu read failed.
+                  context.SetSequenceResult(result, dataItemInfos);
                }
                );
-
-         // dataItemInfos stays null if the main menu read failed.
-         context.SetSequenceResult(result, dataItemInfos);
       }
 
       [Sequence(SequenceType.Sequential, CallingPattern.Synchronous)]
