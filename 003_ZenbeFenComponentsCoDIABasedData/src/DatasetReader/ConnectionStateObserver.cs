@@ -98,6 +98,9 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
                 DataReference[] dataRefs = null;
                 SubscribeResponse subscribeResponse;
 
+                // A new context (position -1) starts this method as its own sequence function.
+                if (context.ExecutionPosition < 0) { context.ContextInformation.SequenceFunction = Sequence_StartObserveConnectionState; CoRoutine.ExecuteSequence(context); return; }
+
                 switch (context.ExecutionPosition)
                 {
                     case 0:
@@ -139,6 +142,9 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
             public void Sequence_StopObserveConnectionState(SequenceContext context)
             {
                 UnsubscribeResponse unsubscribeResponse;
+
+                // A new context (position -1) starts this method as its own sequence function.
+                if (context.ExecutionPosition < 0) { context.ContextInformation.SequenceFunction = Sequence_StopObserveConnectionState; CoRoutine.ExecuteSequence(context); return; }
 
                 switch (context.ExecutionPosition)
                 {

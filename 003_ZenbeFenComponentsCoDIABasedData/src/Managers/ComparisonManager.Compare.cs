@@ -56,12 +56,19 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
                     if (!result.IsSuccess() || i > 0) return;
                     Sequence_ReadDeviceInformation(context.NewChild()); context.Yield(); if (context.WaitForResponse()) return; context.BreakAfterYield = true;
                 });
-                // file: load it; online: empty the cache so the device is read again
+                // the parameter count of the menu read (a file is counted by the offline menu)
                 steps.Add((CoRoutineStep)delegate {
                     if (!result.IsSuccess()) return;
                     this.datasetsAlreadyRead = i;
                     this.currentProgressMessageString = LocalizableStrings.GetString(moduleMainPort.ResourceManager,
                         file ? LocalizableStrings.Id.ProgressMessageReadingFileDataset : online ? LocalizableStrings.Id.ProgressMessageReadingOnlineDataset : LocalizableStrings.Id.ProgressMessageReadingOfflineDataset);
+                    Sequence_ReadParametersCount(context.NewChild(), new DataObjectReferenceValue(file ? moduleConfiguration.OfflineParametersMenu : menu),
+                        file ? this.moduleMainPort.OfflineDataAccessRequiredService.DataAccessServer : server);
+                    context.Yield(); if (context.WaitForResponse()) return; context.BreakAfterYield = true;
+                });
+                // file: load it; online: empty the cache so the device is read again
+                steps.Add((CoRoutineStep)delegate {
+                    if (!result.IsSuccess()) return;
                     if (file)
                     {
                         Sequence_ReadDatasetFromFile(context.NewChild(), (FileDatasetMetaInformation)record); context.Yield(); if (context.WaitForResponse()) return; context.BreakAfterYield = true;
@@ -72,18 +79,13 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
                     }
                 });
                 steps.Add((CoRoutineStep)delegate {
-                    if (!result.IsSuccess()) return;
-                    if (file)
+                    if (!result.IsSuccess() || !file) return;
+                    result = context.ExecutionResult.Result.ResponseCode;
+                    datasets[i] = context.ExecutionResult.Result.ToObject();
+                    if (result.IsSuccess())
                     {
-                        result = context.ExecutionResult.Result.ResponseCode;
-                        datasets[i] = context.ExecutionResult.Result.ToObject();
-                        if (result.IsSuccess())
-                        {
-                            SetHeaderFromFile(record, (FileDataset)datasets[i]);
-                        }
-                        return;
+                        SetHeaderFromFile(record, (FileDataset)datasets[i]);
                     }
-                    Sequence_ReadParametersCount(context.NewChild(), new DataObjectReferenceValue(menu), server); context.Yield(); if (context.WaitForResponse()) return; context.BreakAfterYield = true;
                 });
                 steps.Add((CoRoutineStep)delegate {
                     if (!result.IsSuccess() || file) return;
