@@ -29,7 +29,11 @@ namespace Dtm.Tests.BO
         {
         }
 
-        internal BoHost(string nameMappingFile, params DeviceApplicationModule[] deviceModel)
+        internal BoHost(string nameMappingFile, params DeviceApplicationModule[] deviceModel) : this(nameMappingFile, null, deviceModel)
+        {
+        }
+
+        internal BoHost(string nameMappingFile, Dictionary<string, string> configuration, params DeviceApplicationModule[] deviceModel)
         {
             Main.Configuration = new Dictionary<string, string>
             {
@@ -40,6 +44,7 @@ namespace Dtm.Tests.BO
                 { "Online", "Online" },
                 { "NameMappingFile", nameMappingFile },
             };
+            if (configuration != null) foreach (KeyValuePair<string, string> entry in configuration) Main.Configuration[entry.Key] = entry.Value;
             Main.ModuleDataset = new ModuleDataset();
             Host.ApplicationServer = Timer;
             Host.Add(new DeviceApplicationModule("t_DatasetComparisonBO", Main, Settings, Functions, Print));

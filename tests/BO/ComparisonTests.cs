@@ -1,4 +1,5 @@
 #if P003_BO_TESTS // until the BO module is in the build (p002's DirectDataAccessProviderPortBase) and the core answers a parent after the child's method returned
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
@@ -88,6 +89,20 @@ namespace Dtm.Tests.BO
             Assert.True(bo.Result.IsSuccess());
         }
     
+        [Fact]
+        public void OnlineWithBlockTransfer_ComparedWithOffline()
+        {
+            OnlineDataPort online = new OnlineDataPort();
+            BoHost bo = new BoHost(null, new Dictionary<string, string> { { "UploadWithBlockDataTransfer", "Upload" } },
+                new DeviceApplicationModule("t_DeviceModel", null, new OfflineDataPort(), online, new BlockTransferPort(online)));
+            bo.FunctionServer.InvokeFunctionRequest(1, new FunctionIdentifier("StartCompare", 1, null, null),
+                new ComparisonParameters(new[] { new DatasetMetaInformation(DatasetMetaInformation.EDatasetType.Online), new DatasetMetaInformation(DatasetMetaInformation.EDatasetType.Offline) }));
+
+            ComparisonTreeNodeParameter[] parameters = Parameters(((ComparisonTreeContainer)bo.FunctionResult).TreeRootNode);
+            Assert.Equal(new[] { "15 m3/h", "12.5 m3/h" }, parameters[0].ComparisonDataValues.Select(v => v.ToString()));
+            Assert.Equal(new[] { ComparisonTreeNode.ParityState.NotEqual, ComparisonTreeNode.ParityState.Equal }, parameters.Select(p => p.Parity).ToArray());
+        }
+
         [Fact]
         public void FileOfAnotherDevice_FailsTheComparison()
         {

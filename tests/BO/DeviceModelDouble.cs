@@ -5,7 +5,9 @@
 using System.Collections.Generic;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
 using CoDIA.Extension.Services.Application.DataAccess.DataAccessService;
+using CoDIA.Frameworks.DeviceApplicationModules.Host;
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
@@ -67,6 +69,16 @@ public class DeviceModelDataPort : DynamicPortBase
     }
 }
 [PortDefinition("PORT_DIRECTOFFLINEDATA", "X")] public class OfflineDataPort : DeviceModelDataPort { }
+/// <summary>Block transfer of the online data (the host-side server over the online port).</summary>
+[PortDefinition("PORT_EXTENDEDCOMMUNICATION", "ExtendedCommunicationPort")]
+public class BlockTransferPort : DynamicPortBase
+{
+    private readonly AbstractPort source;
+    public BlockTransferPort(AbstractPort source) : base(true) { this.source = source; }
+    public IParameterBlockDataTransferServer GetService(IParameterBlockDataTransferClient client) { return new ParameterBlockDataTransferServer(source, client); }
+    protected override void Initialize() { }
+    protected override void InitializeServicesRequest(RequiredServices r) { InitializeServicesResponse(); }
+}
 [PortDefinition("PORT_ONLINEPRINT", "Y")] public class OnlineDataPort : DeviceModelDataPort { public OnlineDataPort() { Own = new Dictionary<string, CoDIAValue>(Values); } }
 }
 #endif

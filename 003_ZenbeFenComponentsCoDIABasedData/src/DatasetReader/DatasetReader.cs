@@ -464,7 +464,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
                     DbC.RequireParameterNotNull(this, edd);
 
                     // Saved with the other state but not read later in this method.
-                    readBlockData_Result = context.ExecutionResult.Result;
+                    readBlockData_Result = context.ExecutionResult?.Result;
 
                     paramsRT = new ArrayList();
                     queue = new ArrayList();
