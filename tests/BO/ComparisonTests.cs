@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using CoDIA.Extension.DataTypes;
 using CoDIA.Frameworks.DeviceApplicationModules.Host;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.Service;
@@ -101,6 +102,24 @@ namespace Dtm.Tests.BO
             ComparisonTreeNodeParameter[] parameters = Parameters(((ComparisonTreeContainer)bo.FunctionResult).TreeRootNode);
             Assert.Equal(new[] { "15 m3/h", "12.5 m3/h" }, parameters[0].ComparisonDataValues.Select(v => v.ToString()));
             Assert.Equal(new[] { ComparisonTreeNode.ParityState.NotEqual, ComparisonTreeNode.ParityState.Equal }, parameters.Select(p => p.Parity).ToArray());
+        }
+
+        [Fact]
+        public void ConnectionLost_WhileReadingTheDevice_FailsTheComparison()
+        {
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+            OnlineDataPort online = new OnlineDataPort();
+            BoHost bo = new BoHost(new DeviceApplicationModule("t_DeviceModel", null, new OfflineDataPort(), online));
+            online.PublishConnectionState(EConnectionState.Connected);
+            bo.FunctionServer.InvokeFunctionRequest(1, new FunctionIdentifier("StartCompare", 1, null, null),
+                new ComparisonParameters(new[] { new DatasetMetaInformation(DatasetMetaInformation.EDatasetType.Online), new DatasetMetaInformation(DatasetMetaInformation.EDatasetType.Offline) }));
+
+            online.PublishConnectionState(EConnectionState.Disconnected);
+            while (bo.Result == null && bo.Timer.RunPending())
+            {
+            }
+
+            Assert.IsType<ComparisonFailedException>(bo.Result);
         }
 
         [Fact]

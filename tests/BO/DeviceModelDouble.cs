@@ -46,7 +46,13 @@ public class DeviceModelDataPort : DynamicPortBase
     }
     public DeviceModelDataPort() : base(false) { }
     public IDataAccessServerCached GetService(IDataAccessClient c) { return new S(c, Own); }
-    public IBaseSubscriptionServer GetService(IBaseSubscriptionClient c) { return new Sub(c); }
+    public IBaseSubscriptionServer GetService(IBaseSubscriptionClient c) { subscribers.Add(c); return new Sub(c); }
+    private readonly List<IBaseSubscriptionClient> subscribers = new List<IBaseSubscriptionClient>();
+    /// <summary>Publishes a new connection state to the subscribers (client reference 1: the ConnectionState).</summary>
+    public void PublishConnectionState(EConnectionState state)
+    {
+        foreach (IBaseSubscriptionClient c in subscribers) c.PublishNotification(1, new[] { new SubscriptionData(1, new ConnectionStateValue(state), new DataObjectFlagsValue(true, true, false, false), true) });
+    }
     protected override void Initialize() { }
     protected override void InitializeServicesRequest(RequiredServices r) { InitializeServicesResponse(); }
     class S : ServiceBase, IDataAccessServerCached

@@ -226,7 +226,8 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
                                 break;
                             }
                             
-                            // Any of these three states counts as lost communication.
+                            // Any of these states counts as lost communication.
+                            case EConnectionState.Disconnected:
                             case EConnectionState.EnpPortError:
                             case EConnectionState.NoEnp:
                             case EConnectionState.RemoteCommLost: //we lost connection between PC and device
