@@ -1,17 +1,10 @@
 using System.Windows.Forms;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Interfaces;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Interfaces;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Interfaces;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

@@ -2,14 +2,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using global::CoDIA.BasicDataTypes;
     using global::CoDIA.Extension.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.DataTypes;
-    using global::CoDIA.Extension.Elements;
     using global::CoDIA.Extension.Frameworks.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Presentation;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Presentation.Controls;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Frameworks.Elements;
     using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Services;
     using global::CoDIA.Infrastructure;

@@ -13,20 +13,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     
     using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects;
-    using global::CoDIA.Extension.Interfaces.Communication;
-    using global::CoDIA.Extension.Interfaces.EddIds;
-    using global::CoDIA.Extension.Interfaces.FieldBusTypes;
-    using global::CoDIA.Extension.Interfaces.Protocols.HART.DataObjects;
-    using global::CoDIA.Extension.Interfaces.Protocols.HART.Packets;
     using global::CoDIA.Infrastructure.Logging;
-    using global::CoDIA.Extension.Interfaces.Frameworks.Rules;
     using global::CoDIA.Infrastructure.Localization;
-    using global::CoDIA.Extension.Frameworks.DataObjects.VariableTypeDataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.MenuItems;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.uiMenu;
      
 
     /// <summary>

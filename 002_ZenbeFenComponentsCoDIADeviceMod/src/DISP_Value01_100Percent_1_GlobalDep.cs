@@ -1,10 +1,10 @@
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.Status;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Infrastructure.Logging;
 using ZenbeFen.Components.CoDIA.DeviceModel;
+using CoDIA.Extension.EDDDataTypes.ListItem;
 namespace ZenbeFen.Components.CoDIA.DeviceModel;
 /// <summary>
 /// Recomputes the unit, range, visibility and write protection of a float display parameter from

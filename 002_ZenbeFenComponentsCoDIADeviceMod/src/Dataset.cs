@@ -7,7 +7,6 @@ using CoDIA.Services.Infrastructure;
 using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
 using CoDIA.Services.Application.Communication.TransactionManagementService;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDValueConversions.Framework;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

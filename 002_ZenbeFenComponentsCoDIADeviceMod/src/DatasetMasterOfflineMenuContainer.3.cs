@@ -5,17 +5,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using global::CoDIA.Frameworks.DataObjects.Framework.MethodSupportFrameworkSpace;
 
     using global::CoDIA.Infrastructure;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Interface;
     using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Constraints;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies.Commands;
 
 	public partial class DatasetMasterOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineDeviceModelBase
 	{

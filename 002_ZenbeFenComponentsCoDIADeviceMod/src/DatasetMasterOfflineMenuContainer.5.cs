@@ -1,27 +1,12 @@
 using System.Drawing;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Parameters;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Placeholders;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.BaseTypes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Variables;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Parameters;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Variables;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MenusAndMethods;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MenusAndMethods.Items;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Interfaces.Services;
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.Interfaces.Services.Communication;
-using CoDIA.Extension.Interfaces.Services.HandheldUI;
-using CoDIA.Extension.Interfaces.Services.DeviceApplicationModules;
-using CoDIA.Extension.Interfaces.Services.DataObjects;
-using CoDIA.Extension.Interfaces.Services.UserManagement;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -9,17 +9,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Tools;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Operations;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Tools;
-	using global::CoDIA.Extension.Interfaces.DataObjectTypes;
-	using global::CoDIA.Extension.Interfaces.Rendering;
-	using global::CoDIA.Extension.Interfaces.Schema;
-	using global::CoDIA.Extension.Utilities;
 	
 	/// <summary>
 	/// Base class for data type approach offline file containing operator menus.

@@ -1,40 +1,14 @@
 using System;
-using CoDIA.BasicDataTypes.Values           ;
-using CoDIA.BasicDataTypes.Values.Measuring ;
-using CoDIA.BasicDataTypes.Values.Enclosing ;
-using CoDIA.BasicDataTypes.Values.Building  ;
-using CoDIA.Infrastructure.DataObjects      ;
-using CoDIA.Infrastructure.Interfaces       ;
-using CoDIA.Infrastructure.BasicTypes       ;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.DeviceModels.RTP;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.DDv2;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DeviceCorrespondingTypes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS.DeviceCorrespondingTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework                                     ;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Metadata                            ;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Validators                          ;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DeviceImpacts                       ;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DeviceImpacts.BasisSet25.AdvancedConditionImpacts;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DeviceImpacts.BasisSet25.SimpleConditionImpacts;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes                                    ;
-using CoDIA.Extension.Frameworks.DataObjects.GenericDataTypes.Attributes   ;
-using CoDIA.Extension.Frameworks.DataObjects.GenericDataTypes.Validators   ;
-using CoDIA.Extension.Frameworks.DataObjects.GenericDataTypes.Converters   ;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes                 ;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DDv1TypeDefinitions;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints    ;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enumerations   ;
-using CoDIA.Extension.Frameworks.DataObjects.Constraints.DeviceBehaviour   ;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Utilities;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.DataTypes;
-using CoDIA.Extension.Frameworks.HMIObjects.Metadata;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

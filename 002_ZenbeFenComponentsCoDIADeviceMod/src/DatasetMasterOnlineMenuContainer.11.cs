@@ -1,29 +1,15 @@
 using System;
 using System.Diagnostics;
 
-using CoDIA.Extension.BasicDataTypes;
-using CoDIA.Extension.BasicDataTypes.MeasurementUnit;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.BinaryObject;
-using CoDIA.Extension.EDDDataTypes.IconData;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Default;
-using CoDIA.Extension.Frameworks.DataObjects.Exceptions;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Interfaces;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Util;
-using CoDIA.Extension.Frameworks.DataObjects.Validation;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.CDI.v42;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Exceptions;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
 using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.Services.Device;
-using CoDIA.Extension.Services.Framework.Devices;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Infrastructure;
 

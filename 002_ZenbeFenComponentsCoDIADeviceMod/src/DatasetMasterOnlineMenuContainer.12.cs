@@ -3,14 +3,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 #pragma warning disable 1591
     using System;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Extension.DataObjects.BasicProtocolSpecific.Device.HART.Datasets.APROFILE_ProWirl200.DataObjects;
-    using global::CoDIA.Extension.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.EDDDataTypes;
-    using global::CoDIA.Extension.Framework.Core.Environment;
-    using global::CoDIA.Extension.Framework.Core.Environment.DataPlugging.Attributes;
-    using global::CoDIA.Extension.Framework.Managers.DatasetLibrary;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataBases.DatasetContainer;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;

@@ -1,10 +1,7 @@
-using CoDIA.Infrastructure.Services;
 
-using MDCT.Components;
 using Drawing = System.Drawing;
 
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -1,8 +1,6 @@
-using CoDIA.Extension.Frameworks.DataObjects.Exceptions;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Frameworks.EDDDataObjects;
 					namespace ZenbeFen.Components.CoDIA.DeviceModel {
 				
     public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineDeviceModelBase 

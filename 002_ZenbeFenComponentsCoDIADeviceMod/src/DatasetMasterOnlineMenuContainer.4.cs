@@ -1,38 +1,18 @@
 using System.Reflection.Emit;
 using System.Resources;
 
-using CoDIA.BaseTypes;
 
-using CoDIA.Infrastructure.Core;
-using CoDIA.Infrastructure.Core.Static;
-using CoDIA.Infrastructure.Core.Static.Frameworks.Logging;
-using CoDIA.Infrastructure.Core.Static.Frameworks.Persistence;
-using CoDIA.Infrastructure.Core.Dynamic;
-using CoDIA.Infrastructure.Core.Dynamic.Structures;
-using CoDIA.Infrastructure.Core.Dynamic.Frameworks.DeviceApplicationModules.BaseModules;
 
 using CoDIA.Extension.Services;
-using CoDIA.Extension.Services.Styles;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Frameworks.Device.EFF;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Validation;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.EDD;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjectResolvers;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Menus;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Parameter;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjectResolvers.Dynamic.Containers;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjectResolvers.Common.ExpressionEvaluation;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Common.DataTypes;
 
 using CoDIA.Extension.EDDDataTypes;
 
 using CoDIA.BasicDataTypes;
-using CoDIA.BasicDataTypes.Physical;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;

@@ -8,6 +8,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using DependencyAttribute = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
 
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
     {

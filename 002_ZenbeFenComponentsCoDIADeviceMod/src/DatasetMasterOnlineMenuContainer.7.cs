@@ -6,7 +6,6 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Interfaces.DataObjects.ProtocolSpecific.CDI;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -1,20 +1,12 @@
 using System.Diagnostics;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.EDDDataObjects.RegisteredObjectIdentifiers;
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.HMICore;
-using CoDIA.Extension.HMIWidgets;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.DataObjects.ComponentModels;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.DataObjects.Extenders;
-using CoDIA.Extension.Frameworks.DataObjects.RNA;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Tags;
-using CoDIA.Frameworks.DeviceApplicationModules.Framework;
 using ZenbeFen.Components.CoDIA.DeviceModelBase;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 

@@ -4,7 +4,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	using Framework = global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ImageHandling;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;

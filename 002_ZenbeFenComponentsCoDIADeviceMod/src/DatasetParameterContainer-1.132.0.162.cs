@@ -4,16 +4,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Constraints;
-    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Dependencies;
     using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
     using global::CoDIA.Extension.EDDDataTypes.List;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.GlobalDependencies;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     
     

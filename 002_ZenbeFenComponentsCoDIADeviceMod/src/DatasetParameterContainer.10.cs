@@ -11,7 +11,6 @@ using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using CoDIA.Extension.EDDDataTypes.Attributes;
 using CoDIA.Extension.EDDDataTypes.List;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

@@ -11,7 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Interfaces;
     

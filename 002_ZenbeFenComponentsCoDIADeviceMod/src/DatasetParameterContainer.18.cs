@@ -1,10 +1,5 @@
 using System.Xml.Serialization;
 using CoDIA.BasicDataTypes;
-using CoDIA.Infrastructure.Common;
-using CoDIA.Infrastructure.Diagnostics;
-using CoDIA.Services.DataObjects.DataObjectDecorators;
-using CoDIA.Services.DataObjects.Persistency;
-using CoDIA.Services.Validation;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;

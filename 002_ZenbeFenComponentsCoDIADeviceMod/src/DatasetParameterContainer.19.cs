@@ -1,37 +1,15 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Services.Local;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
-	using global::CoDIA.Extension.Frameworks.DataObjects.DynamicKeyProvider;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Services.ProtocolSpecific.CDI;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Rules;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDA.Attributes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Services;
-	using global::CoDIA.Extension.Frameworks.Functions;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataTypes;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.VariableClasses;
-	using global::CoDIA.Extension.EDDDataTypes.Algorithms;
 	using global::CoDIA.Services;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART2.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART5.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART5.Rules;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART7.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART7.Rules;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Services.ProtocolSpecific.HART;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.RawDataRepresentation.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.QueryableDataRepresentation;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART2;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART5;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART7;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.RawDataRepresentation;
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase 
 	{

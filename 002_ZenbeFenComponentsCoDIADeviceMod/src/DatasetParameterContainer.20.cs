@@ -1,24 +1,6 @@
-using CoDIA.Extension.Frameworks.DataObjects.CommandProcessor;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Commands;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Commands;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Commands;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS.Commands;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFINET;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFINET.Commands;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFINET.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS.IOCommands;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS.IOCommands.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS.IOCommands.Types;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.ResolveAndValidate;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
@@ -29,10 +11,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Frameworks.LogService;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes.Composite;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Composite;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.Internal;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

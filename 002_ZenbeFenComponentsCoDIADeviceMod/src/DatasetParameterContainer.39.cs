@@ -4,14 +4,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     using System;
 
-    using global::CoDIA.DataObjects.Framework;
-    using global::CoDIA.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Datasets;
-    using global::CoDIA.Devices;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.CDI.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using global::CoDIA.Extension.Frameworks.DataObjects.HART.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;

@@ -1,6 +1,5 @@
 #pragma warning disable 0169, 0414, 0649
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.EDDEnum;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;

@@ -6,20 +6,14 @@ using CoDIA.Services;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
 using DU = CoDIA.Extension.Frameworks.DataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.DeviceDataObjects;
 using CoDIA.Extension.Services.Implementation;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
-using EDDEnum = CoDIA.Extension.Frameworks.EDDDataObjects.Enums;
-using DeviceDataObjectClasses = CoDIA.Extension.Frameworks.DataObjects.DataObjects.Classes;
 using CCA = CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.FrameworksV2.DataObjectInterface;
-using CoDIA.Framework.CodiaWeb.Resource.Interface;
 
 using DA = global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using DR = global::CoDIA.Extension.Frameworks.DataObjects.Rules;
 using EDDDRules = global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
-using CoDIA.Frameworks.DeviceApplicationModules.Parameters.Interfaces.Logging;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -5,8 +5,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.Interfaces.DataObjects;
     using global::CoDIA.Extension.EDDDataTypes.List;
-    using global::CoDIA.Extension.Interfaces.DataObjectContainers;
-    using global::CoDIA.Extension.Interfaces.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
@@ -17,8 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDAttributes.ValueDependencies;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     using ZenbeFen.Components.CoDIA.DeviceModel;
     

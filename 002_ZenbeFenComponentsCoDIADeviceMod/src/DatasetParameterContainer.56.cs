@@ -7,37 +7,21 @@ using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.MODBUS;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.MODBUS.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.MODBUS.Rules;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.MODBUS.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.MODBUS.DataObjects.Rules;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation_FBUS.Rules;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation_FBUS;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation_FBUS.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation_FBUS.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation_FBUS.DataObjects.Rules;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Rules;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation_FBUS.StructuredDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Rules;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.Rules;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Interfaces;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DefaultHandling;
-using CoDIA.Extension.Frameworks.DataObjects.Rules.PartialConfigurationRules;
+using DependencyAttribute = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
 
 
 

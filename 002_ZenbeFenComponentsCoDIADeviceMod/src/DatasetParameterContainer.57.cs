@@ -11,7 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.EDDDataTypes.List;
-    using global::CoDIA.Extension.Interfaces.Localization;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {

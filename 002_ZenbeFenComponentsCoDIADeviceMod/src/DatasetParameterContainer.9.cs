@@ -10,43 +10,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Rules;
 
 	using global::CoDIA.Extension.Frameworks.DataObjects;
 	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
 	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.ASpi.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.IO_Link.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.IO_Link.Constraints;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.ProfinetIO.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.ProfinetIO.Constraints;
 	
 	
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Rules;
 
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Constraints;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Constraints;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Constraints;
 	
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Constraints;
 	
 	
 	using ZenbeFen.Components.CoDIA.DeviceModel.GlobalDependencies;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.GlobalDependencies;
-	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.Constraints;
 	
 	
 	using global::CoDIA.Extension.EDDDataTypes.List;
 	using global::CoDIA.Extension.EDDDataTypes;
 	
 	using ZenbeFen.Components.CoDIA.DeviceModel.Rules.ProtocolSpecific.ProfinetIO;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Rules.ProtocolSpecific.ProfinetIO;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Rules.ProtocolSpecific.Profibus.IO_Link;
     using ZenbeFen.Components.CoDIA.DeviceModel.Rules;
 	
 	

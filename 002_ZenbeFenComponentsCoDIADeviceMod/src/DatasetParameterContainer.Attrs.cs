@@ -1,11 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using global::CoDIA.Extension.Interfaces.EDD;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {

@@ -1,8 +1,5 @@
-using CoDIA.Infrastructure.Functions;
-using CoDIA.Extension.Frameworks.ActionFlow;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
-using CoDIA.Extension.Frameworks.DataObjects.DefaultUI;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -10,19 +7,9 @@ using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using CoDIA.Extension.Interface.Services.DeviceSupportPackage;
-using CoDIA.Infrastructure.Objects;
 using CoDIA.Infrastructure;
-using CoDIA.Infrastructure.Objects.Exceptions;
-using CoDIA.Infrastructure.Objects.Attributes;
-using CoDIA.Infrastructure.Objects.Change;
-using CoDIA.Infrastructure.Objects.DataTypes;
-using CoDIA.Infrastructure.Objects.Serialization;
-using CoDIA.Infrastructure.Objects.Error;
-using CoDIA.BasicDataTypes.Attributes;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjectProxies;
 
 
 

@@ -12,8 +12,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Extension.EDDDataTypes.BasicTypes;
-using CoDIA.Extension.EDDDataTypes.Interfaces;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

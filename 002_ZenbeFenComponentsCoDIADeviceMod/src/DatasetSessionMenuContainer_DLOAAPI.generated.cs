@@ -5,15 +5,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System.Diagnostics.CodeAnalysis;
     using System.Xml.Serialization;
 
-    using global::CoDIA.Extension.BasicDataTypes;
     using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::CoDIA.Extension.Frameworks.DataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Collections;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Common;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;

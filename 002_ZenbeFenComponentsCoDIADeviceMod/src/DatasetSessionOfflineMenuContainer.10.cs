@@ -2,25 +2,17 @@ using CoDIA.Services;
 using CoDIA.Extension.Services;
 using CoDIA.Extension.Interfaces;
 using CoDIA.Frameworks.DeviceApplicationModules;
-using CoDIA.Frameworks.DataObjects;
-using CoDIA.Frameworks.DataObjects.Framework.DataObjectBase;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Interfaces;
-using CoDIA.Extension.Frameworks.DataObjects.UnitManagement;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataSetManagement.MDTPropertyEnhancements;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataSetManagement;
+using static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.BasicDataTypes;
 using global::System.IO;
 using global::System.Resources;
 using global::System.Runtime.Serialization;
 using global::CoDIA.Infrastructure;
-using global::CoDIA.Extension.Infrastructure;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

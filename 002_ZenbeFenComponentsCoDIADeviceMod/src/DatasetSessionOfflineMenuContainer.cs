@@ -1,10 +1,5 @@
-using CoDIA.Extension.Frameworks.DataObjects.BaseModules;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Parameters;
-using CoDIA.Extension.Frameworks.DataObjects.ParameterObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.MenuObjects;
-using CoDIA.Extension.Frameworks.DataObjects.ParameterObjects.CollectionObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;

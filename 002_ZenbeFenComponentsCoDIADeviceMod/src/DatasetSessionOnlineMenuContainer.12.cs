@@ -2,12 +2,9 @@ using CoDIA.Extension.Interfaces;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Attributes.MethodAttributes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.OnlineParameters;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel {

@@ -1,22 +1,8 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
   using global::CoDIA.BasicDataTypes;
-  using global::CoDIA.BasicDataTypes.Foundation.SystemModel.Attributes;
-  using global::CoDIA.BasicDataTypes.Foundation.SystemModel.CommunicationChannel.CDI;
-  using global::CoDIA.BasicDataTypes.Foundation.SystemModel.DataModel;
-  using global::CoDIA.BasicDataTypes.Foundation.SystemModel.Definitions;
-  using global::CoDIA.BasicDataTypes.Indices.Foundation.SystemModel.DataModel;
-  using global::CoDIA.Extension.Frameworks.DataObjects.CommunicationChannels.ProtocolStack.PhysicalLayer;
   using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
   using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-  using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataItems;
-  using global::CoDIA.Infrastructure.Constants;
-  using global::CoDIA.Infrastructure.Exceptions.Constants;
-  using global::CoDIA.Infrastructure.Interfaces;
-  using global::CoDIA.Infrastructure.Interfaces.DataObjects;
-  using global::CoDIA.Infrastructure.Interfaces.DataObjects.ProtocolSpecific.CDI;
-  using global::CoDIA.Services.Constants.Logging;
-  using global::CoDIA.Services.Logging;
   using global::CoDIA.Extension.Services;
   using System.Runtime.CompilerServices;
   using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
@@ -24,13 +10,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
   using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
   using global::CoDIA.Extension.EDDDataTypes;
-  using global::CoDIA.Extension.Interfaces.IService;
-  using global::CoDIA.Extension.Interfaces.IService.ITranslationService;
-  using global::CoDIA.Extension.Interfaces.IService.IEventService;
   using global::CoDIA.Extension.Interfaces;
-  using global::CoDIA.Extension.Interfaces.IService.IControllerService;
-  using global::CoDIA.Extension.EDDDataTypes.EDDIResources;
-  using global::CoDIA.Extension.EDDDataTypes.Interfaces.IEDDIConstantStringEntry;
+  using DependencyAttribute = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
 
 
 

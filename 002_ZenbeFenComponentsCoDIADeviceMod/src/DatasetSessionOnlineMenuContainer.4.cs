@@ -1,23 +1,14 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using global::CoDIA.Extension.Frameworks.DataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using global::CoDIA.Extension.Frameworks.DataObjects.OnlineSessionContents;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Methods;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Hart;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CommonInterface.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CommonInterface.OnlineSessionContents;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.ImplementationContainers;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.EDDDataTypes;
     using Constants = ZenbeFen.Components.CoDIA.DeviceModel.Constants;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Registration;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CommonInterface.Requests;
     using ZenbeFen.Components.CoDIA.DeviceModel;
     public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase {
         

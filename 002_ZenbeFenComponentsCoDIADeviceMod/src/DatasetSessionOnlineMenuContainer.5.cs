@@ -1,24 +1,13 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using System.Drawing.Printing;
     using System.CodeDom.Compiler;
-    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ProgrammedRulesAndCommands;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Common;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.CommunicationObjects;
     using global::CoDIA.Extension.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.DataObjects.DeviceImplementation;
-    using global::CoDIA.Extension.EDDDataTypes.Common;
-    using global::CoDIA.Extension.EDDDataTypes.CommunicationObjects;
-    using global::CoDIA.Services.CoDIAEngine.Framework;
-    using global::CoDIA.Services.Framework;
-    using global::CoDIA.Infrastructure.ServiceInterface;
-    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DeviceApplicationModuleFramework;
-    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.ModuleFramework;
     using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
     using global::CoDIA.BasicDataTypes;
     public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase {

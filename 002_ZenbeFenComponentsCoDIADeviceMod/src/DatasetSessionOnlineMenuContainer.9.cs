@@ -2,11 +2,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 
 	using System;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies ;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes ;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.EnumValueLists;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies ;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes ;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
     
     
 
@@ -35,10 +34,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // the invariant culture, so the result does not depend on the machine's regional
             // settings. In this menu it is 1, the lowest level used in this class.
             return new DataObjectDecoratorAttributeBase [] {
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Online_Display_1503220273_1806563655_1_MenuItemsList),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Online_Display_1503220273_1806563655_1_MenuItemsList),
 					new bool[] {false}, 
 					new bool[] {false}
 				), 
@@ -46,15 +45,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					typeof(Online_Display_1503220273_1806563655_1_MenuItemsList_GlobalDep),
 					new string[] {"Parameters.MDI_ModuleAvailable_4"}
 				), 
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
 					"DeviceModelResources", 
 					"DisplayX", 
 					"8085ac0f-cde7-f5d0-ba70-879b4e5d2438", 
 					"Display", 
 					"no description available"
 				), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+					global::CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
 					_String_Parameters_LocalUserLevel
 				)
 			};
@@ -85,19 +84,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // a key, as several below do, so each menu needs its own GUID even when the key is
             // reused.
             return new DataObjectDecoratorAttributeBase [] {
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_EventLogBookExpert_1510547986_264329845_1_MenuItemsList)), 
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_EventLogBookExpert_1510547986_264329845_1_MenuItemsList)), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
 					"DeviceModelResources", 
 					"EventLogbook", 
 					"15326d4d-2924-04f8-f7c4-7db6b8ccabeb", 
 					"Event logbook", 
 					"no description available"
 				), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					CoDIA.BasicDataTypes.Numbers.Int32.Parse( "3", System.Globalization.NumberFormatInfo.InvariantInfo), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+					global::CoDIA.BasicDataTypes.Numbers.Int32.Parse( "3", System.Globalization.NumberFormatInfo.InvariantInfo), 
 					_String_Parameters_LocalUserLevel
 				)
 			};
@@ -125,19 +124,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // The menu's name says identity, but its label key is "PhysicalBlock_Translated". What
             // the user sees comes from the resource key, not from the method name.
             return new DataObjectDecoratorAttributeBase [] {
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableList), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_Physicalidentity_1521958656_616213630_1_MenuItemsList)), 
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableList), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_Physicalidentity_1521958656_616213630_1_MenuItemsList)), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
 					"DeviceModelResources", 
 					"PhysicalBlock_Translated", 
 					"8e9373b7-051a-25de-fcd9-be4a38734459", 
 					"Physical block", 
 					"no description available"
 				), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+					global::CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
 					_String_Parameters_LocalUserLevel
 				)
 			};
@@ -164,19 +163,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	    private static DataObjectDecoratorAttributeBase [] Online_ModuleSensor_1525448071_264329845_1_Attrs()
 	    {
             return new DataObjectDecoratorAttributeBase [] {
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_ModuleSensor_1525448071_264329845_1_MenuItemsList)), 
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_ModuleSensor_1525448071_264329845_1_MenuItemsList)), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
 					"DeviceModelResources", 
 					"PreAmplifierModule", 
 					"e4f5154c-1422-200f-1124-aec3f7f78ca4", 
 					"Pre-amplifier module", 
 					"no description available"
 				), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					CoDIA.BasicDataTypes.Numbers.Int32.Parse( "3", System.Globalization.NumberFormatInfo.InvariantInfo), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+					global::CoDIA.BasicDataTypes.Numbers.Int32.Parse( "3", System.Globalization.NumberFormatInfo.InvariantInfo), 
 					_String_Parameters_LocalUserLevel
 				)
 			};
@@ -203,19 +202,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	    private static DataObjectDecoratorAttributeBase [] Online_ApplicationPage_1533129252_2129390264_1_Attrs()
 	    {
             return new DataObjectDecoratorAttributeBase [] {
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableList), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_ApplicationPage_1533129252_2129390264_1_MenuItemsList)), 
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableList), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_ApplicationPage_1533129252_2129390264_1_MenuItemsList)), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
 					"DeviceModelResources", 
 					"Application", 
 					"13e21153-281e-2c78-957d-79e0a9f9c5d6", 
 					"Application", 
 					"no description available"
 				), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+					global::CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
 					_String_Parameters_LocalUserLevel
 				)
 			};
@@ -241,19 +240,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	    private static DataObjectDecoratorAttributeBase [] Online_PageDiagnosticList_1538960704_262930271_1_Attrs()
 	    {
             return new DataObjectDecoratorAttributeBase [] {
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableList), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_PageDiagnosticList_1538960704_262930271_1_MenuItemsList)), 
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableList), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_PageDiagnosticList_1538960704_262930271_1_MenuItemsList)), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
 					"DeviceModelResources", 
 					"DiagnosticsList", 
 					"15375272-2401-26e4-fcc8-e03132f095ba", 
 					"Diagnostic list", 
 					"no description available"
 				), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+					global::CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
 					_String_Parameters_LocalUserLevel
 				)
 			};
@@ -279,19 +278,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	    private static DataObjectDecoratorAttributeBase [] Online_SensorInfoPage_1542371209_1525448071_1_Attrs()
 	    {
             return new DataObjectDecoratorAttributeBase [] {
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableList), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SensorInfoPage_1542371209_1525448071_1_MenuItemsList)), 
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableList), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SensorInfoPage_1542371209_1525448071_1_MenuItemsList)), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
 					"DeviceModelResources", 
 					"PreAmplifierModule", 
 					"eb010f46-2a1b-3ead-04d9-1a2051f494d1", 
 					"Pre-amplifier module", 
 					"Tooling Page #49.1"
 				), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					CoDIA.BasicDataTypes.Numbers.Int32.Parse( "3", System.Globalization.NumberFormatInfo.InvariantInfo), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+					global::CoDIA.BasicDataTypes.Numbers.Int32.Parse( "3", System.Globalization.NumberFormatInfo.InvariantInfo), 
 					_String_Parameters_LocalUserLevel
 				)
 			};
@@ -317,19 +316,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	    private static DataObjectDecoratorAttributeBase [] Online_TestPoints_1547976045_1323976771_1_Attrs()
 	    {
             return new DataObjectDecoratorAttributeBase [] {
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TestPoints_1547976045_1323976771_1_MenuItemsList)), 
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TestPoints_1547976045_1323976771_1_MenuItemsList)), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
 					"DeviceModelResources", 
 					"Testpoints", 
 					"f697a9e6-c493-efa4-c2c5-bde2b8c48eac", 
 					"Testpoints", 
 					"no description available"
 				), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					CoDIA.BasicDataTypes.Numbers.Int32.Parse( "3", System.Globalization.NumberFormatInfo.InvariantInfo), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+					global::CoDIA.BasicDataTypes.Numbers.Int32.Parse( "3", System.Globalization.NumberFormatInfo.InvariantInfo), 
 					_String_Parameters_LocalUserLevel
 				)
 			};
@@ -355,19 +354,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	    private static DataObjectDecoratorAttributeBase [] Online_PSensorTemperatureMinMax_1549341531_62569406_1_Attrs()
 	    {
             return new DataObjectDecoratorAttributeBase [] {
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_PSensorTemperatureMinMax_1549341531_62569406_1_MenuItemsList)), 
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_PSensorTemperatureMinMax_1549341531_62569406_1_MenuItemsList)), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
 					"DeviceModelResources", 
 					"PressureCellTemperature", 
 					"557296a4-d5ba-c5a3-a37a-def8183df402", 
 					"Pressure cell temperature", 
 					"no description available"
 				), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+					global::CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
 					_String_Parameters_LocalUserLevel
 				)
 			};
@@ -397,19 +396,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // This menu's item list type carries the same "_1" index as the method name. Pairing
             // it with another index would show the items of a different totalizer.
             return new DataObjectDecoratorAttributeBase [] {
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TotalInventoryCounter_1555936545_842017944_1_MenuItemsList)), 
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TotalInventoryCounter_1555936545_842017944_1_MenuItemsList)), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
 					"DeviceModelResources", 
 					"TotalizerX_1", 
 					"192a5b99-415d-3308-fee7-cc18efd39b7c", 
 					"Totalizer 1", 
 					"no description available"
 				), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+					global::CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
 					_String_Parameters_LocalUserLevel
 				)
 			};
@@ -435,19 +434,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	    private static DataObjectDecoratorAttributeBase [] Online_TotalInventoryCounter_1555936545_842017944_2_Attrs()
 	    {
             return new DataObjectDecoratorAttributeBase [] {
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TotalInventoryCounter_1555936545_842017944_2_MenuItemsList)), 
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TotalInventoryCounter_1555936545_842017944_2_MenuItemsList)), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
 					"DeviceModelResources", 
 					"TotalizerX_2", 
 					"192a5b99-415d-3308-fee7-cc18f0d39b7c", 
 					"Totalizer 2", 
 					"no description available"
 				), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+					global::CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
 					_String_Parameters_LocalUserLevel
 				)
 			};
@@ -473,19 +472,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	    private static DataObjectDecoratorAttributeBase [] Online_TotalInventoryCounter_1555936545_842017944_3_Attrs()
 	    {
             return new DataObjectDecoratorAttributeBase [] {
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TotalInventoryCounter_1555936545_842017944_3_MenuItemsList)), 
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TotalInventoryCounter_1555936545_842017944_3_MenuItemsList)), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
 					"DeviceModelResources", 
 					"TotalizerX_3", 
 					"192a5b99-415d-3308-fee7-cc18f1d39b7c", 
 					"Totalizer 3", 
 					"no description available"
 				), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+					global::CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
 					_String_Parameters_LocalUserLevel
 				)
 			};
@@ -511,19 +510,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	    private static DataObjectDecoratorAttributeBase [] Online_TestPointsPage_1560522310_1547976045_1_Attrs()
 	    {
             return new DataObjectDecoratorAttributeBase [] {
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableList), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TestPointsPage_1560522310_1547976045_1_MenuItemsList)), 
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableList), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TestPointsPage_1560522310_1547976045_1_MenuItemsList)), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
 					"DeviceModelResources", 
 					"Testpoints", 
 					"eafe165b-3a99-c680-9187-a8b7de03c7d4", 
 					"Testpoints", 
 					"no description available"
 				), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					CoDIA.BasicDataTypes.Numbers.Int32.Parse( "3", System.Globalization.NumberFormatInfo.InvariantInfo), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+					global::CoDIA.BasicDataTypes.Numbers.Int32.Parse( "3", System.Globalization.NumberFormatInfo.InvariantInfo), 
 					_String_Parameters_LocalUserLevel
 				)
 			};
@@ -549,19 +548,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	    private static DataObjectDecoratorAttributeBase [] Online_HeartbeatBaseSettings_1583834939_691949032_1_Attrs()
 	    {
             return new DataObjectDecoratorAttributeBase [] {
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_HeartbeatBaseSettings_1583834939_691949032_1_MenuItemsList)), 
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_HeartbeatBaseSettings_1583834939_691949032_1_MenuItemsList)), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
 					"DeviceModelResources", 
 					"HeartbeatBaseSettings", 
 					"9285abdb-cce1-45e7-eaf7-930a3823c702", 
 					"Heartbeat base settings", 
 					"no description available"
 				), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					CoDIA.BasicDataTypes.Numbers.Int32.Parse( "2", System.Globalization.NumberFormatInfo.InvariantInfo), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+					global::CoDIA.BasicDataTypes.Numbers.Int32.Parse( "2", System.Globalization.NumberFormatInfo.InvariantInfo), 
 					_String_Parameters_LocalUserLevel
 				)
 			};
@@ -587,19 +586,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	    private static DataObjectDecoratorAttributeBase [] Online_InventoryCounter_1584978215_2129390264_1_Attrs()
 	    {
             return new DataObjectDecoratorAttributeBase [] {
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_InventoryCounter_1584978215_2129390264_1_MenuItemsList)), 
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_InventoryCounter_1584978215_2129390264_1_MenuItemsList)), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
 					"DeviceModelResources", 
 					"InventoryCounter", 
 					"22232353-2333-0cfe-07f7-c31c5fdfd0e0", 
 					"Inventory counter", 
 					"Menu for the inventory counter"
 				), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					CoDIA.BasicDataTypes.Numbers.Int32.Parse( "3", System.Globalization.NumberFormatInfo.InvariantInfo), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+					global::CoDIA.BasicDataTypes.Numbers.Int32.Parse( "3", System.Globalization.NumberFormatInfo.InvariantInfo), 
 					_String_Parameters_LocalUserLevel
 				)
 			};
@@ -628,19 +627,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	    private static DataObjectDecoratorAttributeBase [] Online_TotalInventoryCounterExpert_1587718180_2129390264_1_Attrs()
 	    {
             return new DataObjectDecoratorAttributeBase [] {
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TotalInventoryCounterExpert_1587718180_2129390264_1_MenuItemsList)), 
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TotalInventoryCounterExpert_1587718180_2129390264_1_MenuItemsList)), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
 					"DeviceModelResources", 
 					"TotalizerX_1", 
 					"65618486-1227-e32d-2a18-2b5d533613df", 
 					"Totalizer 1", 
 					"no description available"
 				), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+					global::CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
 					_String_Parameters_LocalUserLevel
 				)
 			};
@@ -666,19 +665,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	    private static DataObjectDecoratorAttributeBase [] Online_TotalInventoryCounterExpert_1587718180_2129390264_2_Attrs()
 	    {
             return new DataObjectDecoratorAttributeBase [] {
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TotalInventoryCounterExpert_1587718180_2129390264_2_MenuItemsList)), 
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TotalInventoryCounterExpert_1587718180_2129390264_2_MenuItemsList)), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
 					"DeviceModelResources", 
 					"TotalizerX_2", 
 					"65618487-1227-e32d-2a18-2b5d533613df", 
 					"Totalizer 2", 
 					"no description available"
 				), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+					global::CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
 					_String_Parameters_LocalUserLevel
 				)
 			};
@@ -704,19 +703,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	    private static DataObjectDecoratorAttributeBase [] Online_TotalInventoryCounterExpert_1587718180_2129390264_3_Attrs()
 	    {
             return new DataObjectDecoratorAttributeBase [] {
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TotalInventoryCounterExpert_1587718180_2129390264_3_MenuItemsList)), 
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TotalInventoryCounterExpert_1587718180_2129390264_3_MenuItemsList)), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
 					"DeviceModelResources", 
 					"TotalizerX_3", 
 					"65618488-1227-e32d-2a18-2b5d533613df", 
 					"Totalizer 3", 
 					"no description available"
 				), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+					global::CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
 					_String_Parameters_LocalUserLevel
 				)
 			};
@@ -741,19 +740,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	    private static DataObjectDecoratorAttributeBase [] Online_MediumSelectionPage_1590637263_486606687_1_Attrs()
 	    {
             return new DataObjectDecoratorAttributeBase [] {
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableList), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_MediumSelectionPage_1590637263_486606687_1_MenuItemsList)), 
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableList), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_MediumSelectionPage_1590637263_486606687_1_MenuItemsList)), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
 					"DeviceModelResources", 
 					"MediumSelection", 
 					"001f447b-4f0f-2cdc-efdd-e5163437bcc0", 
 					"Medium selection", 
 					"no description available"
 				), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+					global::CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
 					_String_Parameters_LocalUserLevel
 				)
 			};
@@ -778,19 +777,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	    private static DataObjectDecoratorAttributeBase [] Online_SystemUnitsExpert_1591198061_1323976771_1_Attrs()
 	    {
             return new DataObjectDecoratorAttributeBase [] {
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SystemUnitsExpert_1591198061_1323976771_1_MenuItemsList)), 
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Table), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SystemUnitsExpert_1591198061_1323976771_1_MenuItemsList)), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
 					"DeviceModelResources", 
 					"SystemUnits", 
 					"30484c4e-1618-2be9-087d-81bd8e00b1e3", 
 					"System units", 
 					"no description available"
 				), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+					global::CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
 					_String_Parameters_LocalUserLevel
 				)
 			};
@@ -816,19 +815,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	    private static DataObjectDecoratorAttributeBase [] Online_DiagnosticListExpertPage_1613269937_1392826523_1_Attrs()
 	    {
             return new DataObjectDecoratorAttributeBase [] {
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableList), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_DiagnosticListExpertPage_1613269937_1392826523_1_MenuItemsList)), 
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableList), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UI), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_DiagnosticListExpertPage_1613269937_1392826523_1_MenuItemsList)), 
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
 					"DeviceModelResources", 
 					"DiagnosticsList", 
 					"455f82b7-5415-5b23-3015-d9062f37fdef", 
 					"Diagnostic list", 
 					"no description available"
 				), 
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+					global::CoDIA.BasicDataTypes.Numbers.Int32.Parse( "1", System.Globalization.NumberFormatInfo.InvariantInfo), 
 					_String_Parameters_LocalUserLevel
 				)
 			};

@@ -2,35 +2,18 @@ using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Extension.Services;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Absolutes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConditionalEvaluators;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Parameters;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Graphics;
-using CoDIA.Extension.Frameworks.EDDDataObjects.VariableLists.LocalAndResponseCodes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.TableEditorInterface;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks;
 
 using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.Interfaces.Services;
 using CoDIA.Extension.Interfaces.Frameworks;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Absolutes;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.Parameters;
-using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.VariableLists;
-using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.Graphics;
-using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.VariableLists.LocalAndResponseCodes;
-using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.TableEditorInterface;
 
 
-using CoDIA.Extension.Frameworks.DataObjects.ExtendedValueStates;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.ExtendedValueStates;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

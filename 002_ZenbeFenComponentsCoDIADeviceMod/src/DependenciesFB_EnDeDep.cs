@@ -1,6 +1,5 @@
 using System;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.EDD;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Infrastructure.Logging;
 
@@ -9,7 +8,6 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-using CoDIA.Extension.Frameworks.EDDDataObjects.ListItem;
 
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 

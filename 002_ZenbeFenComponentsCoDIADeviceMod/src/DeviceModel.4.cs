@@ -13,7 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using BT = global::CoDIA.BasicDataTypes;
 	using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-	using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.MethodInvocation.RulesAndDependencies;
 
 	/// <summary>
 	/// Shows menu items 2 and 3 of the offline expert diagnostics menu according to single bits of

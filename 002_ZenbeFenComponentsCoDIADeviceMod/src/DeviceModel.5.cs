@@ -1,13 +1,8 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using System.Drawing;
     using CoDIA;
-    using global::CoDIA.BasicDataTypes.BasicTypes;
-    using global::CoDIA.Services.Frameworks.DataTransferService.BaseDataContracts;
     using global::CoDIA.Extension;
     using global::CoDIA.Extension.EDDDataTypes;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
-    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Events;
-    using global::CoDIA.Extension.Frameworks.Localization;
     
     /// <summary>
     /// Menu list provider

@@ -2,25 +2,15 @@ using System;
 using System.Diagnostics;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.GlobalDictionary;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.Interfaces;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
-using CoDIA.Extension.Frameworks.ModuleSystem;
-using CoDIA.Extension.Interfaces.BasicDataTypes;
-using CoDIA.Extension.Interfaces.EDDDataTypes.Atoms;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Interfaces.Sessions;
-using CoDIA.Extension.Services.Sessions;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Infrastructure.Diagnostics;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel 
 {

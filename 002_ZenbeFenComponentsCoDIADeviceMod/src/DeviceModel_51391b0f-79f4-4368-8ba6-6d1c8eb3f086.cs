@@ -5,19 +5,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	using System.Drawing;
 
 	using global::CoDIA.Services;
-	using global::CoDIA.Services.EDDParseTable;
-	using global::CoDIA.Infrastructure.Conditions;
 	using global::CoDIA.Extension.Services;
 	using global::CoDIA.Extension.DataTypes;
-	using global::CoDIA.Extension.DeviceModel;
-	using global::CoDIA.Extension.Conditions;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataObjectReferences;
 	using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 	using global::CoDIA.Infrastructure.Localization;
 	using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-	using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Fieldwidget;
-	using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.PresentationObjectBase;
 	using global::CoDIA.Extension.EDDDataTypes.ListItem;
 	using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 

@@ -3,18 +3,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Interfaces;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjects.Interfaces;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Factories;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.AbstractClasses;
-    using global::CoDIA.Extension.EDDDataTypes.MethodParameters;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.StateSlices;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     
     #region ConcreteDatasetMasterOnlineMenuContainer

@@ -1,8 +1,6 @@
 using CoDIA.BasicDataTypes;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes.UIHints;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes.MethodInvocationManagement;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

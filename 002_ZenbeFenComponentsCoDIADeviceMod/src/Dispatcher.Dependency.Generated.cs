@@ -1,13 +1,11 @@
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Internal;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Interfaces.DataObjects;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Extension.Frameworks.DataObjects.Innovations;
 using CoDIA.Extension.Frameworks.DataObjects;
 using System;
 

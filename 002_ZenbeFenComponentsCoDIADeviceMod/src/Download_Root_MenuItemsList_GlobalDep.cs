@@ -1,17 +1,11 @@
 using System.CodeDom.Compiler;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using CoDIA.BasicDataTypes.Colors;
-using CoDIA.Extension.Frameworks.DataObjects.AdaptableRawDataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Metadata;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.EDD.DD;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Metadata;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects;
 using CoDIA.Infrastructure.Logging;
 namespace ZenbeFen.Components.CoDIA.DeviceModel

@@ -1,13 +1,8 @@
 using System;
 using CoDIA.Extension;
-using CoDIA.Extension.Attributes;
-using CoDIA.Extension.BasicDictionaryDataTypes;
-using CoDIA.Extension.BasicDictionaryDataTypes.Enums;
-using CoDIA.Extension.BasicDictionaryDataTypes.Structures;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.ResponseCodes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Infrastructure.Localization;
 

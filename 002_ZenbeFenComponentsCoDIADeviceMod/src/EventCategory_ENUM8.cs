@@ -3,10 +3,7 @@ using CoDIA.Infrastructure.Localization;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataCarriers;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataCarriers.Enumerations;
 using CoDIA.Extension.Interfaces;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

@@ -5,27 +5,17 @@ using CoDIA.Infrastructure.AsynchronousExecution;
 
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.PortInterfaces;
-using CoDIA.Frameworks.DeviceApplicationModules.StandardModules;
 
 using CoDIA.Services;
-using CoDIA.Services.SchemaService.SchemaObjects;
 using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
-using CoDIA.Services.Application.DataAccess.DataCollectionService;
-using CoDIA.Services.Application.DataAccess.DataCollectionService.CacheStrategyEntries;
-using CoDIA.Services.Application.DataAccess.DataCollectionService.Classifications;
-using CoDIA.Services.Application.DataAccess.DataCollectionService.Subscriptions;
-using CoDIA.Services.Application.DataAccess.DataCollectionService.SubscriptionStrategyEntries;
 using CoDIA.Services.Application.DataAccess.DataSynchronizationService;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
-using CoDIA.Services.Application.UserInteraction.RequestService;
 
 using CoDIA.Extension.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDValueConversions.Framework;
 using CoDIA.Services.Application.Communication.TransactionManagementService;
 using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
 

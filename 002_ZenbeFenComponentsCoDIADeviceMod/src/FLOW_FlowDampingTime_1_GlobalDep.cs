@@ -1,15 +1,10 @@
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Services;
-using CoDIA.Extension.EDDDataTypes.ValidationRules;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.ModelManager;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Enums;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Extension.Frameworks.DataObjects.ModelManager;
 
 using CoDIA.Infrastructure.Logging;
 

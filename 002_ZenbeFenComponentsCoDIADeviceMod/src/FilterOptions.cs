@@ -7,7 +7,6 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using System.Drawing;
-using CoDIA.Extension.EDDDataTypes.Enums;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

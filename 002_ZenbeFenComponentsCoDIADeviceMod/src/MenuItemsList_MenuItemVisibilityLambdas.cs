@@ -1,14 +1,7 @@
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Application;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.Application;
-using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.Framework;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Infrastructure.Logging.StandardLogEntities;
-using CoDIA.Infrastructure.Logging.StandardLogEntities.DataObjectEvents;
-using CoDIA.Infrastructure.Logging.StandardLogEntities.Dependencies;
-using CoDIA.Infrastructure.Logging.StandardLogEntities.RulesAndDependencies.Enumerations;
 using System.Linq;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

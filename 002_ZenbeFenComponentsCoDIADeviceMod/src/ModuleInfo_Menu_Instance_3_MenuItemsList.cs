@@ -2,13 +2,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	using System.Windows.Forms;
 	using global::CoDIA.Extension.EDDDataTypes.ListItem;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Services;
-	using global::CoDIA.Frameworks.DataObjects.Provider;
-	using global::CoDIA.BasicDataTypes.Attribution.List;
-	using global::CoDIA.Extension.EDDDataTypes.Graphic;
-	using global::CoDIA.Frameworks.DataObjects.Services.ToolTipGeneration;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.ToolTip;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.ToolTip.Services;
 	using EDDDataObjects = global::CoDIA.Extension.Frameworks.EDDDataObjects;
 	using BasicDataTypes = global::CoDIA.BasicDataTypes;
 

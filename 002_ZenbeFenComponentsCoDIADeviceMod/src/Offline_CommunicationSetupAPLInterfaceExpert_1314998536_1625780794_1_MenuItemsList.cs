@@ -1,15 +1,8 @@
 using ZenbeFen.Components.CoDIA.CDI;
 using CoDIA.BasicDataTypes;
-using CoDIA.BasicDataTypes.AssociationLists;
-using CoDIA.Extension.Frameworks.DataObjects.Objects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Containers;
-using CoDIA.Extension.Frameworks.EDDDataObjects.ListItem;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Objects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Objects.VariableEvaluation;
 using CoDIA.Extension.Services;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.BasicDataTypes.Enumerations;
 using EDDDataTypes=CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using ListItemEDD=CoDIA.Extension.EDDDataTypes.ListItem;
 

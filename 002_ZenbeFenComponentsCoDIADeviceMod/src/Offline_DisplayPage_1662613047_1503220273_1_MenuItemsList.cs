@@ -1,10 +1,7 @@
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Reconstruction;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.Subscriptions;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Extension.Services.EventLogging.DataTypes;
 using ZenbeFen.Components.CoDIA.DeviceModel.Diagnostics;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -1,7 +1,5 @@
 using System.Drawing;
 using System.Diagnostics;
-using HART7;
-using CoDIA.Diagnostics;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes;

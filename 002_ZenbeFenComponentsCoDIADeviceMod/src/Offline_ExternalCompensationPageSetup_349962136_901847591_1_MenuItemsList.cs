@@ -1,5 +1,3 @@
-using HART7;
-using CoDIA.Diagnostics;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes;

@@ -4,10 +4,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	using global::CoDIA.BasicDataTypes;
 	using global::CoDIA.Extension.EDDDataTypes;
 	using global::CoDIA.Extension.EDDDataTypes.ListItem;
-	using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.BaseDataTypes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataItems;
 	using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 	using global::CoDIA.Extension.Interfaces;
 	using global::CoDIA.Infrastructure.Localization;

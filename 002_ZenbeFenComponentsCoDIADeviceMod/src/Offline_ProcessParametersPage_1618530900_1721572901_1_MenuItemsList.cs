@@ -1,11 +1,8 @@
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Reconstruction;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.Subscriptions;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Infrastructure.Localization;
 using System.Drawing;
-using CoDIA.Extension.Services.EventLogging.DataTypes;
 using ZenbeFen.Components.CoDIA.DeviceModel.Diagnostics;
 using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 namespace ZenbeFen.Components.CoDIA.DeviceModel

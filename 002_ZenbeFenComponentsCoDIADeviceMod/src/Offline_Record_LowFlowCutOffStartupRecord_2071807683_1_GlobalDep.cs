@@ -1,23 +1,14 @@
 using System.Windows.Forms;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
 using System.Xml.XPath;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
-using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.DynamicMenu;
-using CoDIA.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.DataObjects.Interfaces;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Interfaces;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Interfaces;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

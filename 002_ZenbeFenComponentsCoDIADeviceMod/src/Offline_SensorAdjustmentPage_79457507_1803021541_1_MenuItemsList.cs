@@ -2,7 +2,6 @@ using System.Resources;
 
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Infrastructure;
-using CoDIA.Infrastructure.Services;
 using CoDIA.Services;
 using CoDIA.Extension.Services;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
@@ -12,7 +11,6 @@ using CoDIA.Extension.Interfaces;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Extension.BasicDataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

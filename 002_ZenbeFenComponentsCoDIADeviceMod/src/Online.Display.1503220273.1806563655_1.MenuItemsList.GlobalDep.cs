@@ -1,15 +1,9 @@
-using CoDIA.Extension.Interfaces.HelperItfs;
 using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.Frameworks.ModelComponents;
-using CoDIA.Extension.Interfaces.Frameworks.ModelComponents;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.EDDxDataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -1,14 +1,10 @@
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.BasicDataTypes;
-using CoDIA.Infrastructure.Interfaces.Text;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Infrastructure.Interfaces.Instrumentation;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.Interfaces;
-using CoDIA.Extension.Interfaces.EDDEvaluation;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

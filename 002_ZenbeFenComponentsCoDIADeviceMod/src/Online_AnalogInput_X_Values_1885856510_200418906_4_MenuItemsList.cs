@@ -1,7 +1,5 @@
 using System.Drawing;
 
-using CoDIA.Infrastructure.Extension.Service;
-using CoDIA.DataTypes.BasicModel;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 

@@ -1,20 +1,11 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	using global::CoDIA.BasicDataTypes;
-	using global::CoDIA.Extension.EDDDataTypes.Common;
 	using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-	using global::CoDIA.Extension.EDDDataTypes.Image;
 	using global::CoDIA.Extension.EDDDataTypes.ListItem;
-	using global::CoDIA.Extension.EDDDataTypes.Relation;
-	using global::CoDIA.Extension.EDDDataTypes.Text;
-	using global::CoDIA.Extension.EDDDataTypes.Unit;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Runtime;
 	using global::CoDIA.Extension.Interfaces;
-	using global::CoDIA.Extension.Services.Sensational;
 	using global::CoDIA.Infrastructure;
-	using global::CoDIA.Infrastructure.Core;
-	using global::CoDIA.Infrastructure.Events;
 	using global::CoDIA.Infrastructure.Localization;
 	using global::CoDIA.Infrastructure.Logging;
 	using global::CoDIA.Services;

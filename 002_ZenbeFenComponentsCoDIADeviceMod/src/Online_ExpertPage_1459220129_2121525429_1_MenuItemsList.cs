@@ -1,13 +1,12 @@
 using System.Drawing;
 
 using ZenbeFen.Components.CoDIA.DeviceModel;
-using CoDIA.Extension.EDDDataTypes.Attributes;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.Methods;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Localization;
+using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -2,7 +2,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using System;
     using System.Drawing;
-    using global::CoDIA.Constants; //Namespace for CoDIA constants
     using global::CoDIA.Extension.EDDDataTypes; // Access type and struct defined in ExtensionDataTypes.dll
     using global::CoDIA.Extension.EDDDataTypes.ListItem; // Access classes derived from class MenuListItem
     using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;

@@ -1,27 +1,11 @@
 using System.Web;
-using CoDIA.BasicDataTypes.Numeric.Integral;
-using CoDIA.BasicDataTypes.Text;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.Commands;
-using CoDIA.Extension.EDDDataTypes.DeviceCharacteristics;
-using CoDIA.Extension.EDDDataTypes.DeviceCharacteristics.ConfigurationSet;
-using CoDIA.Extension.EDDDataTypes.DeviceCharacteristics.VariableElements;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.EDDDataTypes.Localizable;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.ListItem.UserInterfaceLayout;
-using CoDIA.Extension.EDDDataTypes.Methods;
-using CoDIA.Extension.EDDDataTypes.ValueTypeDescription;
-using CoDIA.Extension.EDDDataTypes.ValueTypeDescription.ValueConstraintDescription;
-using CoDIA.Extension.EDDDataTypes.ValueTypeDescription.ValueRepresentationSection;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Services;
-using CoDIA.Services.MethodContext;
-using CoDIA.Services.PowerUpDiagnostics.ModelDefinitions;
-using CoDIA.Services.Trace;
-using CoDIA.Services.Xml;
 using System.Runtime.CompilerServices;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -1,9 +1,7 @@
 using System.Drawing;
 
-using CoDIA.Infrastructure.Extension.Service;
 using CoDIA.Infrastructure.Localization;
 
-using CoDIA.DataTypes.BasicModel;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 

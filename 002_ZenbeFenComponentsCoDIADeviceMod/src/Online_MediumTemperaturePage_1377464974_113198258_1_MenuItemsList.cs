@@ -1,8 +1,6 @@
 using ZenbeFen.Components.CoDIA.DeviceModel;
-using CoDIA.Extension.EDDDataTypes.Attributes;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.Methods;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Localization;

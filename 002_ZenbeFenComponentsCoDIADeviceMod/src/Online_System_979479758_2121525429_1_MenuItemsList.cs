@@ -2,20 +2,10 @@ using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Converters;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Utilities;
-using CoDIA.Extension.Frameworks.RuntimeBroker;
-using CoDIA.Frameworks.DeviceApplicationModules.DataObjectsBase;
 using CoDIA.Infrastructure;
-using CoDIA.Infrastructure.Enumerations;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Infrastructure.Messaging;
-using CoDIA.Infrastructure.Notification;
-using CoDIA.Infrastructure.Reflection;
-using CoDIA.Infrastructure.Services;
-using CoDIA.Services.Security;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -1,7 +1,6 @@
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using EDD = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDD;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

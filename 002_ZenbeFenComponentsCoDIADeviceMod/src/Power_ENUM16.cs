@@ -28,25 +28,12 @@ using global::CoDIA.Infrastructure.Localization;
 using global::CoDIA.Services;
 using global::CoDIA.BasicDataTypes;
 using global::CoDIA.Extension.Services;
-using global::CoDIA.Extension.Services.Extensions;
-using global::CoDIA.Extension.Services.Contracts;
 using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Document;
 using global::CoDIA.Extension.Frameworks.DataObjects;
-using global::CoDIA.Extension.Frameworks.DataObjects.DataManagement;
-using global::CoDIA.Extension.Frameworks.DataObjects.Schema;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using global::CoDIA.Extension.Frameworks.EDDDataObjects.Types;
-using global::CoDIA.Extension.EDDDataTypes.VariableType;
-using global::CoDIA.Extension.EDDDataTypes.VariableValue;
 using global::CoDIA.Extension.EDDDataTypes.List;
 using global::CoDIA.Extension.EDDDataTypes.ListItem;
-using global::CoDIA.Extension.Interfaces.Types;
-using global::CoDIA.Extension.Interfaces.Attributes;
-using global::CoDIA.Extension.Interfaces.Classes;
-using global::CoDIA.Extension.Interfaces.Methods;
-using global::CoDIA.Extension.Interfaces.Methods.Parameters;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel{
     

@@ -4,14 +4,11 @@ using CoDIA.Infrastructure.AsynchronousExecution;
 
 using CoDIA.Frameworks.DeviceApplicationModules;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.PortInterfaces;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using CoDIA.Services;
 
 using CoDIA.Services.Infrastructure;
-using CoDIA.Services.Application.Operation.BusinessSequenceService;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
-using CoDIA.Services.Application.UserInteraction.RequestService;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

@@ -1,12 +1,9 @@
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.Common;
 using CoDIA.Services;
 using CoDIA.Infrastructure.Exceptions;
-using CoDIA.Services.LanguageResourceService;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Methods;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -1,11 +1,8 @@
 #region using...
-using CoDIA.Infrastructure.Configuration;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.DeviceComModel.Frameworks.ComApplications;
-using CoDA.Frameworks.HARTApplication.DataTypes;
 #endregion
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

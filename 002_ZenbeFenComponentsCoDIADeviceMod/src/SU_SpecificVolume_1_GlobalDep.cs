@@ -1,12 +1,9 @@
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.CalculationServices;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.BasicDataTypes.NumericTypes;
-using WindowsApplication1.ZenbeFen.Components.CoDIA.DeviceModel;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>

@@ -1,8 +1,5 @@
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.Tables;
-using CoDIA.Extension.Interfaces.Frameworks.Tables;
-using CoDIA.Infrastructure.Data;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 

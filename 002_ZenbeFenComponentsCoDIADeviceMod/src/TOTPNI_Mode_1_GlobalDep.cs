@@ -3,12 +3,12 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Infrastructure.Exception;
 
 //
 // Dependency for the parameters TOTPNI_Mode_1 in module TOTPNI_ParameterCMD
 //
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects;
 
 
 

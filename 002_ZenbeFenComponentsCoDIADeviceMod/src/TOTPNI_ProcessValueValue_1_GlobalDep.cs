@@ -3,7 +3,6 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Infrastructure.Exception;
 
 //
 // Dependency for the parameters TOTPNI_ProcessValueValue_1 in module TOTPNI_ProcessValue

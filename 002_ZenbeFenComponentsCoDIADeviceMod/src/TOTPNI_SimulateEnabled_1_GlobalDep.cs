@@ -3,12 +3,12 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Infrastructure.Exception;
 
 //
 // Dependency for the parameters TOTPNI_SimulateEnabled_1 in module TOTPNI_ProcessValue
 //
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects;
 
 
 

@@ -1,21 +1,11 @@
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Device;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.UserDefinedDataTypeDataObjectsFramework;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjectsFramework;
-using CoDIA.Extension.Frameworks.DataObjects.DeviceFramework;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Infrastructure.Store;
-using CoDIA.Infrastructure.MessageQueue;
-using CoDIA.Infrastructure.File;
-using CoDIA.Infrastructure.Transaction;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using DataObjectDeviceReading = CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.DTM;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Parameter;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// <summary>

@@ -1,13 +1,9 @@
 using System;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.MetaData;
-using CoDIA.Extension.Frameworks.EDDDataObjects.BaseObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Data;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Extension;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 

@@ -1,13 +1,9 @@
 using System.Resources;
-using CoDIA.Extension.EDDDataTypes.HART;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Extension.Interfaces.Collections.Item;
-using CoDIA.Extension.Interfaces.Collections.Iterator;
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using Constants = CoDIA.Extension.EDDDataTypes.Constants;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	/// <summary>

@@ -1,20 +1,11 @@
-using CoDIA.Extension.Frameworks.DataObjects.FrameworkEventArgs;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Layout;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.Interfaces.Renderer.FFSpecialFunctions;
-using CoDIA.Extension.Interfaces.Services;
-using CoDIA.Extension.Services.DeviceServices;
-using CoDIA.Extension.Interfaces.EDDParser;
-using CoDIA.Extension.Interfaces.EDDDataTypes;
 
 // device attributes
-using CoDIA.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.RTSServices.Framework;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

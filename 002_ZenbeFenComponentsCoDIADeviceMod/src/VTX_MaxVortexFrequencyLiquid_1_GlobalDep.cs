@@ -6,14 +6,8 @@ using CoDIA.Services;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DeviceBlocks;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.Frameworks.DataObjects.Dependencies;
-using CoDIA.Extension.Frameworks.DataObjects.FormattingService;
-using CoDIA.Extension.Frameworks.DataObjects.RawData;
-using CoDIA.Extension.Services.Communication.CommonRequestCommands;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.ClassGenerator.RawData;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

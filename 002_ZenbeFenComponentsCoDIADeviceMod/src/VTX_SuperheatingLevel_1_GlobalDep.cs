@@ -1,10 +1,7 @@
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.Number;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.BasicDataTypes.Symbols;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using DataObjectStatus = CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.DataObjectStatus;
 using CoDIA.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

@@ -4,50 +4,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	#pragma warning disable 1591
 
-	using global::CoDIA.Extension.Services.Naming;
 	using global::CoDIA.Frameworks.DeviceApplicationModules;
-	using global::CoDIA.Infrastructure.EDT.DataActivityModels.Pipelines;
-	using global::CoDIA.Extension.EDT.DataModels.CDI;
-	using global::CoDIA.CommonTypes;
-	using global::CoDIA.Frameworks.Services;
 	using global::CoDIA.Services;
 	using global::CoDIA.Extension.Services;
-	using global::CoDIA.Extension.Services.Device;
-	using global::CoDIA.Extension.Services.Infrastructure;
-	using global::CoDIA.Infrastructure.Common;
-	using global::CoDIA.Extension.Services.Infrastructure.Cache;
-	using global::CoDIA.Extension.EDT.DataModels.CDI.Cache;
-	using global::CoDIA.Extension.EDT.DataModels.CDI.Coherency;
-	using global::CoDIA.Extension.EDT.DataModels.CDI.Coherency.ImportExport;
-	using global::CoDIA.Extension.EDT.DataModels.CDI.IEC61131;
-	using global::CoDIA.Frameworks.DeviceApplicationModules.DataObject;
-	using global::CoDIA.Extension.Services.HardwareBased.DeviceAccess;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using global::CoDIA.Extension.Frameworks.DataObjects.DDI.CDI.DeviceProject;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Values.EDT;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Values.Miscellaneous;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Values.Miscellaneous.Values;
-	using global::CoDIA.Extension.Frameworks.Values.Timestamp;
-	using global::CoDIA.Extension.Frameworks.Values.Version;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Identification;
-	using global::CoDIA.Extension.Frameworks.DataObjects.IEC61804.EDDL.Menu.Local;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.SimpleVariable.StringVariable;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Identification.Physical;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using global::CoDIA.Extension.Frameworks.DataObjects.PositionAndSize;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 	using global::CoDIA.Extension.EDDDataTypes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.IEC61804.EDDL.MethodActivation;
-	using global::CoDIA.Extension.Frameworks.DataObjects.IEC61804.EDDL.Responses;
-	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjectsResources;
-	using global::CoDIA.Extension.Frameworks.DataObjects.IEC61804.EDDL.Resources;
-	using global::CoDIA.Extension.Frameworks.Values.Spin;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Values.EDT.Hierarchy;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.ProtocolResources;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.Datatypes.Primitive;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Values;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	
 	#endregion namespace imports

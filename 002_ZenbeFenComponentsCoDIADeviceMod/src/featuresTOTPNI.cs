@@ -4,13 +4,8 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Services.Mdd.Basic;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Tables;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.CommandSupport;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceCommands.Framework;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects.Framework;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

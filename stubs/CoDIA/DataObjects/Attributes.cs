@@ -106,6 +106,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     public partial class ConstantU8DefaultAttribute : DefaultAttributeBase { public ConstantU8DefaultAttribute(byte defaultValue) : base(defaultValue) { } }
     public partial class ConstantU16DefaultAttribute : DefaultAttributeBase { public ConstantU16DefaultAttribute(ushort defaultValue) : base(defaultValue) { } }
     public partial class ConstantU32DefaultAttribute : DefaultAttributeBase { public ConstantU32DefaultAttribute(uint defaultValue) : base(defaultValue) { } }
+    public partial class ConstantI32DefaultAttribute : DefaultAttributeBase { public ConstantI32DefaultAttribute(int defaultValue) : base(defaultValue) { } }
+    public partial class DynamicU16DefaultAttribute : DefaultAttributeBase { public DynamicU16DefaultAttribute(ushort defaultValue) : base(defaultValue) { } }
     public partial class ConstantFloatDefaultAttribute : DefaultAttributeBase { public ConstantFloatDefaultAttribute(float defaultValue) : base(defaultValue) { } }
     public partial class DynamicFloatDefaultAttribute : DefaultAttributeBase { public DynamicFloatDefaultAttribute(float defaultValue) : base(defaultValue) { } }
 
@@ -133,6 +135,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     public partial class NotPrintableAttribute : DataObjectDecoratorAttributeBase
     {
         public override void Apply(DataObjectBase dataObject) { dataObject.IsPrintable = false; }
+    }
+
+    /// <summary>A value written online is taken into the offline dataset as well.</summary>
+    public partial class AutoSynchronizeOnlineOfflineAttribute : DataObjectDecoratorAttributeBase
+    {
     }
 
     /// <summary>The object has no constraint rules (writes are only converted to its type).</summary>
@@ -238,11 +245,11 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     /// <summary>The object is valid (shown) only from a user level on; the level to compare with is read at the path.</summary>
     public partial class UserLevelValidityAttribute : DataObjectDecoratorAttributeBase
     {
-        public UserLevelValidityAttribute(int level) : this(level, null) { }
+        public UserLevelValidityAttribute(long level) : this(level, null) { }
 
-        public UserLevelValidityAttribute(int level, string userLevelPath)
+        public UserLevelValidityAttribute(long level, string userLevelPath)
         {
-            Level = level;
+            Level = (int)level;
             UserLevelPath = userLevelPath;
         }
 
@@ -263,15 +270,15 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     /// <summary>The user levels that may read and write the object.</summary>
     public partial class UserLevelAttribute : DataObjectDecoratorAttributeBase
     {
-        public UserLevelAttribute(int readLevel) : this(readLevel, readLevel) { }
+        public UserLevelAttribute(long readLevel) : this(readLevel, readLevel) { }
 
-        public UserLevelAttribute(int readLevel, int writeLevel)
+        public UserLevelAttribute(long readLevel, long writeLevel)
         {
-            ReadLevel = readLevel;
-            WriteLevel = writeLevel;
+            ReadLevel = (int)readLevel;
+            WriteLevel = (int)writeLevel;
         }
 
-        public UserLevelAttribute(int readLevel, string userLevelPath) : this(readLevel, readLevel)
+        public UserLevelAttribute(long readLevel, string userLevelPath) : this(readLevel, readLevel)
         {
             UserLevelPath = userLevelPath;
         }
@@ -297,7 +304,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     /// <summary>Which dataset (up/download group) the object belongs to, and the parameter that selects the dataset.</summary>
     public partial class DatasetAffinityAttribute : DataObjectDecoratorAttributeBase
     {
-        public DatasetAffinityAttribute(int affinity, string selectorPath)
+        public DatasetAffinityAttribute(long affinity, string selectorPath)
         {
             Affinity = (ushort)affinity;
             SelectorPath = selectorPath;
@@ -308,7 +315,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 
         public override void Apply(DataObjectBase dataObject)
         {
-            dataObject.DatasetAffinity = Affinity;
+            dataObject.DatasetAffinityGroup = Affinity;
             dataObject.DatasetAffinityPath = SelectorPath;
         }
     }
@@ -455,15 +462,19 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 
     public partial class ConstantEDDMenuStyleAttribute : MenuAttributeBase
     {
-        public ConstantEDDMenuStyleAttribute(EnumMenuStyle style) { Style = style; }
+        public ConstantEDDMenuStyleAttribute(EnumMenuStyle style) : this(new EDDMenuStyle(style)) { }
 
-        public EnumMenuStyle Style { get; private set; }
+        public ConstantEDDMenuStyleAttribute(EDDMenuStyle style) { MenuStyle = style; }
 
-        protected override void Apply(EDDMenuDataObject menu) { menu.Style = Style; }
+        public EDDMenuStyle MenuStyle { get; private set; }
+
+        protected override void Apply(EDDMenuDataObject menu) { menu.MenuStyle = MenuStyle; }
     }
 
     public partial class ConstantEDDMenuAccessAttribute : MenuAttributeBase
     {
+        public ConstantEDDMenuAccessAttribute() : this(EnumMenuMethodAccess.Unknown) { }
+
         public ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess access) { Access = access; }
 
         public EnumMenuMethodAccess Access { get; private set; }
@@ -554,21 +565,23 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes
     /// </summary>
     public partial class CommunicationConfigCDIReadWriteAttribute : DataObjectDecoratorAttributeBase
     {
-        public CommunicationConfigCDIReadWriteAttribute(ushort cell, ushort index) : this(false, cell, index, 0) { }
+        public CommunicationConfigCDIReadWriteAttribute(uint cell, uint index, uint subIndex = 0) : this(false, cell, index, subIndex) { }
 
-        public CommunicationConfigCDIReadWriteAttribute(ushort cell, ushort index, byte subIndex) : this(false, cell, index, subIndex) { }
-
-        public CommunicationConfigCDIReadWriteAttribute(bool isIndexed, ushort cell, ushort index, byte subIndex)
+        /// <summary>
+        /// The address written with a leading flag, an array placeholder, or by name: the files
+        /// name cell, index and sub index several ways (slot/index/subIndex, ObjectIndex/SubIndex,
+        /// readDescriptorIndex/readVariableCode, detailTabIndex/bitpos/bitcount).
+        /// </summary>
+        public CommunicationConfigCDIReadWriteAttribute(bool doConstScalingCalibration = false, uint cell = 0, uint index = 0, uint subIndex = 0,
+            Placeholder placeholder = Placeholder.None, PlaceholderMeaning meaning = PlaceholderMeaning.None,
+            uint slot = 0, uint ObjectIndex = 0, uint SubIndex = 0, uint DatasetSample = 0, bool useSubfields = false,
+            uint readDescriptorIndex = 0, uint readVariableCode = 0, uint writeVariableCode = 0,
+            uint detailTabIndex = 0, uint bitpos = 0, uint bitcount = 0)
         {
-            IsIndexed = isIndexed;
-            Cell = cell;
-            Index = index;
-            SubIndex = subIndex;
-        }
-
-        public CommunicationConfigCDIReadWriteAttribute(bool isIndexed, int cell, int index, int subIndex, Placeholder placeholder, PlaceholderMeaning meaning)
-            : this(isIndexed, (ushort)cell, (ushort)index, (byte)subIndex)
-        {
+            IsIndexed = doConstScalingCalibration;
+            Cell = (ushort)(cell + slot + readDescriptorIndex + detailTabIndex);
+            Index = (ushort)(index + ObjectIndex + readVariableCode + bitpos);
+            this.SubIndex = (byte)(subIndex + SubIndex + bitcount);
             Placeholder = placeholder;
             Meaning = meaning;
         }
@@ -604,7 +617,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes
     /// <summary>A CDI address read with a bit mask: only the masked bits belong to the variable.</summary>
     public partial class CommunicationConfigCDIReadWithMaskAttribute : CommunicationConfigCDIReadWriteAttribute
     {
-        public CommunicationConfigCDIReadWithMaskAttribute(ushort cell, ushort index, byte subIndex, byte length, uint mask, int shift)
+        public CommunicationConfigCDIReadWithMaskAttribute(uint cell, uint index, uint subIndex, byte length, uint mask, int shift)
             : base(cell, index, subIndex)
         {
             Length = length;
@@ -619,7 +632,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes
 
     public partial class CommunicationConfigCDIWriteWithMaskAttribute : CommunicationConfigCDIReadWithMaskAttribute
     {
-        public CommunicationConfigCDIWriteWithMaskAttribute(ushort cell, ushort index, byte subIndex, byte length, uint mask, int shift)
+        public CommunicationConfigCDIWriteWithMaskAttribute(uint cell, uint index, uint subIndex, byte length, uint mask, int shift)
             : base(cell, index, subIndex, length, mask, shift) { }
     }
 }

@@ -22,6 +22,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI
 
         public override CoDIAValue GetValue() { return toValue(Value); }
         public override int Size { get { return 0; } }
+        public override bool IsModuleInformation { get { return true; } }
     }
 
     public partial class UserLevelInformation : DataObjectContainerBase

@@ -1,4 +1,19 @@
 // Stand-in for the CoDIA EDD data objects: variables (float, integers, enumerations, bit enumerations, strings, images) and menus.
+namespace CoDIA.Extension.Frameworks.DataObjects
+{
+    /// <summary>A data object whose value is a 16-bit code (integer, enumeration or bit enumeration).</summary>
+    public partial interface U16DataObject
+    {
+        ushort Value { get; set; }
+    }
+
+    /// <summary>A data object whose value is a 32-bit code.</summary>
+    public partial interface U32DataObject
+    {
+        uint Value { get; set; }
+    }
+}
+
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 {
     using System;
@@ -10,6 +25,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     using CoDIA.Extension.EDDDataTypes;
     using CoDIA.Extension.EDDDataTypes.List;
     using CoDIA.Extension.EDDDataTypes.ListItem;
+    using CoDIA.Extension.Frameworks.DataObjects;
     using CoDIA.Extension.Frameworks.DataObjects.Framework;
     using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
     using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -59,29 +75,39 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
         public bool TrySetValue(CoDIAValue value, out string error)
         {
-            error = null;
-            if (value == null) { error = "no value"; return false; }
-            object boxed = value.BoxedValue;
             object converted;
+            if (!TryCheckValue(value, out converted, out error)) return false;
+            SetBoxedValue(converted);
+            return true;
+        }
+
+        /// <summary>Converts a service value to this object's type and checks it against the constraints.</summary>
+        public bool TryCheckValue(CoDIAValue value, out object converted, out string error)
+        {
+            error = null;
+            converted = null;
+            if (value == null) { error = "no value"; return false; }
             try
             {
-                converted = Convert(boxed);
+                converted = Convert(value.BoxedValue);
             }
             catch (Exception e)
             {
-                error = "value " + boxed + " does not fit " + GetType().Name + ": " + e.Message;
+                error = "value " + value.BoxedValue + " does not fit " + GetType().Name + ": " + e.Message;
                 return false;
             }
             foreach (ConstraintRuleBase rule in constraints)
             {
                 if (!rule.Check(this, converted, out error)) return false;
             }
-            SetBoxedValue(converted);
             return true;
         }
 
         /// <summary>Converts a boxed value to the value type of this object.</summary>
         public abstract object Convert(object value);
+
+        /// <summary>True for module information (not an EDD variable): a read of its path answers its value.</summary>
+        public virtual bool IsModuleInformation { get { return false; } }
 
         /// <summary>What a data access read of the object answers: the paths of its fields.</summary>
         public virtual EDDVariable ToEDDObject()
@@ -177,7 +203,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public override int Size { get { return 1; } }
     }
 
-    public partial class EDDU16DataObject : EDDArithmeticDataObject<ushort>
+    public partial class EDDU16DataObject : EDDArithmeticDataObject<ushort>, U16DataObject
     {
         public EDDU16DataObject(AttributesProvider attributes) : base(attributes, ushort.MinValue, ushort.MaxValue) { }
 
@@ -185,7 +211,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public override int Size { get { return 2; } }
     }
 
-    public partial class EDDU32DataObject : EDDArithmeticDataObject<uint>
+    public partial class EDDU32DataObject : EDDArithmeticDataObject<uint>, U32DataObject
     {
         public EDDU32DataObject(AttributesProvider attributes) : base(attributes, uint.MinValue, uint.MaxValue) { }
 
@@ -211,9 +237,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public EnumItemsList EnumList { get; set; }
 
         /// <summary>The item of the current value (null when the value is not in the list).</summary>
-        public IEnumListItem GetCurrentItem()
+        public EnumListItem GetCurrentItem()
         {
-            return EnumList == null ? null : EnumList.GetItem(System.Convert.ToUInt32(Value));
+            return EnumList == null ? null : EnumList.GetItem(System.Convert.ToUInt32(Value)) as EnumListItem;
         }
 
         /// <summary>Whether an item of the list may be chosen (rules switch items off).</summary>
@@ -246,7 +272,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public override int Size { get { return 1; } }
     }
 
-    public partial class EDDEnumerated16DataObject : EDDEnumeratedDataObject<ushort>
+    public partial class EDDEnumerated16DataObject : EDDEnumeratedDataObject<ushort>, U16DataObject
     {
         public EDDEnumerated16DataObject(AttributesProvider attributes) : base(attributes) { }
 
@@ -254,7 +280,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public override int Size { get { return 2; } }
     }
 
-    public partial class EDDEnumerated32DataObject : EDDEnumeratedDataObject<uint>
+    public partial class EDDEnumerated32DataObject : EDDEnumeratedDataObject<uint>, U32DataObject
     {
         public EDDEnumerated32DataObject(AttributesProvider attributes) : base(attributes) { }
 
@@ -278,7 +304,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public override EDDVariable ToEDDObject() { return new EnumerationEDDVariable(RelativePath); }
     }
 
-    public partial class EDDBitEnumerated16DataObject : EDDBitEnumeratedDataObject<ushort>
+    public partial class EDDBitEnumerated16DataObject : EDDBitEnumeratedDataObject<ushort>, U16DataObject
     {
         public EDDBitEnumerated16DataObject(AttributesProvider attributes) : base(attributes) { }
 
@@ -286,7 +312,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public override int Size { get { return 2; } }
     }
 
-    public partial class EDDBitEnumerated32DataObject : EDDBitEnumeratedDataObject<uint>
+    public partial class EDDBitEnumerated32DataObject : EDDBitEnumeratedDataObject<uint>, U32DataObject
     {
         public EDDBitEnumerated32DataObject(AttributesProvider attributes) : base(attributes) { }
 
@@ -307,6 +333,12 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
         public override CoDIAValue GetValue() { return new StringValue(Value ?? string.Empty); }
         public override int Size { get { return MaxLength; } }
+    }
+
+    /// <summary>A text of octets (shown and stored like an ASCII text).</summary>
+    public partial class EDDStringOctetDataObject : EDDStringASCIIDataObject
+    {
+        public EDDStringOctetDataObject(AttributesProvider attributes) : base(attributes) { }
     }
 
     /// <summary>An image of a menu; its value is the image's path.</summary>
@@ -334,7 +366,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
         public EDDMenuDataObject(AttributesProvider attributes) : base(attributes) { }
 
-        public EnumMenuStyle Style { get; set; }
+        public EDDMenuStyle MenuStyle { get; set; }
+        public EnumMenuStyle Style { get { return MenuStyle == null ? EnumMenuStyle.Undefined : MenuStyle.Style; } }
         public EnumMenuMethodAccess Access { get; set; }
 
         /// <summary>The type of the item list provider (an IEDDMenuItemsListProvider).</summary>

@@ -12,9 +12,9 @@ namespace CoDIA.Extension.EDDDataTypes
         Undefined = 0,
         Menu = 2,
         Group = Menu, SubMenu = Menu, Window = Menu, TreeMenuWithAllGroupRoot = Menu, DataGridView = Menu,
-        Standard = Menu, PARAMETER_GROUP = Menu, DataField = Menu,
+        Standard = Menu, PARAMETER_GROUP = Menu, DataField = Menu, WizardPageForExpert = Menu,
         Record = 3,
-        RECORD = Record,
+        RECORD = Record, ParameterRecordPage = Record,
         Dropdown = 5,
         Table = 10,
         Group_box = Table, MENU_STYLE_COLUMN = Table, IntricateMenu = Table, DisplayValue = Table, MENU = Table,
@@ -41,7 +41,7 @@ namespace CoDIA.Extension.EDDDataTypes
         EDDMenuCheckBox = 20,
         MenuSubGroup = EDDMenuCheckBox,
         MENU_STYLE_DISPLAYBLOCK = 21,
-        DynamicTableMenu = MENU_STYLE_DISPLAYBLOCK,
+        DynamicTableMenu = MENU_STYLE_DISPLAYBLOCK, ParameterGroupPage = MENU_STYLE_DISPLAYBLOCK,
         Section = 22,
         LocalSubmenu = Section,
         MenuUnion = 23,
@@ -81,7 +81,7 @@ namespace CoDIA.Extension.EDDDataTypes
         ReadOnly = 1,
         Read = ReadOnly, Group = ReadOnly, Write = ReadOnly, ReadWrite = ReadOnly, List = ReadOnly, Read_Method = ReadOnly,
         READ_WRITE = ReadOnly, Select = ReadOnly, eddAccessRead = ReadOnly, UI = ReadOnly, None = ReadOnly,
-        Readonly = ReadOnly, MethodAccessRead = ReadOnly, Review = ReadOnly, AUTO = ReadOnly, Direct = ReadOnly,
+        Readonly = ReadOnly, MethodAccessRead = ReadOnly, Review = ReadOnly, AUTO = ReadOnly, Direct = ReadOnly, ReadAtAnyTime = ReadOnly,
         AlwaysAllowed = 2,
         Offline = AlwaysAllowed,
         ReadMethod = 3,
@@ -114,11 +114,38 @@ namespace CoDIA.Extension.EDDDataTypes
     {
         public EDDMenuStyle() : this(EnumMenuStyle.Undefined) { }
 
-        public EDDMenuStyle(EnumMenuStyle style) { Style = style; }
+        public EDDMenuStyle(EnumMenuStyle style) : this(style, style.ToString()) { }
+
+        private EDDMenuStyle(EnumMenuStyle style, string name)
+        {
+            Style = style;
+            Name = name;
+        }
 
         public EnumMenuStyle Style { get; private set; }
 
-        public override object BoxedValue { get { return Style.ToString(); } }
+        /// <summary>The style's name (a plug-in style: "PLUGIN" with its kind, assembly, class and configuration).</summary>
+        public string Name { get; private set; }
+
+        public override object BoxedValue { get { return Name; } }
+
+        /// <summary>A menu drawn by a plug-in control.</summary>
+        public static EDDMenuStyle PLUGIN(string kind, string assembly, string typeName, string configuration)
+        {
+            return new EDDMenuStyle(EnumMenuStyle.Undefined, "PLUGIN " + kind + " " + assembly + " " + typeName + " " + configuration);
+        }
+    }
+
+    /// <summary>The column an item of a two-column menu page goes to.</summary>
+    public sealed partial class TwoColumnDisplayFormat
+    {
+        public static readonly TwoColumnDisplayFormat ColumnLeft = new TwoColumnDisplayFormat("ColumnLeft");
+
+        private TwoColumnDisplayFormat(string name) { Name = name; }
+
+        public string Name { get; private set; }
+
+        public override string ToString() { return Name; }
     }
 
     /// <summary>The scaling factor of an arithmetic variable (".ScalingFactor"): value = factor × raw when used.</summary>
@@ -171,6 +198,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     using CoDIA.BasicDataTypes;
     using CoDIA.Infrastructure.Localization;
     using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
+    using TwoColumnDisplayFormat = CoDIA.Extension.EDDDataTypes.TwoColumnDisplayFormat;
 
     /// <summary>How an item stands in its menu (flags).</summary>
     [Flags]
@@ -208,15 +236,22 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     /// <summary>One value of an enumeration: its position, its code and its text.</summary>
     public partial class EnumListItem : IEnumListItem
     {
-        public EnumListItem(int index, uint value, LocalizedString description) : this(index, value, description, null) { }
+        public EnumListItem(int index, uint value, LocalizedString description) : this(index, value, description, null, null) { }
 
-        public EnumListItem(int index, uint value, LocalizedString description, LocalizedString help)
+        public EnumListItem(int index, uint value, LocalizedString description, LocalizedString help) : this(index, value, description, help, null) { }
+
+        public EnumListItem(int index, uint value, LocalizedString description, LocalizedImage image) : this(index, value, description, null, image) { }
+
+        public EnumListItem(int index, uint value, LocalizedString description, LocalizedString help, LocalizedImage image)
         {
             Index = index;
             Value = value;
             Description = description;
             Help = help;
+            Image = image;
         }
+
+        public LocalizedImage Image { get; private set; }
 
         public int Index { get; private set; }
         public uint Value { get; private set; }
@@ -289,10 +324,17 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public MenuMenuListItem(string reference, MenuListItemAttribute attributes) : base(attributes, reference) { }
     }
 
+    /// <summary>The text encoding of a string item.</summary>
+    public enum StringEncoding
+    {
+        Ascii = 0,
+        IsoLatin1 = 1,
+    }
+
     /// <summary>A text shown in a menu.</summary>
     public partial class StringMenuListItem : MenuListItem
     {
-        public StringMenuListItem(MenuListItemAttribute attributes, LocalizedString text, Font font, bool visible, params string[] references)
+        public StringMenuListItem(MenuListItemAttribute attributes, LocalizedString text, Font font, bool visible = true, params string[] references)
             : base(attributes)
         {
             Text = text;
@@ -301,10 +343,35 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
             References = references ?? new string[0];
         }
 
-        public StringMenuListItem(int attributes, LocalizedString text, Font font, bool visible, params string[] references)
+        public StringMenuListItem(int attributes, LocalizedString text, Font font, bool visible = true, params string[] references)
             : this((MenuListItemAttribute)attributes, text, font, visible, references)
         {
         }
+
+        public StringMenuListItem(uint attributes, LocalizedString text, Font font, bool visible = true, params string[] references)
+            : this((MenuListItemAttribute)attributes, text, font, visible, references)
+        {
+        }
+
+        public StringMenuListItem(LocalizedString text, Font font, bool visible = true, params string[] references)
+            : this(MenuListItemAttribute.None, text, font, visible, references)
+        {
+        }
+
+        public StringMenuListItem(StringEncoding encoding, LocalizedString text, Font font, bool visible = true, params string[] references)
+            : this(MenuListItemAttribute.None, text, font, visible, references)
+        {
+            Encoding = encoding;
+        }
+
+        public StringMenuListItem(TwoColumnDisplayFormat column, LocalizedString text, Font font, bool visible = true, params string[] references)
+            : this(MenuListItemAttribute.None, text, font, visible, references)
+        {
+            Column = column;
+        }
+
+        public StringEncoding Encoding { get; private set; }
+        public TwoColumnDisplayFormat Column { get; private set; }
 
         public LocalizedString Text { get; private set; }
         public Font Font { get; private set; }
@@ -317,6 +384,13 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public ColumnbreakMenuListItem() : base(MenuListItemAttribute.None) { }
 
         public ColumnbreakMenuListItem(uint attributes) : base((MenuListItemAttribute)attributes) { }
+
+        public ColumnbreakMenuListItem(TwoColumnDisplayFormat column) : base(MenuListItemAttribute.None)
+        {
+            Column = column;
+        }
+
+        public TwoColumnDisplayFormat Column { get; private set; }
     }
 
     /// <summary>An image shown in a menu; the image is the data object of that name.</summary>
@@ -350,7 +424,7 @@ namespace CoDIA.Extension.EDDDataTypes.List
     {
         private readonly IEnumListItem[] items;
 
-        public EnumItemsList(IEnumListItem[] items)
+        public EnumItemsList(params IEnumListItem[] items)
         {
             this.items = items ?? new IEnumListItem[0];
         }
@@ -384,7 +458,7 @@ namespace CoDIA.Extension.EDDDataTypes.List
     {
         private readonly IBitEnumListItem[] items;
 
-        public BitEnumItemsList(IBitEnumListItem[] items)
+        public BitEnumItemsList(params IBitEnumListItem[] items)
         {
             this.items = items ?? new IBitEnumListItem[0];
         }
@@ -538,14 +612,5 @@ namespace CoDIA.Extension.DataTypes
         }
 
         public DataObjectReferenceValue EnumList { get; private set; }
-    }
-}
-
-namespace CoDIA.BasicDataTypes
-{
-    /// <summary>Core value type, extended here: the elements of the path (003 takes an EDD object's name from its field paths).</summary>
-    public partial class DataObjectReferenceValue
-    {
-        public string[] Value { get { return (string[])elements.Clone(); } }
     }
 }

@@ -163,10 +163,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public int WriteUserLevel { get; set; }
 
         /// <summary>Dataset slot this object belongs to for up/download (DatasetAffinity).</summary>
-        public ushort DatasetAffinity { get; set; }
+        public ushort DatasetAffinityGroup { get; set; }
         public string DatasetAffinityPath { get; set; }
 
-        public DataObjectContainerDatasetBaseCore Dataset
+        public DataObjectDataset Dataset
         {
             get
             {
@@ -316,7 +316,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             CreateChildren();
         }
 
-        internal DataObjectContainerDatasetBaseCore OwningDataset { get; set; }
+        internal DataObjectDataset OwningDataset { get; set; }
 
         public IList<DataObjectBase> Children { get { return children.AsReadOnly(); } }
 
@@ -478,14 +478,17 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
     /// The part of a dataset that data objects see: its root, whether it stands for the device
     /// (online) and the state that rules ask for (user level, up/download, restore).
     /// </summary>
-    public partial class DataObjectContainerDatasetBaseCore
+    public partial class DataObjectDataset
     {
         private bool initialized;
 
-        public DataObjectContainerDatasetBaseCore(DataObjectContainerBase container, int datasetIndex)
+        public DataObjectDataset(DataObjectContainerBase container, int datasetIndex) : this(container, datasetIndex, false) { }
+
+        public DataObjectDataset(DataObjectContainerBase container, int datasetIndex, bool isOnline)
         {
             DataObjectContainer = container;
             DatasetIndex = datasetIndex;
+            IsOnline = isOnline;
             UserLevel = 1;
             container.OwningDataset = this;
             Initialize();

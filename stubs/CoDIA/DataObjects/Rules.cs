@@ -6,6 +6,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     using System.Linq;
     using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
     using CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using CoDIA.Extension.Frameworks.EDDDataObjects;
     using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
     using CoDIA.Infrastructure.Localization;
@@ -43,6 +44,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             }
             EDDVariableDataObjectBase variable = argument as EDDVariableDataObjectBase;
             if (variable != null && IsParameterOnline(variable) && !variable.HasValue) available = false;
+        }
+
+        public void CheckAttribute(IDataObjectBase dataObject, DataObjectAttributeID attribute)
+        {
+            CheckAttribute(dataObject, attribute.ToString());
         }
 
         /// <summary>Publishes that the calculation changed an attribute of the object ("Unit", "Range", "Validity", "Handling", "Default", "MenuItems" …).</summary>
@@ -130,7 +136,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             }
             catch (Exception e)
             {
-                Log.Warn(this, "calculation of " + GetType().Name + " for " + DataObject + " failed: " + e.Message);
+                string message = "calculation of " + GetType().Name + " for " + DataObject + " failed: " + e.Message;
+                if (_arguments.Contains(null)) Log.Debug(this, message + " (an argument is missing)");
+                else Log.Warn(this, message);
                 return false;
             }
             finally
@@ -169,6 +177,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     /// </summary>
     public abstract partial class FarValueDependency : AttributeDependency
     {
+        /// <summary>A far value dependency that sets nothing (some are generated empty).</summary>
+        public override void DoCalculate(CalcInfo calcInfo) { }
+
         protected override IEnumerable<DataObjectBase> Triggers()
         {
             return new[] { DataObject };
@@ -209,16 +220,23 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     /// <summary>Creates the dependency of the given class for the decorated object, with its argument paths.</summary>
     public partial class DependencyAttribute : DataObjectDecoratorAttributeBase
     {
-        public DependencyAttribute(Type dependencyType, params string[] arguments)
+        public DependencyAttribute(Type dependencyType, params string[] dataObjectNames)
         {
             DependencyType = dependencyType;
-            Arguments = arguments ?? new string[0];
+            Arguments = dataObjectNames ?? new string[0];
         }
 
-        public DependencyAttribute(Type dependencyType, Placeholder placeholder, params string[] arguments) : this(dependencyType, arguments)
+        public DependencyAttribute(Type dependencyType, Placeholder placeholder, params string[] dataObjectNames) : this(dependencyType, dataObjectNames)
         {
             Placeholder = placeholder;
         }
+
+        public DependencyAttribute(Type dependencyType, DependencyTriggers triggers, params string[] dataObjectNames) : this(dependencyType, dataObjectNames)
+        {
+            Triggers = triggers;
+        }
+
+        public DependencyTriggers Triggers { get; private set; }
 
         public Type DependencyType { get; private set; }
         public string[] Arguments { get; private set; }
@@ -277,9 +295,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     {
         public RefreshParametersAttribute(params string[] parameters) : this(0, parameters) { }
 
-        public RefreshParametersAttribute(int delay, params string[] parameters)
+        public RefreshParametersAttribute(long delay, params string[] parameters)
         {
-            Delay = delay;
+            Delay = (int)delay;
             Parameters = parameters ?? new string[0];
         }
 
