@@ -7,7 +7,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
     using CoDIA.Services.Application.DataAccess;
     using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
     using CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
-    using CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService.BaseSubscriptionClientData;
+    using static CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService.BaseSubscriptionClientData;
     using CoDIA.Extension.DataTypes;
 
     /// <summary>
@@ -98,6 +98,9 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
                 DataReference[] dataRefs = null;
                 SubscribeResponse subscribeResponse;
 
+                // A new context (position -1) starts this method as its own sequence function.
+                if (context.ExecutionPosition < 0) { context.ContextInformation.SequenceFunction = Sequence_StartObserveConnectionState; CoRoutine.ExecuteSequence(context); return; }
+
                 switch (context.ExecutionPosition)
                 {
                     case 0:
@@ -124,7 +127,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
 
                     case 1:
                         subscribeResponse = SubscribeResponse.FromResult(context.ExecutionResult);
-                        DbC.Assert(this, context.ExecutionResult.IsSuccessful(), "could not successful subscribe: " + dataRefs[0]);
+                        DbC.Assert(this, context.ExecutionResult.IsSuccessful(), "could not successful subscribe");
                         this.subscriptionId = subscribeResponse.SubscriptionId;
                         // The handler is attached only after the subscription id is known.
                         this.baseSubscriptionClient.Published += BaseSubscriptionClient_Published;
@@ -139,6 +142,9 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
             public void Sequence_StopObserveConnectionState(SequenceContext context)
             {
                 UnsubscribeResponse unsubscribeResponse;
+
+                // A new context (position -1) starts this method as its own sequence function.
+                if (context.ExecutionPosition < 0) { context.ContextInformation.SequenceFunction = Sequence_StopObserveConnectionState; CoRoutine.ExecuteSequence(context); return; }
 
                 switch (context.ExecutionPosition)
                 {
