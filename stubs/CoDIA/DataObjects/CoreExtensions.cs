@@ -1,13 +1,4 @@
 // Stand-in for CoDIA core members that the device model's callers need beyond the common core (partial classes of the core).
-namespace CoDIA.BasicDataTypes
-{
-    /// <summary>Core value type, extended here: the elements of the path (003 takes an EDD object's name from its field paths).</summary>
-    public partial class DataObjectReferenceValue
-    {
-        public string[] Value { get { return (string[])elements.Clone(); } }
-    }
-}
-
 namespace CoDIA.Infrastructure.Localization
 {
     /// <summary>Core type, extended here: the parameter names that some generated files of 002 write (resourceTable: …, comment: …).</summary>

@@ -141,7 +141,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataAccess
                 case "Validity":
                     return new BooleanValue(dataObject.IsValid);
                 case "Flags":
-                    return new ObjectValue(FlagsOf(dataObject));
+                    return FlagsOf(dataObject);
             }
             if (menu != null)
             {
