@@ -263,7 +263,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataAccess
             DataObjectBase dataObject = Find(path, out field);
             EDDVariableDataObjectBase variable = dataObject as EDDVariableDataObjectBase;
             if (variable == null || (field != null && field != "Value")) return new DataAccessException("cannot write " + path);
-            if (!variable.IsDeviceWritable) return new DataAccessException(variable.Path + " is not writable");
+            if (variable.IsDeviceParameter && !variable.IsDeviceWritable) return new DataAccessException(variable.Path + " is not writable");
             return WriteValue(variable, value);
         }
 

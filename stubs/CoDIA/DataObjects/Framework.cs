@@ -202,15 +202,15 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             }
         }
 
-        /// <summary>The current user level as the validity path names it (the dataset's user level when there is no path).</summary>
+        /// <summary>Where the user's level stands when a validity names no level parameter.</summary>
+        public const string UserLevelPath = "$.UserInformation.UserLevel.Id";
+
+        /// <summary>The current user level as the validity path names it (the user's level when there is no path).</summary>
         public int CurrentUserLevel
         {
             get
             {
-                DataObjectBase levelObject = null;
-                if (!string.IsNullOrEmpty(ValidityUserLevelPath)) levelObject = Resolve(ValidityUserLevelPath);
-                if (levelObject == null && Dataset != null) return Dataset.UserLevel;
-                IValueDataObject value = levelObject as IValueDataObject;
+                IValueDataObject value = Resolve(string.IsNullOrEmpty(ValidityUserLevelPath) ? UserLevelPath : ValidityUserLevelPath) as IValueDataObject;
                 return value == null ? int.MaxValue : Convert.ToInt32(value.BoxedValue);
             }
         }
@@ -489,7 +489,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             DataObjectContainer = container;
             DatasetIndex = datasetIndex;
             IsOnline = isOnline;
-            UserLevel = 1;
             container.OwningDataset = this;
             Initialize();
         }
@@ -499,9 +498,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 
         /// <summary>True for a dataset whose values are the device's (online).</summary>
         public bool IsOnline { get; set; }
-
-        /// <summary>The user level used where a validity names no level parameter.</summary>
-        public int UserLevel { get; set; }
 
         public bool IsUpOrDownloadActive { get; set; }
         public bool IsRestoreActive { get; set; }
