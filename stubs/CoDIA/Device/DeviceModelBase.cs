@@ -331,7 +331,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
         public OnlinePrintPort() : base(true) { }
     }
 
-    /// <summary>Block reads of the online dataset (parameter block data transfer).</summary>
+    /// <summary>Block reads of the online dataset (parameter block data transfer over this port's data access).</summary>
     [PortDefinition("PORT_EXTENDEDCOMMUNICATION", "ExtendedCommunicationPort")]
     [ProvidedService(typeof(IParameterBlockDataTransferServer), typeof(IParameterBlockDataTransferClient))]
     public partial class ExtendedCommunicationPort : DeviceModelDataPortBase
@@ -340,53 +340,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 
         public IParameterBlockDataTransferServer GetService(IParameterBlockDataTransferClient client)
         {
-            return new ParameterBlockDataTransferServer(Target, client);
-        }
-    }
-
-    /// <summary>Reads blocks of paths of a dataset through an open block data port.</summary>
-    public partial class ParameterBlockDataTransferServer : ServiceBase, IParameterBlockDataTransferServer
-    {
-        private readonly IDataAccessTarget target;
-        private readonly IParameterBlockDataTransferClient client;
-        private readonly HashSet<BlockDataTransferHandle> open = new HashSet<BlockDataTransferHandle>();
-
-        public ParameterBlockDataTransferServer(IDataAccessTarget target, IParameterBlockDataTransferClient client)
-        {
-            this.target = target;
-            this.client = client;
-        }
-
-        public void OpenBlockDataPortRequest(int requestId, ParameterBlockDataTransferConfiguration configuration)
-        {
-            BlockDataTransferHandle handle = new BlockDataTransferHandle();
-            open.Add(handle);
-            target.ResetCache();
-            if (client != null) client.OpenBlockDataPortResponse(requestId, CoDIAException.Success, handle);
-        }
-
-        public void ReadBlockDataRequest(int requestId, BlockDataTransferHandle handle, DataReference[] dataReferences)
-        {
-            if (!open.Contains(handle))
-            {
-                if (client != null) client.ReadBlockDataResponse(requestId, new DataAccessException("block data port not open"), new DataContainer[0]);
-                return;
-            }
-            List<DataContainer> data = new List<DataContainer>();
-            foreach (DataReference reference in dataReferences ?? new DataReference[0])
-            {
-                CoDIAValue value;
-                DataObjectFlagsValue flags;
-                target.Read(reference.DataObjectReference.Path, out value, out flags);
-                data.Add(new DataContainer(reference.ClientReference, value, flags));
-            }
-            if (client != null) client.ReadBlockDataResponse(requestId, CoDIAException.Success, data.ToArray());
-        }
-
-        public void CloseBlockDataPortRequest(int requestId, BlockDataTransferHandle handle)
-        {
-            CoDIAException result = open.Remove(handle) ? CoDIAException.Success : new DataAccessException("block data port not open");
-            if (client != null) client.CloseBlockDataPortResponse(requestId, result);
+            return new CoDIA.Frameworks.DeviceApplicationModules.Host.ParameterBlockDataTransferServer(this, client);
         }
     }
 
