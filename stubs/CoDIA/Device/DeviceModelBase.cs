@@ -11,6 +11,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
     using CoDIA.Extension.Frameworks.DataObjects.Framework;
     using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
     using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
+    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using CoDIA.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
     using CoDIA.Extension.Services.Application.DataAccess.DataAccessService;
@@ -74,7 +75,8 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
     /// <summary>
     /// The online dataset: a variable with a device address reads its value from the device the
     /// first time (and again after ResetCache) and writes go to the device before the value is
-    /// taken. The device is reached through the communication manager's transaction service.
+    /// taken; the parameters its RefreshParameters attribute names are read from the device again.
+    /// The device is reached through the communication manager's transaction service.
     /// </summary>
     public partial class OnlineDatasetTarget : EDDDatasetTarget
     {
@@ -122,6 +124,10 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
             }
             variable.SetBoxedValue(converted);
             read.Add(variable);
+            foreach (RefreshParametersAttribute refresh in variable.Attributes.OfType<RefreshParametersAttribute>())
+            {
+                foreach (string name in refresh.Parameters) read.Remove(ResolveItem(name) as EDDVariableDataObjectBase);
+            }
             return CoDIAException.Success;
         }
 
