@@ -163,10 +163,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public int WriteUserLevel { get; set; }
 
         /// <summary>Dataset slot this object belongs to for up/download (DatasetAffinity).</summary>
-        public ushort DatasetAffinity { get; set; }
+        public ushort DatasetAffinityGroup { get; set; }
         public string DatasetAffinityPath { get; set; }
 
-        public DataObjectContainerDatasetBaseCore Dataset
+        public DataObjectDataset Dataset
         {
             get
             {
@@ -202,15 +202,15 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             }
         }
 
-        /// <summary>The current user level as the validity path names it (the dataset's user level when there is no path).</summary>
+        /// <summary>Where the user's level stands when a validity names no level parameter.</summary>
+        public const string UserLevelPath = "$.UserInformation.UserLevel.Id";
+
+        /// <summary>The current user level as the validity path names it (the user's level when there is no path).</summary>
         public int CurrentUserLevel
         {
             get
             {
-                DataObjectBase levelObject = null;
-                if (!string.IsNullOrEmpty(ValidityUserLevelPath)) levelObject = Resolve(ValidityUserLevelPath);
-                if (levelObject == null && Dataset != null) return Dataset.UserLevel;
-                IValueDataObject value = levelObject as IValueDataObject;
+                IValueDataObject value = Resolve(string.IsNullOrEmpty(ValidityUserLevelPath) ? UserLevelPath : ValidityUserLevelPath) as IValueDataObject;
                 return value == null ? int.MaxValue : Convert.ToInt32(value.BoxedValue);
             }
         }
@@ -316,7 +316,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             CreateChildren();
         }
 
-        internal DataObjectContainerDatasetBaseCore OwningDataset { get; set; }
+        internal DataObjectDataset OwningDataset { get; set; }
 
         public IList<DataObjectBase> Children { get { return children.AsReadOnly(); } }
 
@@ -478,15 +478,17 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
     /// The part of a dataset that data objects see: its root, whether it stands for the device
     /// (online) and the state that rules ask for (user level, up/download, restore).
     /// </summary>
-    public partial class DataObjectContainerDatasetBaseCore
+    public partial class DataObjectDataset
     {
         private bool initialized;
 
-        public DataObjectContainerDatasetBaseCore(DataObjectContainerBase container, int datasetIndex)
+        public DataObjectDataset(DataObjectContainerBase container, int datasetIndex) : this(container, datasetIndex, false) { }
+
+        public DataObjectDataset(DataObjectContainerBase container, int datasetIndex, bool isOnline)
         {
             DataObjectContainer = container;
             DatasetIndex = datasetIndex;
-            UserLevel = 1;
+            IsOnline = isOnline;
             container.OwningDataset = this;
             Initialize();
         }
@@ -496,9 +498,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 
         /// <summary>True for a dataset whose values are the device's (online).</summary>
         public bool IsOnline { get; set; }
-
-        /// <summary>The user level used where a validity names no level parameter.</summary>
-        public int UserLevel { get; set; }
 
         public bool IsUpOrDownloadActive { get; set; }
         public bool IsRestoreActive { get; set; }
