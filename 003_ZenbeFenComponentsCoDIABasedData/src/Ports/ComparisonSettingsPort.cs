@@ -3,6 +3,7 @@ using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.I
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 
 
 namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Ports
