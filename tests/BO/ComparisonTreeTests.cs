@@ -1,4 +1,3 @@
-#if P003_BO_TESTS // until the BO module is in the build (p002's DirectDataAccessProviderPortBase) and the core answers a parent after the child's method returned
 using CoDIA.BasicDataTypes;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.Filter;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.Service.ComparisonTree;
@@ -32,4 +31,3 @@ namespace Dtm.Tests.BO
         }
     }
 }
-#endif

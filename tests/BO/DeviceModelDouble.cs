@@ -1,4 +1,3 @@
-#if P003_BO_TESTS // until the BO module is in the build (p002's DirectDataAccessProviderPortBase) and the core answers a parent after the child's method returned
 // Test helper: the device model's data ports as the comparison reads them (identification, a
 // parameter count and a small menu tree Offline/Online > Setup > Flow, Contrast), online with
 // another Flow value.
@@ -87,4 +86,3 @@ public class BlockTransferPort : DynamicPortBase
 }
 [PortDefinition("PORT_ONLINEPRINT", "Y")] public class OnlineDataPort : DeviceModelDataPort { public OnlineDataPort() { Own = new Dictionary<string, CoDIAValue>(Values); } }
 }
-#endif

@@ -1,4 +1,3 @@
-#if P003_BO_TESTS // until the BO module is in the build (p002's DirectDataAccessProviderPortBase) and the core answers a parent after the child's method returned
 using System.Collections.Generic;
 using System.Linq;
 using CoDIA.BasicDataTypes;
@@ -103,4 +102,3 @@ namespace Dtm.Tests.BO
         }
     }
 }
-#endif

@@ -150,11 +150,10 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
                // Yield, WaitForResponse and BreakAfterYield wait for the child sequence's response
                // before the coroutine goes on. The same pattern is used throughout this class.
                connectionStateObserver.Sequence_StopObserveConnectionState(context.NewChild()); context.Yield(); if (context.WaitForResponse()) return; context.BreakAfterYield = true;
-            }
+            },
+            // Raised only after the connection observer has stopped.
+            delegate { OnShutDownCompleted(this, null); }
             );
-
-         // Raised only after the connection observer has stopped.
-         OnShutDownCompleted(this, null);
       }
 
 
@@ -359,11 +358,10 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
                // get menu tree nodes
                delegate {
                   context.Yield(); if (context.WaitForResponse()) return; context.BreakAfterYield = true;
-               }
+               },
+               // Forwards the response code and nodes of the typed overload that was called.
+               delegate { context.SetSequenceResult(context.ExecutionResult.Result.ResponseCode, context.ExecutionResult.Result.ResponseParameters as ComparisonTreeNode[]); }
                );
-
-         // Forwards the response code and nodes of the typed overload that was called.
-         context.SetSequenceResult(context.ExecutionResult.Result.ResponseCode, context.ExecutionResult.Result.ResponseParameters as ComparisonTreeNode[]);
       }
 
       [Sequence(SequenceType.Sequential, CallingPattern.Synchronous)]
@@ -400,10 +398,9 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
 
                      combinedNodes.AddRange(context.ExecutionResult.Result.ResponseParameters as ComparisonTreeNode[]);
                   }
-               }
+               },
+               delegate { context.SetSequenceResult(result, combinedNodes.ToArray(typeof(ComparisonTreeNode)) as ComparisonTreeNode[]); }
                );
-
-         context.SetSequenceResult(result, combinedNodes.ToArray(typeof(ComparisonTreeNode)) as ComparisonTreeNode[]);
       }
 
       [Sequence(SequenceType.Sequential, CallingPattern.Synchronous)]
@@ -438,10 +435,9 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
 
                      combinedNodes.AddRange(context.ExecutionResult.Result.ResponseParameters as ComparisonTreeNode[]);
                   }
-               }
+               },
+               delegate { context.SetSequenceResult(result, combinedNodes.ToArray(typeof(ComparisonTreeNode)) as ComparisonTreeNode[]); }
                );
-
-         context.SetSequenceResult(result, combinedNodes.ToArray(typeof(ComparisonTreeNode)) as ComparisonTreeNode[]);
       }
 
       [Sequence(SequenceType.Sequential, CallingPattern.Synchronous)]
@@ -518,39 +514,38 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
          // The offline data access is only asked when the file's manufacturer, device ID and
          // device revision equal those read by Sequence_ReadDeviceInformation. These are null
          // after Reset until that read has run. Otherwise the file's own stored label is used.
-         if (fileDataset.DeviceManufacturer == this.manufacturer
+         bool deviceMatches = fileDataset.DeviceManufacturer == this.manufacturer
             && fileDataset.DeviceDeviceID == this.deviceID
-            && fileDataset.DeviceDeviceRev == this.deviceRev)
-         {
-            // initialize
-            DataReference[] parameters = new DataReference[]{ 
-               new DataReference(new DataObjectReferenceValue(itemName), 0)
-            };
+            && fileDataset.DeviceDeviceRev == this.deviceRev;
+         // initialize
+         DataReference[] parameters = new DataReference[]{ 
+            new DataReference(new DataObjectReferenceValue(itemName), 0)
+         };
 
-            new CoRoutine(context).Run(
+         new CoRoutine(context).Run(
             // read parameter info from the device
-            delegate { this.moduleMainPort.OfflineDataAccessRequiredService.DataAccessServer.ReadDataObjectsRequest(context.RequestIdentifier, parameters); context.Yield(); if (context.WaitForResponse()) return; context.BreakAfterYield = true; } 
-            );
-
-            if (context.ExecutionResult.IsSuccessful())
+            delegate { if (!deviceMatches) return; this.moduleMainPort.OfflineDataAccessRequiredService.DataAccessServer.ReadDataObjectsRequest(context.RequestIdentifier, parameters); context.Yield(); if (context.WaitForResponse()) return; context.BreakAfterYield = true; },
+            delegate
             {
-               ReadDataObjectsResponse response = ReadDataObjectsResponse.FromResult(context.ExecutionResult);
-               result = response.GetValue(0).ToString();
-               labelResult = true;
-            }
-         }
+               if (deviceMatches && context.ExecutionResult.IsSuccessful())
+               {
+                  ReadDataObjectsResponse response = ReadDataObjectsResponse.FromResult(context.ExecutionResult);
+                  result = response.GetValue(0).ToString();
+                  labelResult = true;
+               }
 
-         if (labelResult)
-         {
-            context.SetSequenceResult(CoDIAException.Success, result);
-         }
-         else
-         {
-            // ended with error, return the dataset label
-            LocalizedStringValue value = fileDataset.GetData(itemName) as LocalizedStringValue;
-            string stringValue = value.Value.ToString();
-            context.SetSequenceResult(CoDIAException.Success, stringValue);
-         }
+               if (labelResult)
+               {
+                  context.SetSequenceResult(CoDIAException.Success, result);
+               }
+               else
+               {
+                  // ended with error, return the dataset label
+                  LocalizedStringValue value = fileDataset.GetData(itemName) as LocalizedStringValue;
+                  string stringValue = value.Value.ToString();
+                  context.SetSequenceResult(CoDIAException.Success, stringValue);
+               }
+            });
       }
 
       [Sequence(SequenceType.Sequential, CallingPattern.Synchronous)]
@@ -559,80 +554,79 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
          // get values from file
          string result = string.Empty;
          bool enumResult = false;
-         if (fileDataset.DeviceManufacturer == this.manufacturer
+         bool deviceMatches = fileDataset.DeviceManufacturer == this.manufacturer
             && fileDataset.DeviceDeviceID == this.deviceID
-            && fileDataset.DeviceDeviceRev == this.deviceRev)
-         {
-            // initialize
-            DataReference[] parameters = new DataReference[]{ 
-               new DataReference(new DataObjectReferenceValue(itemName + ".EDDEnumerationlist"), 0)
-            };
+            && fileDataset.DeviceDeviceRev == this.deviceRev;
+         // initialize
+         DataReference[] parameters = new DataReference[]{ 
+            new DataReference(new DataObjectReferenceValue(itemName + ".EDDEnumerationlist"), 0)
+         };
 
-            new CoRoutine(context).Run(
+         new CoRoutine(context).Run(
             // read parameter info from the device
-            delegate { this.moduleMainPort.OfflineDataAccessRequiredService.DataAccessServer.ReadDataObjectsRequest(context.RequestIdentifier, parameters); context.Yield(); if (context.WaitForResponse()) return; context.BreakAfterYield = true; } 
-            );
-
-            if (context.ExecutionResult.IsSuccessful())
+            delegate { if (!deviceMatches) return; this.moduleMainPort.OfflineDataAccessRequiredService.DataAccessServer.ReadDataObjectsRequest(context.RequestIdentifier, parameters); context.Yield(); if (context.WaitForResponse()) return; context.BreakAfterYield = true; },
+            delegate
             {
-               try
+               if (deviceMatches && context.ExecutionResult.IsSuccessful())
                {
-                  ReadDataObjectsResponse barAttribute = ReadDataObjectsResponse.FromResult(context.ExecutionResult);
-                  EDDListType eDDEnumerationlist = barAttribute.DataObjects[0].Value as EDDListType;
-                  DbC.Assert(this, eDDEnumerationlist != null, "Enumeration List of cannot be null");
+                  try
+                  {
+                     ReadDataObjectsResponse barAttribute = ReadDataObjectsResponse.FromResult(context.ExecutionResult);
+                     EDDListType eDDEnumerationlist = barAttribute.DataObjects[0].Value as EDDListType;
+                     DbC.Assert(this, eDDEnumerationlist != null, "Enumeration List of cannot be null");
 
-                  if (eDDEnumerationlist is BitEnumItemsList)
-                  {
-                     BitEnumItemsList enumItemsList = eDDEnumerationlist as BitEnumItemsList;
-                     // Convert.ToUInt32 throws on values that are not numeric. The catch below
-                     // turns that into the file fallback.
-                     IBitEnumListItem[] items = enumItemsList.GetItems(Convert.ToUInt32(value.BoxedValue));
-                     foreach (IBitEnumListItem item in items)
+                     if (eDDEnumerationlist is BitEnumItemsList)
                      {
-                        result += item.Description.ToString();
-                        result += ", ";
+                        BitEnumItemsList enumItemsList = eDDEnumerationlist as BitEnumItemsList;
+                        // Convert.ToUInt32 throws on values that are not numeric. The catch below
+                        // turns that into the file fallback.
+                        IBitEnumListItem[] items = enumItemsList.GetItems(Convert.ToUInt32(value.BoxedValue));
+                        foreach (IBitEnumListItem item in items)
+                        {
+                           result += item.Description.ToString();
+                           result += ", ";
+                        }
                      }
-                  }
-                  else if (eDDEnumerationlist is EnumItemsList)
-                  {
-                     EnumItemsList enumItemsList = eDDEnumerationlist as EnumItemsList;
-                     IEnumListItem[] items = enumItemsList.GetItems(Convert.ToUInt32(value.BoxedValue));
-                     foreach (IEnumListItem item in items)
+                     else if (eDDEnumerationlist is EnumItemsList)
                      {
-                        result += moduleMainPort.ResourceManager.GetString(item.Description);
-                        result += ", ";
+                        EnumItemsList enumItemsList = eDDEnumerationlist as EnumItemsList;
+                        IEnumListItem[] items = enumItemsList.GetItems(Convert.ToUInt32(value.BoxedValue));
+                        foreach (IEnumListItem item in items)
+                        {
+                           result += moduleMainPort.ResourceManager.GetString(item.Description);
+                           result += ", ";
+                        }
                      }
-                  }
 
-                  if (result != string.Empty)
-                  {
-                     // Every item appends ", ", so the last two characters are cut off. For
-                     // example "Low, High, " becomes "Low, High". An empty list gives "---"
-                     // instead.
-                     result = result.Remove(result.Length - 2, 2);
-                  }
-                  else
-                  {
-                     result = "---";
-                  }
+                     if (result != string.Empty)
+                     {
+                        // Every item appends ", ", so the last two characters are cut off. For
+                        // example "Low, High, " becomes "Low, High". An empty list gives "---"
+                        // instead.
+                        result = result.Remove(result.Length - 2, 2);
+                     }
+                     else
+                     {
+                        result = "---";
+                     }
                   
-                  enumResult = true;
+                     enumResult = true;
+                  }
+                  catch
+                  {
+                     enumResult = false;
+                  }
                }
-               catch
+
+               if (!enumResult)
                {
-                  enumResult = false;
+                  // Fallback used when the device data differs from the file or the enumeration list
+                  // cannot be read. It takes the display text stored in the file.
+                  result = (fileDataset.GetData(itemName + ".DisplayValue") as LocalizedStringValue).DefaultText;
                }
-            }
-         }
 
-         if (!enumResult)
-         {
-            // Fallback used when the device data differs from the file or the enumeration list
-            // cannot be read. It takes the display text stored in the file.
-            result = (fileDataset.GetData(itemName + ".DisplayValue") as LocalizedStringValue).DefaultText;
-         }
-
-         context.SetSequenceResult(CoDIAException.Success, result);
+               context.SetSequenceResult(CoDIAException.Success, result);
+            });
       }
 
       [Sequence(SequenceType.Sequential, CallingPattern.Synchronous)]
@@ -1019,11 +1013,10 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
 
                      result = new ComparisonFailedException("Cannot compare reduced deh file.");
                   }
-               }
+               },
+               // check for error
+               delegate { context.SetSequenceResult(result, cmpSlave); }
                );
-         
-         // check for error
-         context.SetSequenceResult(result, cmpSlave);
       }
 
       /// <summary>
@@ -1541,11 +1534,10 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
                      }
                      result = new HeaderInformation(deviceTag, deviceName, deviceType, deviceRevision, deviceENPFwVersion);
                   }
-               }
+               },
+               // Always reports success. A failed read leaves every header field null.
+               delegate { context.SetSequenceResult(CoDIAException.Success, result); }
                );
-
-         // Always reports success. A failed read leaves every header field null.
-         context.SetSequenceResult(CoDIAException.Success, result);
       }
 
       [Sequence(SequenceType.Sequential, CallingPattern.Synchronous)]
