@@ -1,6 +1,4 @@
 using System;
-using ZenbeFen.CoDIA.EDDDataTypes.Converter;
-using ZenbeFen.CoDIA.EDDDataTypes.Conversions;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;

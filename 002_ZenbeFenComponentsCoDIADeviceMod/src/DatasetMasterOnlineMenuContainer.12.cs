@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using ZenbeFen.Components.CoDIA.DataObjectsLibrary;
 #pragma warning restore 1591
 
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase

@@ -15,7 +15,6 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Tags;
 using CoDIA.Frameworks.DeviceApplicationModules.Framework;
-using ZenbeFen.Components.CoDIA.DeviceModelBase;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

@@ -36,7 +36,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Constraints;
 	
 	
-	using ZenbeFen.Components.CoDIA.DeviceModel.GlobalDependencies;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.GlobalDependencies;
 	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.Constraints;
 	
@@ -44,10 +43,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	using global::CoDIA.Extension.EDDDataTypes.List;
 	using global::CoDIA.Extension.EDDDataTypes;
 	
-	using ZenbeFen.Components.CoDIA.DeviceModel.Rules.ProtocolSpecific.ProfinetIO;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Rules.ProtocolSpecific.ProfinetIO;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Rules.ProtocolSpecific.Profibus.IO_Link;
-    using ZenbeFen.Components.CoDIA.DeviceModel.Rules;
 	
 	
 	public partial class DatasetParameterContainer : DataObjectContainerBase

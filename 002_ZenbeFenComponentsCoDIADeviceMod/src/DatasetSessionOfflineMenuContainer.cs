@@ -9,7 +9,6 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using ZenbeFen.Components.CoDIA.DeviceModel.DataTypes;
 using CoDIA.Extension.EDDDataTypes;
 using System;
 

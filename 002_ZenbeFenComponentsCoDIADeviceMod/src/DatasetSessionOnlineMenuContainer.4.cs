@@ -15,7 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.ImplementationContainers;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.EDDDataTypes;
-    using Constants = ZenbeFen.Components.CoDIA.DeviceModel.Constants;
     using global::CoDIA.Extension.Frameworks.DataObjects.Registration;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CommonInterface.Requests;
     using ZenbeFen.Components.CoDIA.DeviceModel;

@@ -1,4 +1,3 @@
-using ZenbeFen.Components.CoDIA.GlobalModel;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;

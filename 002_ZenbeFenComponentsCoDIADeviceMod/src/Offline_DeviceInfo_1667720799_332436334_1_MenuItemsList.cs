@@ -5,7 +5,6 @@ using CoDIA.Extension.EDDDataTypes.Subscriptions;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Extension.Services.EventLogging.DataTypes;
-using ZenbeFen.Components.CoDIA.DeviceModel.Diagnostics;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>

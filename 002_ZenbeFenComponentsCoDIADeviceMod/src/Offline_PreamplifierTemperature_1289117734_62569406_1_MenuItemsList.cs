@@ -1,4 +1,3 @@
-using ZenbeFen.Components.CoDIA.CDI;
 using CoDIA.BasicDataTypes;
 using CoDIA.BasicDataTypes.AssociationLists;
 using CoDIA.Extension.Frameworks.DataObjects.Objects;

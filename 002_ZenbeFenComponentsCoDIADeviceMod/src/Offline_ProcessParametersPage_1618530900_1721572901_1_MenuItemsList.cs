@@ -6,7 +6,6 @@ using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Infrastructure.Localization;
 using System.Drawing;
 using CoDIA.Extension.Services.EventLogging.DataTypes;
-using ZenbeFen.Components.CoDIA.DeviceModel.Diagnostics;
 using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -20,8 +20,6 @@ using global::System.Xml;
 using global::System.Drawing;
 
 using global::ZenbeFen.Components.CoDIA.DeviceModel;
-using global::ZenbeFen.Components.CoDIA.Infrastructure;
-using global::ZenbeFen.Components.CoDIA.Services;
 
 using global::CoDIA.Infrastructure;
 using global::CoDIA.Infrastructure.Localization;
