@@ -7,7 +7,6 @@ using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using ZenbeFen.Components.CoDIA.DeviceModelBase;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

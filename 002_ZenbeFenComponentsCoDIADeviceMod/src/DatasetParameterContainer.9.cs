@@ -26,14 +26,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	
 	
 	
-	using ZenbeFen.Components.CoDIA.DeviceModel.GlobalDependencies;
 	
 	
 	using global::CoDIA.Extension.EDDDataTypes.List;
 	using global::CoDIA.Extension.EDDDataTypes;
 	
-	using ZenbeFen.Components.CoDIA.DeviceModel.Rules.ProtocolSpecific.ProfinetIO;
-    using ZenbeFen.Components.CoDIA.DeviceModel.Rules;
 	
 	
 	public partial class DatasetParameterContainer : DataObjectContainerBase

@@ -8,7 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.EDDDataTypes;
-    using Constants = ZenbeFen.Components.CoDIA.DeviceModel.Constants;
     using ZenbeFen.Components.CoDIA.DeviceModel;
     public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase {
         

@@ -2,7 +2,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Infrastructure.Localization;
-using ZenbeFen.Components.CoDIA.DeviceModel.Diagnostics;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>

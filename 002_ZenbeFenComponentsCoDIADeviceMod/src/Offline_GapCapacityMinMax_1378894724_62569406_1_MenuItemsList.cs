@@ -1,4 +1,3 @@
-using ZenbeFen.Components.CoDIA.CDI;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Services;

@@ -3,7 +3,6 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Infrastructure.Localization;
 using System.Drawing;
-using ZenbeFen.Components.CoDIA.DeviceModel.Diagnostics;
 using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
