@@ -67,14 +67,30 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.Host
 
             public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier)
             {
-                IFunctionExecutionServer server = Route(requestId, functionIdentifier);
-                if (server != null) server.InvokeFunctionRequest(requestId, functionIdentifier);
+                Deliver(() =>
+                {
+                    IFunctionExecutionServer server = Route(requestId, functionIdentifier);
+                    if (server != null) server.InvokeFunctionRequest(requestId, functionIdentifier);
+                });
             }
 
             public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier, FunctionParameters parameters)
             {
-                IFunctionExecutionServer server = Route(requestId, functionIdentifier);
-                if (server != null) server.InvokeFunctionRequest(requestId, functionIdentifier, parameters);
+                Deliver(() =>
+                {
+                    IFunctionExecutionServer server = Route(requestId, functionIdentifier);
+                    if (server != null) server.InvokeFunctionRequest(requestId, functionIdentifier, parameters);
+                });
+            }
+
+            /// <summary>
+            /// Like the frame's message queue, a request reaches its provider after the caller has
+            /// returned: posted to the caller's synchronization context when it has one.
+            /// </summary>
+            private static void Deliver(Action request)
+            {
+                SynchronizationContext context = SynchronizationContext.Current;
+                if (context == null) request(); else context.Post(state => request(), null);
             }
 
             /// <summary>A cancel goes to the provider of the function invoked last.</summary>
