@@ -3,7 +3,9 @@
 // port that provides it, and activates the modules.
 namespace DtmHost
 {
+    using System;
     using System.Collections.Generic;
+    using System.IO;
     using CoDIA.Extension.DataTypes;
     using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
     using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
@@ -13,6 +15,7 @@ namespace DtmHost
     using ZenbeFen.Components.CoDIA.DeviceModel;
     using Bo = ZenbeFen.Components.CoDIABased.DatasetComparison.BO;
     using Gui = ZenbeFen.Components.CoDIABased.DatasetComparison.GUI;
+    using Microsoft.Win32;
 
     public sealed class Frame
     {
@@ -70,6 +73,21 @@ namespace DtmHost
         public Gui.UserInterface.DtmUserInterfacePort GuiPort { get; } = new Gui.UserInterface.DtmUserInterfacePort();
         public Gui.UserInterface.DtmUserInterface UserInterface { get; } = new Gui.UserInterface.DtmUserInterface();
         public FramePrint Print { get; }
+
+        /// <summary>
+        /// The screen proposes its file folder from the Windows shell folders. Mono keeps the
+        /// registry in files: give it one that holds that folder.
+        /// </summary>
+        public static void ProvideShellFolders()
+        {
+            if (Type.GetType("Mono.Runtime") == null) return;
+            string root = Path.Combine(Path.GetTempPath(), "dtm-host");
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(root, "registry"));
+            using (RegistryKey key = Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Shell Folders"))
+            {
+                key.SetValue("Common Documents", Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments));
+            }
+        }
 
         /// <summary>The frame connects the driver to its device or disconnects it.</summary>
         public void Connect(bool connected)

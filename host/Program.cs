@@ -6,7 +6,6 @@ namespace DtmHost
     using System;
     using System.IO;
     using System.Windows.Forms;
-    using Microsoft.Win32;
 
     internal static class Program
     {
@@ -14,7 +13,7 @@ namespace DtmHost
         private static void Main(string[] args)
         {
             Application.EnableVisualStyles();
-            ProvideShellFolders();
+            Frame.ProvideShellFolders();
             using (Form window = new Form())
             {
                 window.Text = "Compare datasets";
@@ -51,21 +50,6 @@ namespace DtmHost
             if (!(System.Threading.SynchronizationContext.Current is WindowsFormsSynchronizationContext))
             {
                 System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            }
-        }
-
-        /// <summary>
-        /// The screen proposes its file folder from the Windows shell folders. Mono keeps the
-        /// registry in files: give it one that holds that folder.
-        /// </summary>
-        private static void ProvideShellFolders()
-        {
-            if (Type.GetType("Mono.Runtime") == null) return;
-            string root = Path.Combine(Path.GetTempPath(), "dtm-host");
-            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(root, "registry"));
-            using (RegistryKey key = Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Shell Folders"))
-            {
-                key.SetValue("Common Documents", Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments));
             }
         }
     }

@@ -48,17 +48,7 @@ namespace Dtm.Tests.GUI
    {
       static GuiModule()
       {
-         // The panel proposes its file folder from the Windows shell folders; Mono keeps the
-         // registry in files, so give it one with that value.
-         if (Type.GetType("Mono.Runtime") != null)
-         {
-            string root = Path.Combine(Path.GetTempPath(), "dtm-gui-tests");
-            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(root, "registry"));
-            using (RegistryKey key = Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Shell Folders"))
-            {
-               key.SetValue("Common Documents", root);
-            }
-         }
+         DtmHost.Frame.ProvideShellFolders();
       }
 
       public readonly Provider Bo = new BoPort(), Functions = new FunctionPort(), DeviceModel = new DeviceModelPort();
