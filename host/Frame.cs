@@ -6,7 +6,6 @@ namespace DtmHost
     using System;
     using System.Collections.Generic;
     using System.IO;
-    using CoDIA.Extension.DataTypes;
     using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
     using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
     using CoDIA.Extension.Frameworks.DeviceApplicationModules.BusinessObject;
@@ -92,7 +91,7 @@ namespace DtmHost
         /// <summary>The frame connects the driver to its device or disconnects it.</summary>
         public void Connect(bool connected)
         {
-            DeviceModel.SetConnectionState(connected ? EConnectionState.Connected : EConnectionState.Disconnected);
+            if (connected) Device.Connect(); else Device.Disconnect();
         }
     }
 }
