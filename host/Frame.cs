@@ -32,9 +32,9 @@ namespace DtmHost
             // The comparison's business module (003).
             BoMain.Configuration = new Dictionary<string, string>
             {
-                { "Manufacturer", "Parameters.STD_ManufacturerID_1" },
-                { "DeviceID", "Parameters.PNIO_IdentNumber_1" },
-                { "DeviceRev", "Parameters.STD_ENPDeviceFirmwareRevision_1" },
+                { "Manufacturer", "Parameters.STD_ManufacturerID_1.Value" },
+                { "DeviceID", "Parameters.PNIO_IdentNumber_1.Value" },
+                { "DeviceRev", "Parameters.STD_ENPDeviceFirmwareRevision_1.Value" },
                 { "Offline", "OfflineDeviceMenu" },
                 { "Online", "OnlineDeviceMenu" },
                 { "UseMultipleProgressInfo", "false" },

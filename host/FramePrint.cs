@@ -7,6 +7,7 @@ namespace DtmHost
     using System.Drawing;
     using System.Drawing.Imaging;
     using System.IO;
+    using System.Threading;
     using CoDIA.Infrastructure.Exceptions;
     using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services;
     using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
@@ -57,7 +58,17 @@ namespace DtmHost
 
         public void PrintPreparingFinishedNotification(OneClickPrintHandle handle, CoDIAException result)
         {
-            if (result.IsSuccess()) PrintNextPage(); else End(result);
+            if (result.IsSuccess()) Later(PrintNextPage); else End(result);
+        }
+
+        /// <summary>
+        /// Like the frame's message queue, a request made on a notification goes out after the
+        /// notification has returned (the print job moves on once it has notified).
+        /// </summary>
+        private static void Later(Action request)
+        {
+            SynchronizationContext context = SynchronizationContext.Current;
+            if (context == null) request(); else context.Post(state => request(), null);
         }
 
         private void PrintNextPage()
@@ -81,7 +92,7 @@ namespace DtmHost
             page.Save(file, ImageFormat.Png);
             page.Dispose();
             Pages.Add(file);
-            if (result.IsSuccess() && sequenceInformation.HasNextPage) PrintNextPage();
+            if (result.IsSuccess() && sequenceInformation.HasNextPage) Later(PrintNextPage);
         }
 
         public void PrintFinishedNotification(OneClickPrintHandle handle, CoDIAException result)

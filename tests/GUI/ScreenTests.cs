@@ -1,175 +1,217 @@
 namespace Dtm.Tests.GUI
 {
+   using System.Collections.Generic;
    using System.IO;
    using System.Linq;
    using System.Windows.Forms;
    using CoDIA.BasicDataTypes;
-   using CoDIA.Extension.DataTypes;
-   using CoDIA.Infrastructure.Exceptions;
-   using ZenbeFen.Components.CoDIABased.DatasetComparison.Service;
-   using ZenbeFen.Components.CoDIABased.DatasetComparison.Service.ComparisonTree;
-   using ZenbeFen.Components.CoDIABased.DatasetComparison.Service.Exceptions;
-   using ZenbeFen.Frameworks.GenericUI.Logic;
+   using Dtm.Tests.DeviceModel;
    using Xunit;
+   using ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.UserInterface;
+   using ZenbeFen.Frameworks.GenericUI.Logic;
 
+   /// <summary>The comparison screen's jobs, through its controls, in the program as the host joins it.</summary>
    [Collection("WinForms")]
    public class ScreenTests
    {
-      // G1: the host opens the screen: the layout's presentation reaches Idle and offers exactly
-      // the modes the configuration enables.
+      private const string ContrastRow = "_Param_Parameters.DISP_Contrast_1_Label_Contrast display_Value1_50 %_Value2_60 %";
+
+      // G1: the screen opens in Idle and offers exactly the sources the frame enables.
       [Fact]
-      public void OpensInIdleWithTheConfiguredModes()
+      public void G1_OpensIdleWithTheConfiguredSources()
       {
-         using (GuiModule gui = new GuiModule(enableOffline: "true", enableOnline: "false", enableFile: "true"))
+         using (Screen screen = new Screen(enableOffline: true, enableOnline: false, enableFile: true))
          {
-            Assert.Equal("Idle", gui.State);
-            ComboBox modes = gui.Find<ComboBox>("ModeSelection");
+            Assert.Equal("Idle", screen.State);
             Assert.Equal(new[] { "Compare offline with save/restore file", "Compare two save/restore files" },
-                         modes.Items.Cast<object>().Select(item => item.ToString()));
-            Assert.False(gui.Find<Button>("CompareButton").Enabled);
+                         screen.Find<ComboBox>("ModeSelection").Items.Cast<object>().Select(item => item.ToString()));
+            Assert.False(screen.Find<Button>("CompareButton").Enabled);
          }
       }
 
-      // G2/G3: offline with a file is ready once the chosen file exists.
+      // G2/G3: two files are ready once a file is picked for each dataset and both exist.
       [Fact]
-      public void OfflineAndAnExistingFileMakeItReady()
+      public void G2_G3_PickedFilesMakeTheSelectionReady()
       {
-         using (GuiModule gui = new GuiModule())
+         using (Screen screen = new Screen())
          {
-            gui.SelectMode("offline with save/restore file");
-            Assert.Equal("InputSelection", gui.State);
-            gui.PickFile(1, new FileInfo(Path.Combine(Path.GetTempPath(), "no-such-dataset.deh")));
-            Assert.Equal("InputSelection", gui.State);
-            gui.PickFile(1, new FileInfo(typeof(ScreenTests).Assembly.Location));
-            Assert.Equal("Ready", gui.State);
-            Assert.True(gui.Find<Button>("CompareButton").Enabled);
+            string file = DatasetFile(screen, 60f);
+            screen.SelectMode("two save/restore files");
+            screen.PickFile(0, file);
+            screen.PickFile(1, file + ".missing");
+            Assert.Equal("InputSelection", screen.State);
+            Assert.False(screen.Find<Button>("CompareButton").Enabled);
+
+            screen.PickFile(1, file);
+            Assert.Equal("Ready", screen.State);
+            Assert.True(screen.Find<Button>("CompareButton").Enabled);
          }
       }
 
-      // G4: the online source is ready while the device is connected; a clean disconnect takes it back.
+      // G4: the online source is ready while the frame has the device connected.
       [Fact]
-      public void OnlineSourceFollowsTheConnection()
+      public void G4_OnlineSourceFollowsTheDeviceConnection()
       {
-         using (GuiModule gui = new GuiModule())
+         using (Screen screen = new Screen())
          {
-            gui.SelectMode("offline with online");
-            Assert.Equal("InputSelection", gui.State);
-            gui.DeviceModel.Publish(EConnectionState.Connected);
-            Assert.Equal("Ready", gui.State);
-            gui.DeviceModel.Publish(EConnectionState.Disconnected);
-            Assert.Equal("InputSelection", gui.State);
+            screen.SelectMode("offline with online");
+            Assert.Equal("InputSelection", screen.State);
+            screen.Frame.Connect(true);
+            Assert.True(Screen.PumpUntil(() => screen.State == "Ready", 10));
+            screen.Frame.Connect(false);
+            Assert.True(Screen.PumpUntil(() => screen.State == "InputSelection", 10));
+            Assert.False(screen.Find<Button>("CompareButton").Enabled);
          }
       }
 
-      // G5: the compare button starts the function with both datasets and shows its progress.
+      // G5: comparing offline with a file shows the progress of the reads, then the file's values.
       [Fact]
-      public void CompareStartsTheFunctionAndShowsProgress()
+      public void G5_ComparisonShowsItsProgress()
       {
-         using (GuiModule gui = new GuiModule())
+         using (Screen screen = new Screen())
          {
-            ComparisonParameters parameters = gui.CompareOfflineWithFile();
-            Assert.Equal("ReadingData", gui.State);
-            Assert.Equal(new[] { DatasetMetaInformation.EDatasetType.Offline, DatasetMetaInformation.EDatasetType.File },
-                         parameters.DatasetRecord.Select(d => d.DatasetType).ToArray());
-            gui.Progress("Reading offline", 42);
-            Assert.Equal("Reading offline - 42%", gui.Find<Label>("_ProgressMessageLabel").Text);
-            Assert.True(gui.Find<Button>("CancelButton").Enabled);
+            Label progress = screen.Find<Label>("_ProgressMessageLabel");
+            List<string> shown = new List<string>();
+            progress.TextChanged += (sender, e) => shown.Add(progress.Text);
+            CompareOfflineWithFile(screen);
+            Assert.Contains("Reading offline dataset - 10%", shown);
+            Assert.Contains(ContrastRow, screen.TreeRows);
          }
       }
 
-      // G6: the result tree shows each menu and parameter with its parity, and the BO hears of it.
+      // G6: the tree shows the parity of each parameter and of the menus holding it.
       [Fact]
-      public void FinishedComparisonShowsTheTree()
+      public void G6_TreeShowsParityPerMenuAndParameter()
       {
-         using (GuiModule gui = new GuiModule())
+         using (Screen screen = new Screen())
          {
-            gui.Finish(CoDIAException.Success, Result(gui.CompareOfflineWithFile()));
-            Assert.Equal("Ready", gui.State);
-            string rows = gui.TreeRows;
-            Assert.Contains("_1_Menu_Setup_Label_Setup", rows);
-            Assert.Contains("_0_Param_Tag_Label_Tag_Value1_FT-1_Value2_FT-1", rows);
-            Assert.Contains("_1_Param_Unit_Label_Unit_Value1_m_Value2_ft", rows);
-            Assert.IsType<I32Value>(gui.Bo.Settings["$.DisplayDataChanged"]);
+            CompareOfflineWithOnline(screen);
+            string rows = screen.TreeRows;
+            Assert.Contains(":Node10_1" + ContrastRow, rows);
+            Assert.Contains("_0_Param_Parameters.DISP_AlternatingTime_1_Label_Display interval_Value1_5 s_Value2_5 s", rows);
+            Assert.Contains("_1_Menu_Offline_DisplayPage_1662613047_1503220273_1_Label_Display", rows);
+            Assert.Contains("_2_Param_Parameters.DISP_BackLight_1_Label_Backlight_Value1_Disable_Value2_Parameter non-existent", rows);
          }
       }
 
-      // G7: "show only differences" comes from the BO settings, is written back and filters the tree.
+      // G7: "show only differences" filters the tree, is kept in the BO settings and is restored
+      // when the frame opens the screen again.
       [Fact]
-      public void ShowOnlyDifferencesIsRestoredWrittenAndFilters()
+      public void G7_ShowOnlyDifferencesIsKeptAndRestored()
       {
-         using (GuiModule gui = new GuiModule(showOnlyDifferences: true))
+         using (Screen screen = new Screen())
          {
-            CheckBox onlyDifferences = gui.Find<CheckBox>("ShowOnlyDifferencesCheckEdit");
-            Assert.True(onlyDifferences.Checked);
-            gui.Finish(CoDIAException.Success, Result(gui.CompareOfflineWithFile()));
-            Assert.DoesNotContain("Param_Tag", gui.TreeRows);
-            onlyDifferences.Checked = false;
-            Assert.False(((BooleanValue)gui.Bo.Settings["$.ShowOnlyDifferences"]).Value);
-            Assert.Contains("Param_Tag", gui.TreeRows);
+            CompareOfflineWithFile(screen);
+            screen.Find<CheckBox>("ShowOnlyDifferencesCheckEdit").Checked = true;
+            Assert.Contains(ContrastRow, screen.TreeRows);
+            Assert.DoesNotContain("STD_UserLevel_1", screen.TreeRows);
+            Assert.Equal(true, screen.Serve("t_DatasetComparisonBO", "PORT_DATAACCESS").Value("$.ShowOnlyDifferences"));
+
+            screen.Reopen();
+            Assert.True(screen.Find<CheckBox>("ShowOnlyDifferencesCheckEdit").Checked);
          }
       }
 
-      // G8: cancel asks the function manager, the canceled end returns to Idle, and a later
-      // comparison shows its progress again.
+      // G8: cancel stops the running comparison and returns to Idle without a result; the next
+      // comparison runs to its end.
       [Fact]
-      public void CancelEndsInIdleAndTheNextComparisonShowsProgress()
+      public void G8_CancelReturnsToIdle()
       {
-         using (GuiModule gui = new GuiModule())
+         using (Screen screen = new Screen())
          {
-            gui.CompareOfflineWithFile();
-            gui.Find<Button>("CancelButton").PerformClick();
-            Assert.Contains("Cancel", gui.Functions.Requests);
-            Assert.False(gui.Find<Button>("CancelButton").Enabled);
-            gui.Finish(new ComparisonCanceledException(), null);
-            Assert.Equal("Idle", gui.State);
-            gui.CompareOfflineWithFile();
-            gui.Progress("Reading file", 10);
-            Assert.Equal("Reading file - 10%", gui.Find<Label>("_ProgressMessageLabel").Text);
+            StartOfflineWithFile(screen);
+            Assert.True(Screen.PumpUntil(() => screen.Find<Button>("CancelButton").Enabled));
+            screen.Find<Button>("CancelButton").PerformClick();
+            Assert.True(Screen.PumpUntil(() => screen.State == "Idle"));
+            Assert.Null(screen.TreeRows);
+
+            CompareOfflineWithFile(screen);
+            Assert.Contains(ContrastRow, screen.TreeRows);
          }
       }
 
-      // G9: deactivating while comparing cancels first; the port goes down once the cancel is answered.
+      // G9: deactivating during a comparison first cancels it; the port goes down once the
+      // cancel is confirmed.
       [Fact]
-      public void DeactivationWaitsForTheCancel()
+      public void G9_DeactivationWaitsForTheCanceledComparison()
       {
-         using (GuiModule gui = new GuiModule())
+         using (Screen screen = new Screen())
          {
-            gui.Functions.AnswerCancel = false;
-            gui.CompareOfflineWithFile();
-            gui.Host.Deactivate();
-            Assert.Contains("Cancel", gui.Functions.Requests);
-            Assert.True(gui.Port.IsPortActive);
-            gui.Functions.Client<CoDIA.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService.FunctionExecutionClient>()
-               .CancelResponse(gui.Functions.PendingCancel, CoDIAException.Success, gui.Functions.Handle);
-            Assert.False(gui.Port.IsPortActive);
-            Assert.Equal("ShutDown", gui.State);
+            StartOfflineWithFile(screen);
+            Assert.True(Screen.PumpUntil(() => screen.Frame.GuiPort.IsCompareActive));
+            screen.Frame.Host.Deactivate();
+            Assert.Equal("ShutDown", screen.State);
+            Assert.False(screen.Frame.GuiPort.IsCompareActive);
+            Assert.False(screen.Frame.GuiPort.IsPortActive);
          }
       }
 
-      // G10: the screen is usable only at AccessAllowed; the configured toolbar items are added.
+      // G10: the screen is usable only at AccessAllowed; the configured toolbar items are shown.
       [Fact]
-      public void LockLevelAndToolBar()
+      public void G10_LockLevelAndToolBarItems()
       {
-         using (GuiModule gui = new GuiModule())
+         using (Screen screen = new Screen())
          {
-            gui.Ui.GuiLockLevel = GuiLockLevels.Locked;
-            Assert.False(gui.Ui.Enabled);
-            gui.Ui.GuiLockLevel = GuiLockLevels.AccessAllowed;
-            Assert.True(gui.Ui.Enabled);
-            Assert.Equal(new[] { "Print", "Help" }, gui.Ui.ToolBar.Items.Cast<ToolStripItem>().Select(i => i.Text));
+            screen.Frame.GuiMain.Configuration["ToolBarItems"] = "Print;Help";
+            DtmUserInterface ui = screen.Reopen();
+            ui.GuiLockLevel = GuiLockLevels.Locked;
+            Assert.False(ui.Enabled);
+            ui.GuiLockLevel = GuiLockLevels.AccessAllowed;
+            Assert.True(ui.Enabled);
+            Assert.Equal(new[] { "Print", "Help" }, ui.ToolBar.Items.Cast<ToolStripItem>().Select(i => i.Text));
          }
       }
 
-      /// <summary>A result: menu Setup with an equal and a different parameter.</summary>
-      private static ComparisonTreeContainer Result(ComparisonParameters parameters)
+      /// <summary>
+      /// A dataset file of this device (stubs/DeviceModelDataAccess format, identification from the
+      /// offline dataset) holding the display contrast at the given value.
+      /// </summary>
+      internal static string DatasetFile(Screen screen, float contrast)
       {
-         ComparisonTreeNode[] parametersOfSetup =
+         DeviceModelHost.Client offline = screen.Serve("t_DeviceModel", "PORT_DIRECTOFFLINEDATA");
+         string file = Path.Combine(Path.GetTempPath(), "dtm-dataset-" + contrast + ".txt");
+         File.WriteAllLines(file, new[]
          {
-            new ComparisonTreeNodeParameter("Tag", "Tag", false, new[] { new ComparisonDataValue(true, "FT-1", null), new ComparisonDataValue(true, "FT-1", null) }),
-            new ComparisonTreeNodeParameter("Unit", "Unit", false, new[] { new ComparisonDataValue(true, "m", null), new ComparisonDataValue(true, "ft", null) }),
-         };
-         ComparisonTreeNodeMenu root = new ComparisonTreeNodeMenu(true, "Root", "Root", new ComparisonTreeNode[] { new ComparisonTreeNodeMenu(true, "Setup", "Setup", parametersOfSetup) });
-         return new ComparisonTreeContainer(root, parameters.DatasetRecord);
+            "Manufacturer = " + offline.Value("$.Parameters.STD_ManufacturerID_1.Value"),
+            "DeviceID = " + offline.Value("$.Parameters.PNIO_IdentNumber_1.Value"),
+            "FileType = Standard",
+            "MainMenus = Display",
+            "$.Display.Label = text:Display",
+            "$.Display.Items = items:Parameters.DISP_Contrast_1",
+            "$.Parameters.DISP_Contrast_1 = float:" + contrast,
+            "$.Parameters.DISP_Contrast_1.Label = text:Contrast display",
+            "$.Parameters.DISP_Contrast_1.Unit = text:%",
+            "$.Parameters.DISP_Contrast_1.Validity = bool:true",
+         });
+         return file;
+      }
+
+      internal static void StartOfflineWithFile(Screen screen)
+      {
+         screen.SelectMode("offline with save/restore file");
+         screen.PickFile(1, DatasetFile(screen, 60f));
+         screen.Find<Button>("CompareButton").PerformClick();
+      }
+
+      internal static void CompareOfflineWithFile(Screen screen)
+      {
+         StartOfflineWithFile(screen);
+         Assert.True(Screen.PumpUntil(() => screen.State != "ReadingData"));
+         Assert.Equal("Ready", screen.State);
+      }
+
+      /// <summary>Compares offline with the device, which holds a different contrast and an equal display interval.</summary>
+      internal static void CompareOfflineWithOnline(Screen screen)
+      {
+         screen.Frame.Connect(true);
+         DeviceModelHost.Client online = screen.Serve("t_DeviceModel", "PORT_DIRECTONLINEDATA");
+         Assert.True(online.Write("$.Parameters.DISP_Contrast_1", new FloatValue(60f)).IsSuccess());
+         Assert.True(online.Write("$.Parameters.DISP_AlternatingTime_1", new FloatValue(5f)).IsSuccess());
+         screen.SelectMode("offline with online");
+         Assert.True(Screen.PumpUntil(() => screen.Find<Button>("CompareButton").Enabled, 10));
+         screen.Find<Button>("CompareButton").PerformClick();
+         Assert.True(Screen.PumpUntil(() => screen.State != "ReadingData"));
+         Assert.Equal("Ready", screen.State);
       }
    }
 }

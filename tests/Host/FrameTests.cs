@@ -1,58 +1,60 @@
 namespace Dtm.Tests.Host
 {
-    using System;
-    using System.Diagnostics;
+    using System.Collections.Generic;
     using System.IO;
     using System.Linq;
-    using System.Threading;
     using System.Windows.Forms;
-    using DtmHost;
+    using CoDIA.Infrastructure.Exceptions;
     using Dtm.Tests.GUI;
+    using Screen = Dtm.Tests.GUI.Screen;
     using Xunit;
-    using Xunit.Abstractions;
 
-    /// <summary>The whole program as the host joins it: device model, comparison BO and screen.</summary>
+    /// <summary>The frame's own part in the jobs of the comparison: one-click print, the device's connection.</summary>
     [Collection("WinForms")]
     public class FrameTests
     {
-        private readonly ITestOutputHelper output;
-
-        public FrameTests(ITestOutputHelper output) { this.output = output; }
-
-        private static bool PumpUntil(Func<bool> condition, int seconds = 60)
+        // B8: the frame prints the last comparison in one click, each page drawn into a PNG file.
+        [Fact]
+        public void B8_PrintsTheLastComparisonIntoPngPages()
         {
-            Stopwatch watch = Stopwatch.StartNew();
-            while (!condition() && watch.Elapsed.TotalSeconds < seconds)
+            using (Screen screen = new Screen())
             {
-                Application.DoEvents();
-                Thread.Sleep(5);
+                ScreenTests.CompareOfflineWithFile(screen);
+                CoDIAException result = null;
+                screen.Frame.Print.Finished += printed => result = printed;
+
+                // The BO publishes its print catalog once the screen has shown the result.
+                Assert.True(Screen.PumpUntil(() => screen.Frame.Print.Catalog != null));
+                Assert.True(screen.Frame.Print.PrintTo(Path.Combine(Path.GetTempPath(), "dtm-print")));
+                Assert.True(Screen.PumpUntil(() => result != null));
+                Assert.True(result.IsSuccess());
+                Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, File.ReadAllBytes(screen.Frame.Print.Pages[0]).Take(4));
             }
-            return condition();
         }
 
+        // B3: the device is lost while its dataset is read: the comparison is aborted with a
+        // message and the screen returns to Idle without a result.
         [Fact]
-        public void ComparesOfflineWithOnline()
+        public void B3_ConnectionLossAbortsTheOnlineRead()
         {
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            Frame.ProvideShellFolders();
-            Frame frame = new Frame();
-            using (Form window = new Form())
+            using (Screen screen = new Screen())
             {
-                frame.UserInterface.Dock = DockStyle.Fill;
-                window.Controls.Add(frame.UserInterface);
-                window.Show();
-                frame.Connect(true);
-                Control panel = frame.UserInterface.Controls[0].Controls[0];
-                ComboBox modes = (ComboBox)panel.Controls.Find("DatasetComparisonGUI.CompareMainPanelDx.ModeSelection", true).Single();
-                output.WriteLine(string.Join("|", modes.Items.Cast<object>()));
-                modes.SelectedIndex = modes.Items.Cast<object>().ToList().FindIndex(i => i.ToString().Contains("offline with online"));
-                Button compare = (Button)panel.Controls.Find("DatasetComparisonGUI.CompareMainPanelDx.CompareButton", true).Single();
-                Assert.True(PumpUntil(() => compare.Enabled, 10));
-                compare.PerformClick();
-                Control tree = panel.Controls.Find("_ComparisonTreeList", true).Single();
-                bool done = PumpUntil(() => !string.IsNullOrEmpty(tree.AccessibilityObject.Name), 120);
-                output.WriteLine(tree.AccessibilityObject.Name);
-                Assert.True(done);
+                List<string> errors = new List<string>();
+                screen.Frame.Messaging.ErrorMessageShown += (title, message) => errors.Add(message.ToString());
+                Label progress = screen.Find<Label>("_ProgressMessageLabel");
+                int onlineProgress = 0;
+                progress.TextChanged += (sender, e) =>
+                {
+                    if (progress.Text.StartsWith("Reading online") && ++onlineProgress == 2) screen.Frame.Device.LoseConnection();
+                };
+                screen.Frame.Connect(true);
+                screen.SelectMode("offline with online");
+                Assert.True(Screen.PumpUntil(() => screen.Find<Button>("CompareButton").Enabled, 10));
+                screen.Find<Button>("CompareButton").PerformClick();
+
+                Assert.True(Screen.PumpUntil(() => screen.State == "Idle"));
+                Assert.Contains("Comparison aborted", errors.Single());
+                Assert.Null(screen.TreeRows);
             }
         }
     }
