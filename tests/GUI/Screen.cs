@@ -28,7 +28,7 @@ namespace Dtm.Tests.GUI
    /// </summary>
    internal sealed class Screen : IDisposable
    {
-      public readonly Form Window = new Form();
+      private readonly Form Window = new Form();
       public readonly Frame Frame;
       private DtmUserInterface ui;
 

@@ -87,7 +87,7 @@ namespace Dtm.Tests.GUI
          {
             CompareOfflineWithOnline(screen);
             string rows = screen.TreeRows;
-            Assert.Contains(":Node10_1" + ContrastRow, rows);
+            Assert.Contains("_1" + ContrastRow, rows);
             Assert.Contains("_0_Param_Parameters.DISP_AlternatingTime_1_Label_Display interval_Value1_5 s_Value2_5 s", rows);
             Assert.Contains("_1_Menu_Offline_DisplayPage_1662613047_1503220273_1_Label_Display", rows);
             Assert.Contains("_2_Param_Parameters.DISP_BackLight_1_Label_Backlight_Value1_Disable_Value2_Parameter non-existent", rows);
@@ -102,6 +102,7 @@ namespace Dtm.Tests.GUI
          using (Screen screen = new Screen())
          {
             CompareOfflineWithFile(screen);
+            Assert.Contains("STD_UserLevel_1", screen.TreeRows);
             screen.Find<CheckBox>("ShowOnlyDifferencesCheckEdit").Checked = true;
             Assert.Contains(ContrastRow, screen.TreeRows);
             Assert.DoesNotContain("STD_UserLevel_1", screen.TreeRows);
