@@ -73,7 +73,9 @@ namespace DtmHost
 
         private void PrintNextPage()
         {
-            page = new Bitmap(1169, 827);
+            // An A4 page at 100 dpi, turned as the print item is configured.
+            bool landscape = Catalog.RootPrintItem[0].Configuration.PrintPageOrientation == PrintPageOrientation.Landscape;
+            page = landscape ? new Bitmap(1169, 827) : new Bitmap(827, 1169);
             using (Graphics graphics = Graphics.FromImage(page))
             {
                 graphics.Clear(Color.White);
