@@ -141,9 +141,10 @@ namespace Dtm.Tests.GUI
             StartOfflineWithFile(screen);
             Assert.True(Screen.PumpUntil(() => screen.Frame.GuiPort.IsCompareActive));
             screen.Frame.Host.Deactivate();
+            Assert.True(screen.Frame.GuiPort.IsPortActive);
+            Assert.True(Screen.PumpUntil(() => !screen.Frame.GuiPort.IsPortActive));
             Assert.Equal("ShutDown", screen.State);
             Assert.False(screen.Frame.GuiPort.IsCompareActive);
-            Assert.False(screen.Frame.GuiPort.IsPortActive);
          }
       }
 

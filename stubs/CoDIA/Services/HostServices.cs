@@ -96,12 +96,15 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.Host
             /// <summary>A cancel goes to the provider of the function invoked last.</summary>
             public void CancelRequest(int requestId, FunctionInstanceHandle functionHandle)
             {
-                if (lastServer == null)
+                Deliver(() =>
                 {
-                    client.CancelResponse(requestId, new CannotExecuteFunctionException("No function was invoked."), functionHandle);
-                    return;
-                }
-                lastServer.CancelRequest(requestId, functionHandle);
+                    if (lastServer == null)
+                    {
+                        client.CancelResponse(requestId, new CannotExecuteFunctionException("No function was invoked."), functionHandle);
+                        return;
+                    }
+                    lastServer.CancelRequest(requestId, functionHandle);
+                });
             }
 
             private IFunctionExecutionServer Route(int requestId, FunctionIdentifier functionIdentifier)
