@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
-using CoDIA.Extension.DataTypes;
-using CoDIA.Frameworks.DeviceApplicationModules.Host;
+using CoDIA.BasicDataTypes;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.Service;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.Service.ComparisonTree;
@@ -12,134 +10,138 @@ using Xunit;
 
 namespace Dtm.Tests.BO
 {
+    /// <summary>The comparison jobs B1–B6 and B10 on the real device model.</summary>
     public class ComparisonTests
     {
-        private static FileDatasetMetaInformation DataFile(string name, [CallerFilePath] string source = "")
-        {
-            return new FileDatasetMetaInformation(DatasetMetaInformation.EDatasetType.File, new FileInfo(Path.Combine(Path.GetDirectoryName(source), "Data", name)));
-        }
+        private const string Contrast = "Parameters.DISP_Contrast_1";
+        private const string Language = "Parameters.DISP_Language_1";
 
-        private static ComparisonTreeNodeParameter[] Parameters(ComparisonTreeNode node)
-        {
-            return node is ComparisonTreeNodeParameter ? new[] { (ComparisonTreeNodeParameter)node } : node.Children.SelectMany(Parameters).ToArray();
-        }
-
-        internal static void CompareFiles(BoHost bo, string secondFile = null)
-        {
-            bo.FunctionServer.InvokeFunctionRequest(1, new FunctionIdentifier("StartCompare", 1, null, null),
-                new ComparisonParameters(new DatasetMetaInformation[] { DataFile("dataset1.txt"), secondFile == null ? DataFile("dataset2.txt")
-                    : new FileDatasetMetaInformation(DatasetMetaInformation.EDatasetType.File, new FileInfo(secondFile)) }));
-        }
-
-        /// <summary>dataset2.txt with a text replaced, in a temporary file.</summary>
-        private static string ChangedCopy(string from, string to)
+        /// <summary>A copy of tests/BO/Data/dataset.txt with a text replaced.</summary>
+        private static FileDatasetMetaInformation ChangedFile(string from, string to)
         {
             string file = Path.GetTempFileName();
-            File.WriteAllText(file, File.ReadAllText(DataFile("dataset2.txt").FullName).Replace(from, to));
-            return file;
+            File.WriteAllText(file, File.ReadAllText(BoHost.DataFile().FullName).Replace(from, to));
+            return new FileDatasetMetaInformation(DatasetMetaInformation.EDatasetType.File, new FileInfo(file));
         }
 
-        internal static DeviceApplicationModule DeviceModel()
+        private static string[] Texts(ComparisonTreeNodeParameter parameter)
         {
-            return new DeviceApplicationModule("t_DeviceModel", null, new OfflineDataPort(), new OnlineDataPort());
+            return parameter.ComparisonDataValues.Select(v => v.ToString()).ToArray();
         }
 
         [Fact]
-        public void StartCompare_OnTwoFiles_MarksTheChangedParameterOnly()
+        public void B1_StartCompare_AnswersWithTheTreeAndReturnsToIdle()
         {
-            BoHost bo = new BoHost(DeviceModel());
-            CompareFiles(bo);
+            BoHost bo = new BoHost();
+            ComparisonTreeContainer tree = bo.Compare(BoHost.DataFile(), BoHost.DataFile());
 
             Assert.True(bo.Result.IsSuccess(), bo.Result.Message);
-            ComparisonTreeNodeParameter[] parameters = Parameters(((ComparisonTreeContainer)bo.FunctionResult).TreeRootNode);
-            Assert.Equal(new[] { "Tag", "Flow", "Unit", "Contrast" }, parameters.Select(p => p.ReferenceValue));
-            Assert.Equal(new[] { "Flow" }, parameters.Where(p => p.Parity == ComparisonTreeNode.ParityState.NotEqual).Select(p => p.ReferenceValue));
-            Assert.All(parameters.Where(p => p.ReferenceValue != "Flow"), p => Assert.Equal(ComparisonTreeNode.ParityState.Equal, p.Parity));
+            Assert.Equal(2, tree.Datasets.Length);
+            Assert.NotEmpty(bo.Progress);
+            Assert.Equal(ComparisonTreeNode.ParityState.Equal, tree.TreeRootNode.Parity);
+            Assert.NotNull(bo.Compare(BoHost.DataFile(), BoHost.DataFile()));
         }
-    
-        [Fact]
-        public void Cancel_WhileReadingTheDevice_FinishesWithComparisonCanceled()
-        {
-            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
-            BoHost bo = new BoHost(DeviceModel());
-            IFunctionExecutionServer server = bo.FunctionServer;
-            server.InvokeFunctionRequest(1, new FunctionIdentifier("StartCompare", 1, null, null),
-                new ComparisonParameters(new[] { new DatasetMetaInformation(DatasetMetaInformation.EDatasetType.Offline), new DatasetMetaInformation(DatasetMetaInformation.EDatasetType.Online) }));
-            Assert.Null(bo.Result);
 
-            server.CancelRequest(2, bo.Handle);
-            while (bo.Result == null && bo.Timer.RunPending())
-            {
-            }
+        [Fact]
+        public void B2_OfflineDataset_IsReadThroughTheDeviceModelMenus()
+        {
+            BoHost bo = new BoHost();
+            ComparisonTreeContainer tree = bo.Compare(BoHost.Offline, BoHost.Offline);
+
+            Assert.Equal(new[] { "Prowirl200APL", "Operation", "Setup", "Diagnostics", "Expert" }, tree.TreeRootNode.Children.Select(n => n.ItemLabel));
+            Dictionary<string, ComparisonTreeNodeParameter> parameters = BoHost.Parameters(tree.TreeRootNode);
+            Assert.Equal(new[] { "English", "English" }, Texts(parameters[Language]));
+            Assert.Equal(new[] { "50 %", "50 %" }, Texts(parameters[Contrast]));
+            Assert.DoesNotContain(parameters.Values, p => p.Parity == ComparisonTreeNode.ParityState.NotEqual || p.Parity == ComparisonTreeNode.ParityState.NotComparable);
+        }
+
+        [Fact]
+        public void B3_OnlineDataset_IsReadFromTheDevice()
+        {
+            BoHost bo = new BoHost();
+            bo.DeviceModel.Device.Connect();
+            Dtm.Tests.DeviceModel.DeviceModelHost.Client online = bo.DeviceModel.Serve("PORT_DIRECTONLINEDATA");
+            online.Write("$." + Contrast, new FloatValue(60f));
+            online.Write("$." + Language, new U16Value(32888));
+
+            Dictionary<string, ComparisonTreeNodeParameter> parameters = BoHost.Parameters(bo.Compare(BoHost.Offline, BoHost.Online).TreeRootNode);
+
+            Assert.Equal(new[] { "50 %", "60 %" }, Texts(parameters[Contrast]));
+            Assert.Equal(ComparisonTreeNode.ParityState.NotEqual, parameters[Contrast].Parity);
+            Assert.Equal(ComparisonTreeNode.ParityState.Equal, parameters[Language].Parity);
+        }
+
+        [Fact]
+        public void B3_ConnectionLost_WhileReadingTheDevice_FailsTheComparison()
+        {
+            BoHost bo = new BoHost();
+            bo.DeviceModel.Device.Connect();
+            bo.FunctionServer.InvokeFunctionRequest(1, new FunctionIdentifier("StartCompare", 1, null, null), new ComparisonParameters(new[] { BoHost.Online, BoHost.Offline }));
+
+            bo.DeviceModel.Device.Disconnect();
+            bo.Run();
+
+            Assert.IsType<ComparisonFailedException>(bo.Result);
+        }
+
+        [Fact]
+        public void B4_FileWithOldNames_IsReadThroughTheNameMapping()
+        {
+            string mapping = Path.GetTempFileName();
+            File.WriteAllText(mapping, "# old = new\nParameters.DISP_Contrast = " + Contrast + "\n");
+            BoHost bo = new BoHost(mapping);
+
+            ComparisonTreeContainer tree = bo.Compare(BoHost.Offline, ChangedFile(Contrast, "Parameters.DISP_Contrast"));
+
+            Assert.True(bo.Result.IsSuccess(), bo.Result.Message);
+            Assert.Equal(new[] { "50 %", "60 %" }, Texts(BoHost.Parameters(tree.TreeRootNode)[Contrast]));
+        }
+
+        [Fact]
+        public void B4_FileOfAnotherDevice_FailsTheComparison()
+        {
+            BoHost bo = new BoHost();
+            bo.Compare(ChangedFile("Manufacturer = 17", "Manufacturer = 99"), BoHost.Offline);
+
+            Assert.IsType<ComparisonFailedException>(bo.Result);
+        }
+
+        [Fact]
+        public void B5_Tree_MarksTheDifferingParameterOnly()
+        {
+            BoHost bo = new BoHost();
+            ComparisonTreeNode display = bo.Compare(BoHost.DataFile(), BoHost.Offline).TreeRootNode.Children.Single();
+
+            Assert.Equal(ComparisonTreeNode.ParityState.NotEqual, display.Parity);
+            Assert.Equal(new[] { ComparisonTreeNode.ParityState.Equal, ComparisonTreeNode.ParityState.NotEqual, ComparisonTreeNode.ParityState.Equal },
+                display.Children.Select(p => p.Parity).ToArray());
+            Assert.Equal(new[] { "60 %", "50 %" }, Texts((ComparisonTreeNodeParameter)display.Children[1]));
+        }
+
+        [Fact]
+        public void B6_Cancel_FinishesWithComparisonCanceled()
+        {
+            BoHost bo = new BoHost();
+            bo.FunctionServer.InvokeFunctionRequest(1, new FunctionIdentifier("StartCompare", 1, null, null), new ComparisonParameters(new[] { BoHost.Offline, BoHost.Offline }));
+
+            bo.FunctionServer.CancelRequest(2, bo.Handle);
+            bo.Run();
 
             Assert.IsType<ComparisonCanceledException>(bo.Result);
         }
-    
+
         [Fact]
-        public void Reactivation_AfterDeactivation_ComparesAgain()
+        public void B10_Reactivation_AfterDeactivation_ComparesAgain()
         {
-            BoHost bo = new BoHost(DeviceModel());
-            bo.Host.Deactivate();
+            BoHost bo = new BoHost();
+            bo.DeviceModel.Host.Deactivate();
             Assert.False(bo.Main.StatemachineContribution.IsActive);
 
-            bo.Host.Activate();
-            CompareFiles(bo);
+            bo.DeviceModel.Host.Activate();
+            bo.Compare(BoHost.DataFile(), BoHost.Offline);
 
             Assert.True(bo.Main.StatemachineContribution.IsActive);
-            Assert.True(bo.Result.IsSuccess());
-        }
-    
-        [Fact]
-        public void OnlineWithBlockTransfer_ComparedWithOffline()
-        {
-            OnlineDataPort online = new OnlineDataPort();
-            BoHost bo = new BoHost(null, new Dictionary<string, string> { { "UploadWithBlockDataTransfer", "Upload" } },
-                new DeviceApplicationModule("t_DeviceModel", null, new OfflineDataPort(), online, new BlockTransferPort(online)));
-            bo.FunctionServer.InvokeFunctionRequest(1, new FunctionIdentifier("StartCompare", 1, null, null),
-                new ComparisonParameters(new[] { new DatasetMetaInformation(DatasetMetaInformation.EDatasetType.Online), new DatasetMetaInformation(DatasetMetaInformation.EDatasetType.Offline) }));
-
-            ComparisonTreeNodeParameter[] parameters = Parameters(((ComparisonTreeContainer)bo.FunctionResult).TreeRootNode);
-            Assert.Equal(new[] { "15 m3/h", "12.5 m3/h" }, parameters[0].ComparisonDataValues.Select(v => v.ToString()));
-            Assert.Equal(new[] { ComparisonTreeNode.ParityState.NotEqual, ComparisonTreeNode.ParityState.Equal }, parameters.Select(p => p.Parity).ToArray());
-        }
-
-        [Fact]
-        public void ConnectionLost_WhileReadingTheDevice_FailsTheComparison()
-        {
-            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
-            OnlineDataPort online = new OnlineDataPort();
-            BoHost bo = new BoHost(new DeviceApplicationModule("t_DeviceModel", null, new OfflineDataPort(), online));
-            online.PublishConnectionState(EConnectionState.Connected);
-            bo.FunctionServer.InvokeFunctionRequest(1, new FunctionIdentifier("StartCompare", 1, null, null),
-                new ComparisonParameters(new[] { new DatasetMetaInformation(DatasetMetaInformation.EDatasetType.Online), new DatasetMetaInformation(DatasetMetaInformation.EDatasetType.Offline) }));
-
-            online.PublishConnectionState(EConnectionState.Disconnected);
-            while (bo.Result == null && bo.Timer.RunPending())
-            {
-            }
-
-            Assert.IsType<ComparisonFailedException>(bo.Result);
-        }
-
-        [Fact]
-        public void FileOfAnotherDevice_FailsTheComparison()
-        {
-            BoHost bo = new BoHost(DeviceModel());
-            CompareFiles(bo, ChangedCopy("Manufacturer = 17", "Manufacturer = 99"));
-
-            Assert.IsType<ComparisonFailedException>(bo.Result);
-        }
-
-        [Fact]
-        public void FileWithOldNames_IsReadThroughTheNameMapping()
-        {
-            string mapping = Path.GetTempFileName();
-            File.WriteAllText(mapping, "# old = new\nFullScale = Flow\n");
-            BoHost bo = new BoHost(mapping, DeviceModel());
-            CompareFiles(bo, ChangedCopy("$.Flow", "$.FullScale"));
-
-            ComparisonTreeNodeParameter flow = Parameters(((ComparisonTreeContainer)bo.FunctionResult).TreeRootNode).Single(p => p.ReferenceValue == "Flow");
-            Assert.Equal("15 m3/h", flow.ComparisonDataValues[1].ToString());
+            Assert.True(bo.Result.IsSuccess(), bo.Result.Message);
         }
     }
 }

@@ -1,12 +1,13 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using CoDIA.BasicDataTypes;
-using CoDIA.Services.Application.DataAccess.DataAccessService;
-using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
-using ZenbeFen.Components.CoDIABased.DatasetComparison.Service;
-using System.Drawing;
-using CoDIA.Frameworks.DeviceApplicationModules.Host;
 using CoDIA.Infrastructure.Exceptions;
+using CoDIA.Services.Application.DataAccess;
+using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
+using CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
+using Dtm.Tests.DeviceModel;
+using ZenbeFen.Components.CoDIABased.DatasetComparison.Service;
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services;
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintService;
@@ -43,20 +44,37 @@ namespace Dtm.Tests.BO
 
     public class PrintTests
     {
-        /// <summary>A comparison of the two files, shown by the screen: it writes DisplayDataChanged to the settings port.</summary>
+        /// <summary>A comparison of the file with the offline dataset, shown by the screen: it writes DisplayDataChanged to the settings port.</summary>
         private static BoHost ComparedAndShown(PrintClient client, out IOneClickPrintCatalogServer catalog)
         {
-            BoHost bo = new BoHost(ComparisonTests.DeviceModel());
+            BoHost bo = new BoHost();
             catalog = (IOneClickPrintCatalogServer)bo.Print.ProvideService(typeof(IOneClickPrintCatalogServer), client);
             catalog.OpenCatalogRequest(1);
-            ComparisonTests.CompareFiles(bo);
-            IDataAccessServer settings = (IDataAccessServer)bo.Settings.ProvideService(typeof(IDataAccessServer), new DataAccessClient());
-            settings.WriteDataObjectsRequest(2, new[] { new WriteRequestData(new DataObjectReferenceValue(BoDatasetNames.DisplayDataChanged), 0, new I32Value(42)) });
+            bo.Compare(BoHost.DataFile(), BoHost.Offline);
+            DeviceModelHost.Serve(bo.Settings).Write(BoDatasetNames.DisplayDataChanged, new I32Value(42));
             return bo;
         }
 
         [Fact]
-        public void PrintLastComparison_DrawsItsPagesAndFinishes()
+        public void B7_SettingsPort_WritesReadsAndPublishesShowOnlyDifferences()
+        {
+            BoHost bo = new BoHost();
+            DeviceModelHost.Client settings = DeviceModelHost.Serve(bo.Settings);
+            BaseSubscriptionClient subscriber = new BaseSubscriptionClient();
+            List<object> published = new List<object>();
+            subscriber.Published += (id, data) => published.AddRange(data.Select(d => d.Value.BoxedValue));
+            ((IBaseSubscriptionServer)bo.Settings.ProvideService(typeof(IBaseSubscriptionServer), subscriber))
+                .SubscribeRequest(1, new[] { new DataReference(new DataObjectReferenceValue(BoDatasetNames.ShowOnlyDifferences), 0) });
+
+            Assert.Equal(false, settings.Value(BoDatasetNames.ShowOnlyDifferences));
+            settings.Write(BoDatasetNames.ShowOnlyDifferences, new BooleanValue(true));
+
+            Assert.Contains(true, published);
+            Assert.Equal(true, settings.Value(BoDatasetNames.ShowOnlyDifferences));
+        }
+
+        [Fact]
+        public void B8_PrintLastComparison_DrawsItsPagesAndFinishes()
         {
             PrintClient client = new PrintClient();
             IOneClickPrintCatalogServer catalog;
@@ -86,7 +104,7 @@ namespace Dtm.Tests.BO
         }
 
         [Fact]
-        public void Catalog_NotifiesTheOpenedClientAndChecksItsHandle()
+        public void B9_Catalog_NotifiesTheOpenedClientAndChecksItsHandle()
         {
             PrintClient client = new PrintClient();
             IOneClickPrintCatalogServer catalog;

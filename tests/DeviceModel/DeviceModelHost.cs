@@ -17,11 +17,12 @@ namespace Dtm.Tests.DeviceModel
     /// <summary>
     /// The device model module as the host creates it: 002's Dataset and ports with the base
     /// ports, the communication manager with its in-memory device, the business object's data
-    /// synchronization; Read/Write go through a port's data access service.
+    /// synchronization and messaging, and the given modules (e.g. the comparison BO); Read/Write
+    /// go through a port's data access service.
     /// </summary>
     internal sealed class DeviceModelHost
     {
-        public DeviceModelHost(bool online = false)
+        public DeviceModelHost(bool online = false, params DeviceApplicationModule[] modules)
         {
             Device = new InMemoryCDIDevice();
             Main = new DeviceModelMainPort(new Dataset(), online ? new DatasetMasterOnlineMenuContainer() : null,
@@ -29,20 +30,26 @@ namespace Dtm.Tests.DeviceModel
             Host.Add(new DeviceApplicationModule("t_DeviceModel", Main, new FDAPort(), new PreventShutdownPort(), new DirectOfflineDataPort(),
                 new DirectOnlineDataPort(), new OnlinePrintPort(), new ExtendedCommunicationPort()));
             Host.Add(new DeviceApplicationModule("t_CommunicationManager", new CommunicationManagerMainPort(Device), new CommunicationQueueManagerPort()));
-            Host.Add(new DeviceApplicationModule("t_DtmBusinessObject", null, new DataSynchronizationPort()));
+            Host.Add(new DeviceApplicationModule("t_DtmBusinessObject", null, Messaging, new DataSynchronizationPort()));
+            foreach (DeviceApplicationModule module in modules) Host.Add(module);
+            Host.ApplicationServer = Timer;
             Host.Start();
         }
 
         public ModuleHost Host { get; } = new ModuleHost();
+        public TimerService Timer { get; } = new TimerService();
+        public MessagingPort Messaging { get; } = new MessagingPort();
         public DeviceModelMainPort Main { get; }
         public InMemoryCDIDevice Device { get; }
 
         public AbstractPort Port(string name) { return Host.Find("t_DeviceModel").GetPort(name); }
 
-        public Client Serve(string portName)
+        public Client Serve(string portName) { return Serve(Port(portName)); }
+
+        public static Client Serve(AbstractPort port)
         {
             Client client = new Client();
-            client.Server = (IDataAccessServer)Port(portName).ProvideService(typeof(IDataAccessServer), client);
+            client.Server = (IDataAccessServer)port.ProvideService(typeof(IDataAccessServer), client);
             return client;
         }
 

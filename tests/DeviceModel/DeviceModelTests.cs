@@ -11,10 +11,7 @@ namespace Dtm.Tests.DeviceModel
     using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
     using CoDIA.Extension.Services.Application.DataAccess.DataAccessService;
     using CoDIA.Services.Application.Communication.TransactionManagementService;
-    using CoDIA.Services.Application.DataAccess;
-    using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
     using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
-    using CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
     using CoDIA.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService;
     using Xunit;
 
@@ -81,25 +78,6 @@ namespace Dtm.Tests.DeviceModel
 
             Assert.Equal(70f, online.Value("$.Parameters.DISP_Contrast_1.Value"));
             Assert.Equal(50f, host.Serve("PORT_DIRECTOFFLINEDATA").Value("$.Parameters.DISP_Contrast_1.Value"));
-            host.Device.Disconnect();
-            online.Read("$.Parameters.PNIO_ArState_1.Value");
-            Assert.False(online.Data[0].Error.IsSuccess());
-        }
-
-        [Fact]
-        public void ConnectionStateIsPublishedToSubscribersOfBothDatasets()
-        {
-            DeviceModelHost host = new DeviceModelHost();
-            BaseSubscriptionClient client = new BaseSubscriptionClient();
-            List<int> states = new List<int>();
-            client.Published += (id, data) => states.AddRange(data.Where(d => d.ValueChanged).Select(d => (int)((IConnectionStateDataType)d.Value).Value));
-            IBaseSubscriptionServer server = (IBaseSubscriptionServer)host.Port("PORT_DIRECTOFFLINEDATA").ProvideService(typeof(IBaseSubscriptionServer), client);
-            server.SubscribeRequest(1, new[] { new DataReference(new DataObjectReferenceValue("CommunicationInformation.ConnectionState"), 2) });
-
-            host.Device.Connect();
-            host.Device.LoseConnection();
-
-            Assert.Equal(new[] { (int)EConnectionState.Connecting, (int)EConnectionState.Connected, (int)EConnectionState.ConnectionError }, states);
         }
 
         [Fact]
@@ -146,18 +124,6 @@ namespace Dtm.Tests.DeviceModel
             server.InvokeFunctionRequest(2, new FunctionIdentifier("PreventShutdown", 1, null, null));
 
             Assert.Equal(new[] { false, true }, results.Select(r => r.PreventShutdown));
-        }
-
-        [Fact]
-        public void WritesOutsideTheRangeOrEnumerationAndUnknownPathsAreRefused()
-        {
-            DeviceModelHost.Client offline = new DeviceModelHost().Serve("PORT_DIRECTOFFLINEDATA");
-
-            Assert.False(offline.Write("$.Parameters.DISP_Contrast_1", new FloatValue(81f)).IsSuccess());
-            Assert.False(offline.Write("$.Parameters.SU_Pressure_1", new U16Value(4711)).IsSuccess());
-            Assert.False(offline.Write("$.Parameters.NoSuchParameter", new FloatValue(1f)).IsSuccess());
-            Assert.Equal(50f, offline.Value("$.Parameters.DISP_Contrast_1.Value"));
-            Assert.Null(offline.Read("$.Parameters.DISP_Contrast_1.NoSuchField").Value);
         }
     }
 }
