@@ -69,6 +69,7 @@ namespace Dtm.Tests.BO
         internal ComparisonTreeContainer Compare(params DatasetMetaInformation[] datasets)
         {
             Result = null;
+            FunctionResult = null;
             FunctionServer.InvokeFunctionRequest(1, new FunctionIdentifier("StartCompare", 1, null, null), new ComparisonParameters(datasets));
             Run();
             return (ComparisonTreeContainer)FunctionResult;

@@ -40,6 +40,7 @@ namespace Dtm.Tests.BO
             Assert.NotEmpty(bo.Progress);
             Assert.Equal(ComparisonTreeNode.ParityState.Equal, tree.TreeRootNode.Parity);
             Assert.NotNull(bo.Compare(BoHost.DataFile(), BoHost.DataFile()));
+            Assert.True(bo.Result.IsSuccess(), bo.Result.Message);
         }
 
         [Fact]

@@ -42,6 +42,8 @@ namespace Dtm.Tests.BO
         public void PrintFinishedNotification(OneClickPrintHandle handle, CoDIAException result) { Record("Finished", result); }
     }
 
+    /// <summary>The pages are drawn with System.Drawing, which WinForms shares: not in parallel with the screen's tests.</summary>
+    [Collection("WinForms")]
     public class PrintTests
     {
         /// <summary>A comparison of the file with the offline dataset, shown by the screen: it writes DisplayDataChanged to the settings port.</summary>
