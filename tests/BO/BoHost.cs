@@ -38,9 +38,9 @@ namespace Dtm.Tests.BO
         {
             Main.Configuration = new Dictionary<string, string>
             {
-                { "Manufacturer", "Parameters.STD_ManufacturerID_1" },
-                { "DeviceID", "Parameters.PNIO_IdentNumber_1" },
-                { "DeviceRev", "Parameters.STD_ENPDeviceFirmwareRevision_1" },
+                { "Manufacturer", "Parameters.STD_ManufacturerID_1.Value" },
+                { "DeviceID", "Parameters.PNIO_IdentNumber_1.Value" },
+                { "DeviceRev", "Parameters.STD_ENPDeviceFirmwareRevision_1.Value" },
                 { "Offline", "OfflineDeviceMenu" },
                 { "Online", "OnlineDeviceMenu" },
                 { "UseMultipleProgressInfo", "false" },

@@ -36,7 +36,8 @@ namespace CoDIA.Infrastructure.DesignByContract
             throw new ContractViolationException(caller, "Assertion", message);
         }
 
-        public static void RequireParameterNotNull(object caller, object parameter)
+        /// <summary>Checks one parameter (an array too: it is the parameter, not a list of them).</summary>
+        public static void RequireParameterNotNull<T>(object caller, T parameter)
         {
             RequireParameterNotNull(caller, parameter, "parameter is null");
         }

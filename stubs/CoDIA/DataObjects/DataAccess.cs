@@ -57,7 +57,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataAccess
     /// Flags, Min, Max, Default, DisplayFormat, ScalingFactor, EnumList (EDDEnumerationlist);
     /// menus: Items, Style, Label, Validity, Flags; "#ParameterCount" after a menu counts the
     /// variables below it. A path without a field reads the EDD object (EDDMenu, EDDVariable …)
-    /// whose fields are to be read; a variable's path without "$." reads its value.
+    /// whose fields are to be read.
     /// </summary>
     public partial class EDDDatasetTarget : IDataAccessTarget
     {
@@ -108,7 +108,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataAccess
             flags = FlagsOf(dataObject);
             try
             {
-                value = field == null && dataObject is EDDVariableDataObjectBase && !path.StartsWith("$") ? ReadValue((EDDVariableDataObjectBase)dataObject) : ReadField(dataObject, field);
+                value = ReadField(dataObject, field);
             }
             catch (DataAccessException e)
             {
