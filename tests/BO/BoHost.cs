@@ -34,7 +34,7 @@ namespace Dtm.Tests.BO
         internal FunctionInstanceHandle Handle;
         internal IFunctionExecutionServer FunctionServer;
 
-        internal BoHost(string nameMappingFile = null)
+        internal BoHost(string nameMappingFile = null, string blockTransfer = null)
         {
             Main.Configuration = new Dictionary<string, string>
             {
@@ -45,6 +45,7 @@ namespace Dtm.Tests.BO
                 { "Online", "OnlineDeviceMenu" },
                 { "UseMultipleProgressInfo", "false" },
                 { "NameMappingFile", nameMappingFile },
+                { "UploadWithBlockDataTransfer", blockTransfer },
             };
             SynchronizationContext.SetSynchronizationContext(null);
             Main.ModuleDataset = new ModuleDataset();

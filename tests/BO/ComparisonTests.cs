@@ -56,10 +56,12 @@ namespace Dtm.Tests.BO
             Assert.DoesNotContain(parameters.Values, p => p.Parity == ComparisonTreeNode.ParityState.NotEqual || p.Parity == ComparisonTreeNode.ParityState.NotComparable);
         }
 
-        [Fact]
-        public void B3_OnlineDataset_IsReadFromTheDevice()
+        [Theory]
+        [InlineData(null)]
+        [InlineData("Upload")]
+        public void B3_OnlineDataset_IsReadFromTheDevice_DirectlyOrByBlockTransfer(string blockTransfer)
         {
-            BoHost bo = new BoHost();
+            BoHost bo = new BoHost(null, blockTransfer);
             bo.DeviceModel.Device.Connect();
             Dtm.Tests.DeviceModel.DeviceModelHost.Client online = bo.DeviceModel.Serve("PORT_DIRECTONLINEDATA");
             online.Write("$." + Contrast, new FloatValue(60f));

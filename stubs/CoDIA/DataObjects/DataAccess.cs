@@ -191,7 +191,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataAccess
         private static CoDIAValue EnumListOf(EDDVariableDataObjectBase variable)
         {
             System.Reflection.PropertyInfo list = variable.GetType().GetProperty("EnumList") ?? variable.GetType().GetProperty("BitEnumList");
-            return list == null ? null : list.GetValue(variable, null) as EDDListType;
+            if (list == null) return null;
+            // An enumerated variable whose attributes give no list has an empty one.
+            return list.GetValue(variable, null) as EDDListType
+                ?? (list.PropertyType == typeof(BitEnumItemsList) ? (EDDListType)new BitEnumItemsList() : new EnumItemsList());
         }
 
         /// <summary>The object an item of a menu refers to: a parameter, else a menu or object of that name.</summary>
