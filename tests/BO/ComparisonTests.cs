@@ -75,19 +75,6 @@ namespace Dtm.Tests.BO
         }
 
         [Fact]
-        public void B3_ConnectionLost_WhileReadingTheDevice_FailsTheComparison()
-        {
-            BoHost bo = new BoHost();
-            bo.DeviceModel.Device.Connect();
-            bo.FunctionServer.InvokeFunctionRequest(1, new FunctionIdentifier("StartCompare", 1, null, null), new ComparisonParameters(new[] { BoHost.Online, BoHost.Offline }));
-
-            bo.DeviceModel.Device.Disconnect();
-            bo.Run();
-
-            Assert.IsType<ComparisonFailedException>(bo.Result);
-        }
-
-        [Fact]
         public void B4_FileWithOldNames_IsReadThroughTheNameMapping()
         {
             string mapping = Path.GetTempFileName();

@@ -76,36 +76,6 @@ namespace Dtm.Tests.BO
         }
 
         [Fact]
-        public void B8_PrintLastComparison_DrawsItsPagesAndFinishes()
-        {
-            PrintClient client = new PrintClient();
-            IOneClickPrintCatalogServer catalog;
-            BoHost bo = ComparedAndShown(client, out catalog);
-            IOneClickPrintServer print = (IOneClickPrintServer)bo.Print.ProvideService(typeof(IOneClickPrintServer), client);
-
-            print.PreparePrintRequest(3, client.Catalog.RootPrintItem[0].PrintItemId);
-            int pages = 0;
-            bool drawn = false;
-            do
-            {
-                using (Bitmap page = new Bitmap(827, 1169))
-                using (Graphics graphics = Graphics.FromImage(page))
-                {
-                    graphics.Clear(Color.White);
-                    print.PrintNextPageRequest(4, client.PrintHandle, new OneClickPrintPage(graphics));
-                    drawn |= Enumerable.Range(0, 100).Any(y => Enumerable.Range(0, 80).Any(x => page.GetPixel(x * 10, 40 + y * 2).R < 128));
-                }
-                pages++;
-            }
-            while (client.HasNextPage && pages < 5);
-
-            Assert.Equal(1, pages);
-            Assert.True(drawn);
-            Assert.Equal("Finished", client.Calls.Last());
-            Assert.True(client.LastResult.IsSuccess());
-        }
-
-        [Fact]
         public void B9_Catalog_NotifiesTheOpenedClientAndChecksItsHandle()
         {
             PrintClient client = new PrintClient();

@@ -1,6 +1,7 @@
 namespace Dtm.Tests.Host
 {
     using System.Collections.Generic;
+    using System.Drawing;
     using System.IO;
     using System.Linq;
     using System.Windows.Forms;
@@ -28,7 +29,10 @@ namespace Dtm.Tests.Host
                 Assert.True(screen.Frame.Print.PrintTo(Path.Combine(Path.GetTempPath(), "dtm-print")));
                 Assert.True(Screen.PumpUntil(() => result != null));
                 Assert.True(result.IsSuccess());
-                Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, File.ReadAllBytes(screen.Frame.Print.Pages[0]).Take(4));
+                using (Bitmap page = new Bitmap(screen.Frame.Print.Pages[0]))
+                {
+                    Assert.True(Enumerable.Range(0, page.Height / 4).Any(y => Enumerable.Range(0, page.Width / 4).Any(x => page.GetPixel(x * 4, y * 4).R < 128)));
+                }
             }
         }
 
