@@ -30,15 +30,7 @@ namespace DtmHost
             Host.Add(new DeviceApplicationModule("t_DtmBusinessObject", null, Messaging, new DataSynchronizationPort()));
 
             // The comparison's business module (003).
-            BoMain.Configuration = new Dictionary<string, string>
-            {
-                { "Manufacturer", "Parameters.STD_ManufacturerID_1.Value" },
-                { "DeviceID", "Parameters.PNIO_IdentNumber_1.Value" },
-                { "DeviceRev", "Parameters.STD_ENPDeviceFirmwareRevision_1.Value" },
-                { "Offline", "OfflineDeviceMenu" },
-                { "Online", "OnlineDeviceMenu" },
-                { "UseMultipleProgressInfo", "false" },
-            };
+            BoMain.Configuration = BoConfiguration();
             BoMain.ModuleDataset = new Bo.Dataset.ModuleDataset();
             Host.Add(new DeviceApplicationModule("t_DatasetComparisonBO", BoMain, new Bo.Ports.ComparisonSettingsPort(), BoFunctions, BoPrint));
 
@@ -72,6 +64,20 @@ namespace DtmHost
         public Gui.UserInterface.DtmUserInterfacePort GuiPort { get; } = new Gui.UserInterface.DtmUserInterfacePort();
         public Gui.UserInterface.DtmUserInterface UserInterface { get; } = new Gui.UserInterface.DtmUserInterface();
         public FramePrint Print { get; }
+
+        /// <summary>The business module's configuration: the device model's identification values and root menus.</summary>
+        public static Dictionary<string, string> BoConfiguration()
+        {
+            return new Dictionary<string, string>
+            {
+                { "Manufacturer", "Parameters.STD_ManufacturerID_1.Value" },
+                { "DeviceID", "Parameters.PNIO_IdentNumber_1.Value" },
+                { "DeviceRev", "Parameters.STD_ENPDeviceFirmwareRevision_1.Value" },
+                { "Offline", "OfflineDeviceMenu" },
+                { "Online", "OnlineDeviceMenu" },
+                { "UseMultipleProgressInfo", "false" },
+            };
+        }
 
         /// <summary>
         /// The screen proposes its file folder from the Windows shell folders. Mono keeps the

@@ -36,17 +36,9 @@ namespace Dtm.Tests.BO
 
         internal BoHost(string nameMappingFile = null, string blockTransfer = null)
         {
-            Main.Configuration = new Dictionary<string, string>
-            {
-                { "Manufacturer", "Parameters.STD_ManufacturerID_1.Value" },
-                { "DeviceID", "Parameters.PNIO_IdentNumber_1.Value" },
-                { "DeviceRev", "Parameters.STD_ENPDeviceFirmwareRevision_1.Value" },
-                { "Offline", "OfflineDeviceMenu" },
-                { "Online", "OnlineDeviceMenu" },
-                { "UseMultipleProgressInfo", "false" },
-                { "NameMappingFile", nameMappingFile },
-                { "UploadWithBlockDataTransfer", blockTransfer },
-            };
+            Main.Configuration = DtmHost.Frame.BoConfiguration();
+            Main.Configuration["NameMappingFile"] = nameMappingFile;
+            Main.Configuration["UploadWithBlockDataTransfer"] = blockTransfer;
             SynchronizationContext.SetSynchronizationContext(null);
             Main.ModuleDataset = new ModuleDataset();
             DeviceModel = new DeviceModelHost(true, new DeviceApplicationModule("t_DatasetComparisonBO", Main, Settings, Functions, Print));
