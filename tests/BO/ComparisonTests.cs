@@ -30,15 +30,17 @@ namespace Dtm.Tests.BO
         }
 
         [Fact]
-        public void B1_StartCompare_AnswersWithTheTreeAndReturnsToIdle()
+        public void B1_StartCompare_OnTwoFiles_AnswersWithTheTreeAndReturnsToIdle()
         {
             BoHost bo = new BoHost();
-            ComparisonTreeContainer tree = bo.Compare(BoHost.DataFile(), BoHost.DataFile());
+            ComparisonTreeContainer tree = bo.Compare(BoHost.DataFile(), ChangedFile("DISP_Contrast_1 = float:60", "DISP_Contrast_1 = float:50"));
 
             Assert.True(bo.Result.IsSuccess(), bo.Result.Message);
             Assert.Equal(2, tree.Datasets.Length);
             Assert.NotEmpty(bo.Progress);
-            Assert.Equal(ComparisonTreeNode.ParityState.Equal, tree.TreeRootNode.Parity);
+            Dictionary<string, ComparisonTreeNodeParameter> parameters = BoHost.Parameters(tree.TreeRootNode);
+            Assert.Equal(ComparisonTreeNode.ParityState.NotEqual, parameters[Contrast].Parity);
+            Assert.True(parameters.Where(p => p.Key != Contrast).All(p => p.Value.Parity == ComparisonTreeNode.ParityState.Equal));
             Assert.NotNull(bo.Compare(BoHost.DataFile(), BoHost.DataFile()));
             Assert.True(bo.Result.IsSuccess(), bo.Result.Message);
         }
