@@ -21,8 +21,7 @@ namespace DtmHost
                 window.Height = 650;
                 // The modules are created on the window's thread, so that their timers and
                 // function calls come back on it.
-                WindowsFormsSynchronizationContext.AutoInstall = true;
-                SynchronizationContextInstall();
+                System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
                 Frame frame = new Frame();
 
                 FlowLayoutPanel commands = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 32 };
@@ -42,14 +41,6 @@ namespace DtmHost
                 window.Controls.Add(commands);
                 Application.Run(window);
                 frame.Host.Deactivate();
-            }
-        }
-
-        private static void SynchronizationContextInstall()
-        {
-            if (!(System.Threading.SynchronizationContext.Current is WindowsFormsSynchronizationContext))
-            {
-                System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             }
         }
     }

@@ -220,7 +220,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
                 ContextInformation.SequenceFunction(this);
                 if (disposed) return;
                 if (!yielded) { End(); return; }
-                if (!answered) { suspended = true; Resume = RunFunction; return; }
+                if (!answered) { Suspend(RunFunction); return; }
                 answered = false;
             }
         }
@@ -326,8 +326,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
         /// <summary>Hands an answer to the sequence that sent the request; an unknown identifier is ignored.</summary>
         public static void ContinueSequence(int requestIdentifier, CoDIAException responseCode, params object[] responseParameters)
         {
-            SequenceContext context = SequenceContext.Find(requestIdentifier);
-            if (context != null) context.Receive(new AsyncResult(responseCode, responseParameters));
+            ContinueSequence(requestIdentifier, new AsyncResult(responseCode, responseParameters));
         }
 
         /// <summary>Hands a typed response (an AsyncResult) to the sequence that sent the request.</summary>
