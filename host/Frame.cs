@@ -65,7 +65,7 @@ namespace DtmHost
         public Gui.UserInterface.DtmUserInterface UserInterface { get; } = new Gui.UserInterface.DtmUserInterface();
         public FramePrint Print { get; }
 
-        /// <summary>The business module's configuration: the device model's identification values and root menus.</summary>
+        /// <summary>The business module's configuration: the device model's identification and header values and root menus.</summary>
         public static Dictionary<string, string> BoConfiguration()
         {
             return new Dictionary<string, string>
@@ -73,6 +73,11 @@ namespace DtmHost
                 { "Manufacturer", "Parameters.STD_ManufacturerID_1.Value" },
                 { "DeviceID", "Parameters.PNIO_IdentNumber_1.Value" },
                 { "DeviceRev", "Parameters.STD_ENPDeviceFirmwareRevision_1.Value" },
+                { "HeaderDeviceTag", "Parameters.STD_ENPDeviceTag_1.Value" },
+                { "HeaderDeviceName", "Parameters.STD_ExplicitDeviceName_1.Value" },
+                { "HeaderDeviceType", "Parameters.PNIO_IdentNumber_1.Value" },
+                { "HeaderDeviceRevision", "Parameters.STD_ENPDeviceFirmwareRevision_1.Value" },
+                { "HeaderENPFirmwareVersion", "Parameters.STD_ENPDeviceFirmwareRevision_1.Value" },
                 { "Offline", "OfflineDeviceMenu" },
                 { "Online", "OnlineDeviceMenu" },
                 { "UseMultipleProgressInfo", "false" },

@@ -93,16 +93,22 @@ namespace Dtm.Tests.BO
         public void B4_FileOfAnotherDevice_FailsTheComparison()
         {
             BoHost bo = new BoHost();
+            List<string> messages = new List<string>();
+            bo.DeviceModel.Messaging.ErrorMessageShown += (title, message) => messages.Add(message.ToString());
             bo.Compare(ChangedFile("Manufacturer = 17", "Manufacturer = 99"), BoHost.Offline);
 
             Assert.IsType<ComparisonFailedException>(bo.Result);
+            Assert.Contains("incompatible", messages.Single());
         }
 
         [Fact]
         public void B5_Tree_MarksTheDifferingParameterOnly()
         {
             BoHost bo = new BoHost();
-            ComparisonTreeNode display = bo.Compare(BoHost.DataFile(), BoHost.Offline).TreeRootNode.Children.Single();
+            ComparisonTreeContainer tree = bo.Compare(BoHost.DataFile(), BoHost.Offline);
+            ComparisonTreeNode display = tree.TreeRootNode.Children.Single();
+
+            Assert.Equal(new[] { "FT-101", "- none -" }, tree.Datasets.Select(d => d.DeviceTag.Trim()));
 
             Assert.Equal(ComparisonTreeNode.ParityState.NotEqual, display.Parity);
             Assert.Equal(new[] { ComparisonTreeNode.ParityState.Equal, ComparisonTreeNode.ParityState.NotEqual, ComparisonTreeNode.ParityState.Equal },

@@ -39,6 +39,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
             CoDIAException result = CoDIAException.Success;
             ErrorRecorder errorRecorder = new ErrorRecorder();
             ComparisonTreeContainer comparisonTree = null;
+            bool reported = false;
 
             ArrayList steps = new ArrayList();
             for (int datasetIndex = 0; datasetIndex < 2; datasetIndex++)
@@ -81,6 +82,8 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
                 steps.Add((CoRoutineStep)delegate {
                     if (!result.IsSuccess() || !file) return;
                     result = context.ExecutionResult.Result.ResponseCode;
+                    // the file reader has shown its failure to the user already
+                    reported = result is ComparisonFailedException;
                     datasets[i] = context.ExecutionResult.Result.ToObject();
                     if (result.IsSuccess())
                     {
@@ -178,7 +181,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
             });
             // a failed read is shown to the user with what the readers recorded
             steps.Add((CoRoutineStep)delegate {
-                if (result.IsSuccess() || result is ComparisonCanceledException) return;
+                if (result.IsSuccess() || result is ComparisonCanceledException || reported) return;
                 LocalizedStringValue message = new LocalizedStringValue(LocalizableStrings.GetLocalizedString(moduleMainPort.ResourceManager, LocalizableStrings.Id.ErrorMessage_ComparisonFailed));
                 Sequence_SendErrorMessage(context.NewChild(), message, errorRecorder); context.Yield(); if (context.WaitForResponse()) return; context.BreakAfterYield = true;
             });
@@ -222,7 +225,8 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
 
         private static string GetFileText(FileDataset fileDataset, string parameter)
         {
-            CoDIAValue value = string.IsNullOrEmpty(parameter) ? null : fileDataset.GetData(parameter);
+            // the configuration names the value field ("Parameters.X.Value"), the file holds the value as "$.Parameters.X"
+            CoDIAValue value = string.IsNullOrEmpty(parameter) ? null : fileDataset.GetData("$." + (parameter.EndsWith(".Value") ? parameter.Substring(0, parameter.Length - 6) : parameter));
             return value == null ? null : value.ToString();
         }
 

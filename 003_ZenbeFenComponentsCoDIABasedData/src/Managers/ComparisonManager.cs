@@ -1451,6 +1451,8 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
                      // parse result
                      foreach (ReadResponseData data in responseData)
                      {   
+                        // a header parameter that could not be read stays empty
+                        if (data.Value == null) continue;
                         int clientRef = data.ClientReference;
                         switch (clientRef)
                         {
