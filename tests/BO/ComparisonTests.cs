@@ -95,7 +95,7 @@ namespace Dtm.Tests.BO
             BoHost bo = new BoHost();
             List<string> messages = new List<string>();
             bo.DeviceModel.Messaging.ErrorMessageShown += (title, message) => messages.Add(message.ToString());
-            bo.Compare(ChangedFile("Manufacturer = 17", "Manufacturer = 99"), BoHost.Offline);
+            bo.Compare(BoHost.Offline, ChangedFile("Manufacturer = 17", "Manufacturer = 99"));
 
             Assert.IsType<ComparisonFailedException>(bo.Result);
             Assert.Contains("incompatible", messages.Single());
