@@ -14,13 +14,18 @@ namespace Dtm.Tests.Host
     [Collection("WinForms")]
     public class FrameTests
     {
-        // B8: the frame prints the last comparison in one click, each page drawn into a PNG file.
+        // B8: the frame prints the last comparison in one click, each page drawn into a PNG file:
+        // two files whose root menu "Display" holds the contrast itself.
         [Fact]
         public void B8_PrintsTheLastComparisonIntoPngPages()
         {
             using (Screen screen = new Screen())
             {
-                ScreenTests.CompareOfflineWithFile(screen);
+                screen.SelectMode("two save/restore files");
+                screen.PickFile(0, ScreenTests.DatasetFile(screen, 50f));
+                screen.PickFile(1, ScreenTests.DatasetFile(screen, 60f));
+                screen.Find<Button>("CompareButton").PerformClick();
+                Assert.True(Screen.PumpUntil(() => screen.State != "ReadingData"));
                 CoDIAException result = null;
                 screen.Frame.Print.Finished += printed => result = printed;
 
@@ -31,7 +36,10 @@ namespace Dtm.Tests.Host
                 Assert.True(result.IsSuccess());
                 using (Bitmap page = new Bitmap(screen.Frame.Print.Pages[0]))
                 {
-                    Assert.True(Enumerable.Range(0, page.Height / 4).Any(y => Enumerable.Range(0, page.Width / 4).Any(x => page.GetPixel(x * 4, y * 4).R < 128)));
+                    // The printed lines are the bands of pixel rows with ink: the captions, the line
+                    // under them, "Comparison parameters" with its 7 rows, "Display" with the contrast.
+                    bool[] ink = Enumerable.Range(0, page.Height).Select(y => Enumerable.Range(0, page.Width).Any(x => page.GetPixel(x, y).R < 128)).ToArray();
+                    Assert.Equal(12, Enumerable.Range(1, page.Height - 1).Count(y => ink[y] && !ink[y - 1]));
                 }
             }
         }

@@ -154,7 +154,8 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.PrintEngine.XmlPen
 					if (!IsRepeateDataOnceCompleted ())
 					{
 
-					while (IsDataElementIndexExists(this.mainTable))
+					// A repeateOnce group draws one row per parent row, so it measures one row.
+					while (IsDataElementIndexExists(this.mainTable) && !(this.RepeateDataOnce && iPassCount > 0))
 					{
 						bool	bSideEffectsFoundCurrentIteration	=	false;
 						// Each row starts measuring its children at the height reached by the rows
@@ -628,7 +629,8 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.PrintEngine.XmlPen
 				bool	bLocalNextPageNeeded	=	false;
 				if (this.DataSet != null && this.DataSet.Tables.Contains (this.mainTable))
 				{
-					if (	this.IsLastFoundDataElement (mainTable) 
+					// A repeateOnce group that drew its row needs no next page for its further rows.
+					if (	(this.IsLastFoundDataElement (mainTable) || this.RepeateDataOnce)
 						&&	!bTakeElemNextIteration)
 					{
 						bLocalNextPageNeeded	=	false;
