@@ -295,6 +295,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine.Main
 
             // The GUI shows the starting state before the invoke request so the user sees feedback
             // while waiting.
+            _Canceling = false;
             SingalNewState( EGuiState.StartingReadingData );
 
             parameters = new ComparisonParameters( metaParameter );
