@@ -159,6 +159,8 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine
          if (_IsExecutionActive == false)
          {
             _IsExecutionActive = true;
+            try
+            {
 
             // A false result means no transition consumed the signal in the current state. This is
             // treated as a contract failure, and the message names the signal, its identifier and
@@ -173,9 +175,12 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine
 
                DbC.Fail(this, message);
             }
-            // Reached only if DbC.Fail returns. If it throws, this flag stays true and later
-            // signals are queued without being executed.
-            _IsExecutionActive = false;
+            }
+            finally
+            {
+               // Cleared even when DbC.Fail or Execute throws, so later signals are still executed.
+               _IsExecutionActive = false;
+            }
          }
       }
 
