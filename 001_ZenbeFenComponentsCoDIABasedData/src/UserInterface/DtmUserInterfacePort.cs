@@ -211,7 +211,9 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.UserInterface
          if (_IsWaitingForDeactivation)
          {
             _IsWaitingForDeactivation = false;
-            OnPortDeactivate(_deactivationSequenceContext);
+            SequenceContext deactivationSequenceContext = _deactivationSequenceContext;
+            _deactivationSequenceContext = null;
+            OnPortDeactivate(deactivationSequenceContext);
          }
       }
 
