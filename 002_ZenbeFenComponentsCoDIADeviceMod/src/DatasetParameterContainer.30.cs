@@ -73,6 +73,7 @@ new RefreshParametersAttribute((int) 3000, new string[] {
 "HBTR_VerificationDateTime_8",
 "HBT_VerificationDateTime_1",
 "HBT_VerificationInputOutputResult_1",
+"HBT_VerificationMainElectronicResult_1",
 "HBT_VerificationOverallResult_1",
 "HBT_VerificationSensElectronicResult_1",
 "HBT_VerificationSensorResult_1",
