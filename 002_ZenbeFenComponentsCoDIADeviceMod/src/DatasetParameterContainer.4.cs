@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				// Decorator Attributes for AIPNI_InternalChannel_2_R1
 				new NotPersistentAttribute(),
 				new DeviceReadableWritableAttribute(true, false),
-				new CommunicationConfigCDIReadWriteAttribute((ushort)185, (ushort)35607, (byte)1),
+				new CommunicationConfigCDIReadWriteAttribute(true, (ushort)185, (ushort)35607, (byte)1),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute((ushort)0x8164),
 				new ConstantEDDEnumeratedListAttribute(analoginputinternalchannel_enum16_list),
