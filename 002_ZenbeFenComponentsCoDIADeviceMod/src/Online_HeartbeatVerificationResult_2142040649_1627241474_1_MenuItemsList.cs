@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// and linked parameters, so a change to one list normally has to be repeated in the other to
     /// keep the two views alike. The left column holds the nine parameters and the right column the
     /// help blocks. Only the date/time, counter and operating hours parameters carry the default
-    /// attribute; the six result parameters are marked WriteOnly.
+    /// attribute; the six result parameters are marked ReadOnly.
     /// </summary>
     internal class Online_HeartbeatVerificationResult_2142040649_1627241474_1_MenuItemsList: IEDDMenuItemsListProvider
     {
@@ -42,12 +42,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             	new ParameterMenuListItem("HBT_VerificationDateTime_1"), 
             	new ParameterMenuListItem("HBT_VerificationCounter_1"), 
             	new ParameterMenuListItem("HBT_OperationHours_1"), 
-            	new ParameterMenuListItem("HBT_VerificationOverallResult_1", MenuListItemAttribute.WriteOnly), 
-            	new ParameterMenuListItem("HBT_VerificationSensorResult_1", MenuListItemAttribute.WriteOnly), 
-            	new ParameterMenuListItem("HBT_VerificationSensElectronicResult_1", MenuListItemAttribute.WriteOnly), 
-            	new ParameterMenuListItem("HBT_VerificationMainElectronicResult_1", MenuListItemAttribute.WriteOnly), 
-            	new ParameterMenuListItem("HBT_VerificationInputOutputResult_1", MenuListItemAttribute.WriteOnly), 
-            	new ParameterMenuListItem("HBT_VerificationSystemCondResult_1", MenuListItemAttribute.WriteOnly), 
+            	new ParameterMenuListItem("HBT_VerificationOverallResult_1", MenuListItemAttribute.ReadOnly), 
+            	new ParameterMenuListItem("HBT_VerificationSensorResult_1", MenuListItemAttribute.ReadOnly), 
+            	new ParameterMenuListItem("HBT_VerificationSensElectronicResult_1", MenuListItemAttribute.ReadOnly), 
+            	new ParameterMenuListItem("HBT_VerificationMainElectronicResult_1", MenuListItemAttribute.ReadOnly), 
+            	new ParameterMenuListItem("HBT_VerificationInputOutputResult_1", MenuListItemAttribute.ReadOnly), 
+            	new ParameterMenuListItem("HBT_VerificationSystemCondResult_1", MenuListItemAttribute.ReadOnly), 
             	new ColumnbreakMenuListItem(0), 
             	new StringMenuListItem(0, new LocalizedString("DeviceModelResources","DateTime","50486eb0-937e-9745-2bdf-e80a181edfc3",@"Date/time","Wizard help text"), new Font(true, false, true, 100, Color.Black, Color.Empty) , true, new string[] {@"Parameters.HBT_VerificationDateTime_1"} ), 
             	new StringMenuListItem(0, new LocalizedString("DeviceModelResources","DateTime_OH","1e381ae6-fc0a-fc9d-76b1-c8e7d7fca4a1",@"Displays the date and time entered.","Wizard help text"), new Font(false, false, false, 100, Color.Black, Color.Empty) , true, new string[] {@"Parameters.HBT_VerificationDateTime_1"} ), 
