@@ -155,10 +155,10 @@ switch(this_layoutOfflineResultBackUpDataObject)
 			break;
 } 	}
 
-		// This block has no ValueChanged, upload or restore guard. The mass-based values are
-		// converted on any offline run where the unit differs from the backup, unlike the
-		// volume-based values above.
-		if(!calcInfo.IsParameterOnline(resultDO) && (layoutOfflineResultBackUpDataObject.Value != resultDO.Value))
+		// This block has the same ValueChanged, upload and restore guard as the volume-based
+		// values above. The mass-based values are converted only on an offline value change where
+		// the unit differs from the backup.
+		if(!calcInfo.IsParameterOnline(resultDO) && (layoutOfflineResultBackUpDataObject.Value != resultDO.Value) && !IsUpOrDownloadActive() && !IsRestoreActive() && calcInfo.Reason.ValueChanged)
 			{ ushort this_layoutOfflineResultBackUpDataObject = layoutOfflineResultBackUpDataObject.Value;
 switch(this_layoutOfflineResultBackUpDataObject)
 { 			case 32916 :
