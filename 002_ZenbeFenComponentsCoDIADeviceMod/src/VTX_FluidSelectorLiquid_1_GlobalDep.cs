@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             Log.Debug(this, "Parameter: VTX_FluidSelectorLiquid_1 start IsDynamicEnum Dependency: ");
 
-            calcInfo.CheckArgument(VariableHandling_1);
+            calcInfo.CheckArgument(VTX_ColdRefCount_1);
             // Item 1 is offered only from a count of 5 upward, so 4 removes it and 5 enables it.
             if (VTX_ColdRefCount_1.Value >= 5)
             {
