@@ -641,7 +641,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
                 if (position == 3)
                 {
                     // Defaults the sequence result to the read response. It is replaced by the
-                    // root menu result at the end when the last step succeeded.
+                    // root menu result at the end when the read and the last step succeeded.
                     context.SetSequenceResult(readBlockDataResponse);
 
                     segOk = readBlockDataResponse.IsSuccessful();
@@ -703,10 +703,10 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
                     }
                 }
 
-                // When the last step succeeded, the caller gets the root menu result rather than
-                // the transfer response. This keeps the result type the same as on the path
-                // without block transfer.
-                getOk = context.ExecutionResult.Result.IsSuccessful();
+                // When the last step succeeded, and any block read succeeded too, the caller gets
+                // the root menu result rather than the transfer response. This keeps the result
+                // type the same as on the path without block transfer.
+                getOk = context.ExecutionResult.Result.IsSuccessful() && (position != 3 || segOk);
                 if (getOk)
                 {
                     context.SetSequenceResult(rootMenuInResult);
