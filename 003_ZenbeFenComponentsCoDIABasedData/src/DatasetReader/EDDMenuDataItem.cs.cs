@@ -203,10 +203,12 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader{
                         if (!isErroneous) {
                             DbC.Assert(this, flags != (ServiceParameterBase)null, "Expected that received flags id type of 'DataObjectFlagsValue'");
                         }
-                        // In the error case flags can be null, and these reads then throw.
-                        IsPrintable1 = flags.IsPrintable;
-                        IsNotApplicable1 = flags.IsNotApplicable;
-                        IsVisible1 = flags.IsVisible;
+                        // In the error case flags can be null, and the receiver's seeded values are kept.
+                        if (flags != (ServiceParameterBase)null) {
+                            IsPrintable1 = flags.IsPrintable;
+                            IsNotApplicable1 = flags.IsNotApplicable;
+                            IsVisible1 = flags.IsVisible;
+                        }
                         // A not-applicable menu finishes here without queuing its other fields, so
                         // dataFieldsReadyStatus never reaches AllDataFields and Ready is set
                         // directly.
@@ -318,9 +320,9 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader{
                             DbC.Assert(this, actualData is LocalizedStringValue, "It is expected that received Label field must be of the LocalizedStringValue type.");
                         }
                         var dataLabel = actualData as LocalizedStringValue;
-                        // In the error case dataLabel can be null, and reading its Value then
-                        // throws.
-                        label = ResourceManager.GetString(dataLabel.Value);
+                        // In the error case dataLabel can be null, and the label then stays
+                        // unset.
+                        label = dataLabel != (ServiceParameterBase)null ? ResourceManager.GetString(dataLabel.Value) : null;
                         break;
                     #endregion
 
