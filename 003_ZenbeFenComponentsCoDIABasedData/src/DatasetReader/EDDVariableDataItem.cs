@@ -443,8 +443,8 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
                         }
                         LocalizedStringValue stringValue = responseData as LocalizedStringValue;
                         // Unit text is resolved through the resource manager. If the read failed,
-                        // stringValue is null and dereferencing it throws.
-                        this.unit = this.ResourceManager.GetString(stringValue.Value);
+                        // stringValue is null and the unit is stored as null.
+                        this.unit = stringValue != null ? this.ResourceManager.GetString(stringValue.Value) : null;
                         break;
 
                     case EDDVariableDataFields.Label:
@@ -454,7 +454,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
                                 "It is expected that received Label field must be of the LocalizedStringValue type.");
                         }
                         LocalizedStringValue labelValue = responseData as LocalizedStringValue;
-                        this.label = this.ResourceManager.GetString(labelValue.Value);
+                        this.label = labelValue != null ? this.ResourceManager.GetString(labelValue.Value) : null;
                         break;
 
                     case EDDVariableDataFields.Value:
