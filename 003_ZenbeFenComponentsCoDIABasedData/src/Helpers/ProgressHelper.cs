@@ -211,9 +211,9 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Helpers
                 }
                 else
                 {
-                    // The final step maps onto the range from 90 up. For example, 10 gives 99, and
-                    // larger values are capped below.
-                    progressInPercent = (uint)(90.0 + (progressValue * 0.9));
+                    // The final step maps onto the range from 90 up. For example, 10 gives 91, and
+                    // 100 gives 100.
+                    progressInPercent = (uint)(90.0 + (progressValue * 0.1));
                 }
             }
 

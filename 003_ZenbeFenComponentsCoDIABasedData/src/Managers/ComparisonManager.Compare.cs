@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
                 {
                     comparisonTree = new ComparisonTreeContainer(new ComparisonTreeNodeMenu(true, string.Empty, string.Empty, nodes), datasetRecords);
                     moduleMainPort.SetLastComparisonTree(comparisonTree);
-                    this.progressHelper.UpdateProgress(10);
+                    this.progressHelper.UpdateProgress(100);
                 }
             });
             // a failed read is shown to the user with what the readers recorded
