@@ -39,10 +39,10 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Helpers {
             this.CurrentlyReadParameters += count;
             // Example: 37 of 200 read gives 0.185, floored to 18 percent; floor means 100 appears
             // only once all parameters are read.
-            float progressValueBeforePercentation = ((float)this.CurrentlyReadParameters / (float)MaxParametersCount);
+            float progressValueBeforePercentation = MaxParametersCount == 0 ? 1f : ((float)this.CurrentlyReadParameters / (float)MaxParametersCount);
             int newProgressValue = Convert.ToInt32(Math.Floor(100f * progressValueBeforePercentation));
             // Only rising values are reported, so progress never moves backwards. A
-            // MaxParametersCount of zero makes the ratio infinite or NaN.
+            // MaxParametersCount of zero counts as fully read.
             if (LastProgressValue < newProgressValue) {
                 UpdateProgress(newProgressValue);
             }
