@@ -91,13 +91,13 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.PrintEngine
         /// <param name="isNextPageAvailable">Flag indicating whether next page is available.</param>
         public void PrintNextPage (Graphics graphics, out bool isNextPageAvailable)
         {
-            // The drawing is scaled to the corrected bounds, but DrawPage receives the uncorrected
-            // clip bounds.
+            // The drawing is scaled to the corrected bounds, and DrawPage receives the same
+            // corrected bounds.
             RectangleF bounds = graphics.VisibleClipBounds;
             bounds = xmlPenDrawing.CorrectPageSize (bounds);
             xmlPenDrawing.SetScalingFactor (graphics, bounds);
             // The out flag from the drawing becomes the caller's next-page flag.
-            xmlPenDrawing.DrawPage(graphics, graphics.VisibleClipBounds, out isNextPageAvailable);
+            xmlPenDrawing.DrawPage(graphics, bounds, out isNextPageAvailable);
         }
 
         private void Dispose (bool disposing)
