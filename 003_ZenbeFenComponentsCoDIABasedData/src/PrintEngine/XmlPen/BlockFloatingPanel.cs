@@ -509,8 +509,8 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.PrintEngine.XmlPen
                             rectDrawFirstChild,
                             bAllowAutosize);
 
-        // This needs at least one measured child. With only Fill children the Fill pass reads
-        // arrChildRects[0] before anything has been added.
+        // This needs at least one measured child. Every Left, Right and Fill child adds one
+        // rectangle.
         RectangleF rectMaxSize =
                     (RectangleF)arrChildRects[0];
 
@@ -606,8 +606,11 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.PrintEngine.XmlPen
               // rectangle and is clipped by it.
               RectangleF paretDrawingRect = rectBlockRef;
 
-              RectangleF dockRect = (RectangleF)arrChildRects[0];
-              SetFillRect(ref paretDrawingRect, dockRect, block);
+              if (arrChildRects.Count > 0)
+              {
+                RectangleF dockRect = (RectangleF)arrChildRects[0];
+                SetFillRect(ref paretDrawingRect, dockRect, block);
+              }
               rectForDrawing = block.GetDrawingSize(ref gr, paretDrawingRect, true, out bOutOfArea);
             }
             else
@@ -716,8 +719,8 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.PrintEngine.XmlPen
               // 100 and width 200.
               if (rectForDrawing.X < dockRect.Right)
               {
-                rectForDrawing.X = dockRect.Right;
                 rectForDrawing.Width = rectForDrawing.Right - dockRect.Right;
+                rectForDrawing.X = dockRect.Right;
               }
             }
 
@@ -918,6 +921,9 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.PrintEngine.XmlPen
           }
         }
 
+        // Left and Right rectangles are kept so that the Fill pass sees the first docked one.
+        ArrayList arrDockedRectangles = new ArrayList(arrChildRectangles);
+
         // Cleared so that the index of the next pass starts again at the first rectangle of that
         // pass.
         arrChildRectangles.Clear();
@@ -951,7 +957,9 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.PrintEngine.XmlPen
           }
         }
 
+        arrDockedRectangles.AddRange(arrChildRectangles);
         arrChildRectangles.Clear();
+        arrChildRectangles.AddRange(arrDockedRectangles);
 
         ProcessChildLayout(ref gr,
                             ref arrChildRectangles,
@@ -963,7 +971,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.PrintEngine.XmlPen
                             defaultDimesions,
                             bAllowAutosize);
 
-        nIndex = 0;
+        nIndex = arrDockedRectangles.Count;
 
         foreach (BlockFloatingPanel block in blocksDockingFill)
         {
