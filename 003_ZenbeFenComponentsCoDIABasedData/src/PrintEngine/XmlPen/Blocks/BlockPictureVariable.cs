@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.PrintEngine.XmlPen
 			if (i!=null)
 			{
 				// find quote
-				if ((i.Height / i.Width)>1)
+				if (((float)i.Height / (float)i.Width)>1)
 				{
 					// Keeps the aspect ratio: with height 50, a 100x200 image gives width 25.
 					this.position.Width = (float)i.Width * (this.Position.Height / (float)i.Height);
@@ -199,7 +199,15 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.PrintEngine.XmlPen
 							{
 								// Any decode failure leaves i null, and the caller draws the
 								// border.
-								i = Image.FromStream(s);
+								Image tmp = Image.FromStream(s);
+								try
+								{
+									i = new Bitmap(tmp);
+								}
+								finally
+								{
+									tmp.Dispose();
+								}
 							}
 							catch
 							{}
