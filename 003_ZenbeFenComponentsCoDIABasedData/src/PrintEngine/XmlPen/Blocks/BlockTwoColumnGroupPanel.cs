@@ -395,7 +395,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.PrintEngine.XmlPen
 			for (int i=0; i<this.numberOfColumns; i++)
 			{
 				RectangleF	childBlocksPosition	=	new RectangleF (
-					grpPosition.X + i * (grpPosition.Width + 2*GetColumnSeparatorWidth (grpPosition.Width)), 
+					grpPosition.X + i * (grpPosition.Width + GetColumnSeparatorWidth (grpPosition.Width)), 
 					grpPosition.Y, 
 					grpPosition.Width, 
 					0);
