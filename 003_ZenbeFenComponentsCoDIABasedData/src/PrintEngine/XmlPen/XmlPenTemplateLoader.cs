@@ -262,7 +262,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.PrintEngine.XmlPen
 			{
                 ValidationResult +="Loading Schema\r\n--------------------------\r\n";
 				// A null SchemaStream (XmlAsText schema or a missing resource) fails here and is
-				// not caught by the handlers below.
+				// reported by the ArgumentException handler below.
 				XmlSchema schema = XmlSchema.Read(SchemaStream, null);
 				
 				validationReader.Schemas.Add(schema);
@@ -291,6 +291,12 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.PrintEngine.XmlPen
 			{
 				ValidationResult += "***Xml error\r\n";
 				ValidationResult += string.Format("  Message:{0}\r\n",xs.Message);
+				this.hasErrors = true;
+			}
+			catch(ArgumentException ae)
+			{
+				ValidationResult += "***Schema error\r\n";
+				ValidationResult += string.Format("  Message:{0}\r\n",ae.Message);
 				this.hasErrors = true;
 			}
 			
