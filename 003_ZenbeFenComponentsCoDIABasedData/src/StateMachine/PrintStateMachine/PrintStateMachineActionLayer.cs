@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.StateMachine.Print
                 var canceledException = new PrintCanceledException ();
                 stateMachineConnector.SendSignalToStateMachine (StateMachineType.PrintStateMachine, 0,
                 this, Signals.OneClickPrintPort.OneClickPrintService.PrintFinishedNotification, new object[] { handle, canceledException });
-                // The flag is cleared only on this path, so the next job does not start canceled.
+                // The flag is also cleared when the job finishes, so the next job does not start canceled.
                 userActionsManager.Reset ();
             }
         }
@@ -299,6 +299,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.StateMachine.Print
                 datasetPrintEngine = null;
             }
             isNextPageAvailable = false;
+            userActionsManager.Reset ();
             this.oneClickPrintProvidedService = null;
             this.printItem = null;
 	
