@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Dtm.Tests.BO
 {
-    /// <summary>The comparison jobs B1–B6 and B10 on the real device model.</summary>
+    /// <summary>The comparison jobs on the real device model.</summary>
     public class ComparisonTests
     {
         private const string Contrast = "Parameters.DISP_Contrast_1";
@@ -30,7 +30,7 @@ namespace Dtm.Tests.BO
         }
 
         [Fact]
-        public void B1_StartCompare_OnTwoFiles_AnswersWithTheTreeAndReturnsToIdle()
+        public void StartCompare_OnTwoFiles_AnswersWithTheTreeAndReturnsToIdle()
         {
             BoHost bo = new BoHost();
             ComparisonTreeContainer tree = bo.Compare(BoHost.DataFile(), ChangedFile("DISP_Contrast_1 = float:60", "DISP_Contrast_1 = float:50"));
@@ -46,7 +46,7 @@ namespace Dtm.Tests.BO
         }
 
         [Fact]
-        public void B2_OfflineDataset_IsReadThroughTheDeviceModelMenus()
+        public void OfflineDataset_IsReadThroughTheDeviceModelMenus()
         {
             BoHost bo = new BoHost();
             ComparisonTreeContainer tree = bo.Compare(BoHost.Offline, BoHost.Offline);
@@ -61,7 +61,7 @@ namespace Dtm.Tests.BO
         [Theory]
         [InlineData(null)]
         [InlineData("Upload")]
-        public void B3_OnlineDataset_IsReadFromTheDevice_DirectlyOrByBlockTransfer(string blockTransfer)
+        public void OnlineDataset_IsReadFromTheDevice_DirectlyOrByBlockTransfer(string blockTransfer)
         {
             BoHost bo = new BoHost(null, blockTransfer);
             bo.DeviceModel.Device.Connect();
@@ -77,7 +77,7 @@ namespace Dtm.Tests.BO
         }
 
         [Fact]
-        public void B4_FileWithOldNames_IsReadThroughTheNameMapping()
+        public void FileWithOldNames_IsReadThroughTheNameMapping()
         {
             string mapping = Path.GetTempFileName();
             File.WriteAllText(mapping, "# old = new\nParameters.DISP_Contrast = " + Contrast + "\n");
@@ -90,7 +90,7 @@ namespace Dtm.Tests.BO
         }
 
         [Fact]
-        public void B4_FileOfAnotherDevice_FailsTheComparison()
+        public void FileOfAnotherDevice_FailsTheComparison()
         {
             BoHost bo = new BoHost();
             List<string> messages = new List<string>();
@@ -102,7 +102,7 @@ namespace Dtm.Tests.BO
         }
 
         [Fact]
-        public void B5_Tree_MarksTheDifferingParameterOnly()
+        public void Tree_MarksTheDifferingParameterOnly()
         {
             BoHost bo = new BoHost();
             ComparisonTreeContainer tree = bo.Compare(BoHost.DataFile(), BoHost.Offline);
@@ -117,7 +117,7 @@ namespace Dtm.Tests.BO
         }
 
         [Fact]
-        public void B6_Cancel_FinishesWithComparisonCanceled()
+        public void Cancel_FinishesWithComparisonCanceled()
         {
             BoHost bo = new BoHost();
             bo.FunctionServer.InvokeFunctionRequest(1, new FunctionIdentifier("StartCompare", 1, null, null), new ComparisonParameters(new[] { BoHost.Offline, BoHost.Offline }));
@@ -129,7 +129,7 @@ namespace Dtm.Tests.BO
         }
 
         [Fact]
-        public void B10_Reactivation_AfterDeactivation_ComparesAgain()
+        public void Reactivation_AfterDeactivation_ComparesAgain()
         {
             BoHost bo = new BoHost();
             bo.DeviceModel.Host.Deactivate();

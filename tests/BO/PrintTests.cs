@@ -58,7 +58,7 @@ namespace Dtm.Tests.BO
         }
 
         [Fact]
-        public void B7_SettingsPort_WritesReadsAndPublishesShowOnlyDifferences()
+        public void SettingsPort_WritesReadsAndPublishesShowOnlyDifferences()
         {
             BoHost bo = new BoHost();
             DeviceModelHost.Client settings = DeviceModelHost.Serve(bo.Settings);
@@ -76,7 +76,7 @@ namespace Dtm.Tests.BO
         }
 
         [Fact]
-        public void B9_Catalog_NotifiesTheOpenedClientAndChecksItsHandle()
+        public void Catalog_NotifiesTheOpenedClientAndChecksItsHandle()
         {
             PrintClient client = new PrintClient();
             IOneClickPrintCatalogServer catalog;

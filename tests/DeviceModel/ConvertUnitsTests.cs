@@ -5,7 +5,7 @@ namespace Dtm.Tests.DeviceModel
 
     public class ConvertUnitsTests
     {
-        // D8: a temperature in °C goes to the base unit (K) and back.
+        // A temperature in °C goes to the base unit (K) and back.
         [Fact]
         public void CelsiusGoesToKelvinAndBack()
         {

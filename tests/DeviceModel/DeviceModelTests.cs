@@ -18,7 +18,7 @@ namespace Dtm.Tests.DeviceModel
     public class DeviceModelTests
     {
         [Fact]
-        public void D1_OfflineDatasetReadsDefaultRangeUnitEnumTextAndMenuItems()
+        public void OfflineDatasetReadsDefaultRangeUnitEnumTextAndMenuItems()
         {
             DeviceModelHost.Client offline = new DeviceModelHost().Serve("PORT_DIRECTOFFLINEDATA");
 
@@ -39,7 +39,7 @@ namespace Dtm.Tests.DeviceModel
         }
 
         [Fact]
-        public void D3_MenusAndItemsFollowTheUserLevel()
+        public void MenusAndItemsFollowTheUserLevel()
         {
             DeviceModelHost.Client offline = new DeviceModelHost().Serve("PORT_DIRECTOFFLINEDATA");
             const string Expert = "$.Offline_GapCapacityMinMaxPage_694489262_1378894724_1";
@@ -52,7 +52,7 @@ namespace Dtm.Tests.DeviceModel
         }
 
         [Fact]
-        public void D4_OfflineUnitChangeRescalesTheValuesInThatUnit()
+        public void OfflineUnitChangeRescalesTheValuesInThatUnit()
         {
             DeviceModelHost.Client offline = new DeviceModelHost().Serve("PORT_DIRECTOFFLINEDATA");
             Assert.Equal(-273.15f, (float)offline.Value("$.Parameters.HBTR_TemperatureRefPT1_1.Value"), 3);
@@ -63,7 +63,7 @@ namespace Dtm.Tests.DeviceModel
         }
 
         [Fact]
-        public void D5_OnlineWritesGoToTheDeviceAndReadsComeBackFromIt()
+        public void OnlineWritesGoToTheDeviceAndReadsComeBackFromIt()
         {
             DeviceModelHost host = new DeviceModelHost(online: true);
             DeviceModelHost.Client online = host.Serve("PORT_ONLINEPRINT");
@@ -81,7 +81,7 @@ namespace Dtm.Tests.DeviceModel
         }
 
         [Fact]
-        public void D6_UpDownloadSelectionSwitchesTheDownloadMenuItems()
+        public void UpDownloadSelectionSwitchesTheDownloadMenuItems()
         {
             DeviceModelHost.Client offline = new DeviceModelHost().Serve("PORT_DIRECTOFFLINEDATA");
             Assert.False(((MenuItemsList)offline.Read("$.Download_Root.Items").Value).GetValidities()[0]);
@@ -92,7 +92,7 @@ namespace Dtm.Tests.DeviceModel
         }
 
         [Fact]
-        public void D7_ChangeLoginCodeWizardButtonsMoveBetweenPages()
+        public void ChangeLoginCodeWizardButtonsMoveBetweenPages()
         {
             DeviceModelHost host = new DeviceModelHost(online: true);
             host.Device.Connect();
@@ -111,7 +111,7 @@ namespace Dtm.Tests.DeviceModel
         }
 
         [Fact]
-        public void D9_PreventShutdownAsksToWaitWhileATransferRuns()
+        public void PreventShutdownAsksToWaitWhileATransferRuns()
         {
             DeviceModelHost host = new DeviceModelHost();
             FunctionExecutionClient client = new FunctionExecutionClient();

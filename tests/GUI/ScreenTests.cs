@@ -16,9 +16,9 @@ namespace Dtm.Tests.GUI
    {
       private const string ContrastRow = "_Param_Parameters.DISP_Contrast_1_Label_Contrast display_Value1_50 %_Value2_60 %";
 
-      // G1: the screen opens in Idle and offers exactly the sources the frame enables.
+      // The screen opens in Idle and offers exactly the sources the frame enables.
       [Fact]
-      public void G1_OpensIdleWithTheConfiguredSources()
+      public void OpensIdleWithTheConfiguredSources()
       {
          using (Screen screen = new Screen(enableOffline: true, enableOnline: false, enableFile: true))
          {
@@ -29,9 +29,9 @@ namespace Dtm.Tests.GUI
          }
       }
 
-      // G2/G3: two files are ready once a file is picked for each dataset and both exist.
+      // Two files are ready once a file is picked for each dataset and both exist.
       [Fact]
-      public void G2_G3_PickedFilesMakeTheSelectionReady()
+      public void PickedFilesMakeTheSelectionReady()
       {
          using (Screen screen = new Screen())
          {
@@ -48,9 +48,9 @@ namespace Dtm.Tests.GUI
          }
       }
 
-      // G4: the online source is ready while the frame has the device connected.
+      // The online source is ready while the frame has the device connected.
       [Fact]
-      public void G4_OnlineSourceFollowsTheDeviceConnection()
+      public void OnlineSourceFollowsTheDeviceConnection()
       {
          using (Screen screen = new Screen())
          {
@@ -64,9 +64,9 @@ namespace Dtm.Tests.GUI
          }
       }
 
-      // G5: comparing offline with a file shows the progress of the reads, then the file's values.
+      // Comparing offline with a file shows the progress of the reads, then the file's values.
       [Fact]
-      public void G5_ComparisonShowsItsProgress()
+      public void ComparisonShowsItsProgress()
       {
          using (Screen screen = new Screen())
          {
@@ -79,9 +79,9 @@ namespace Dtm.Tests.GUI
          }
       }
 
-      // G6: the tree shows the parity of each parameter and of the menus holding it.
+      // The tree shows the parity of each parameter and of the menus holding it.
       [Fact]
-      public void G6_TreeShowsParityPerMenuAndParameter()
+      public void TreeShowsParityPerMenuAndParameter()
       {
          using (Screen screen = new Screen())
          {
@@ -94,10 +94,10 @@ namespace Dtm.Tests.GUI
          }
       }
 
-      // G7: "show only differences" filters the tree, is kept in the BO settings and is restored
+      // "Show only differences" filters the tree, is kept in the BO settings and is restored
       // when the frame opens the screen again.
       [Fact]
-      public void G7_ShowOnlyDifferencesIsKeptAndRestored()
+      public void ShowOnlyDifferencesIsKeptAndRestored()
       {
          using (Screen screen = new Screen())
          {
@@ -113,10 +113,10 @@ namespace Dtm.Tests.GUI
          }
       }
 
-      // G8: cancel stops the running comparison and returns to Idle without a result; the next
+      // Cancel stops the running comparison and returns to Idle without a result; the next
       // comparison runs to its end.
       [Fact]
-      public void G8_CancelReturnsToIdle()
+      public void CancelReturnsToIdle()
       {
          using (Screen screen = new Screen())
          {
@@ -131,10 +131,10 @@ namespace Dtm.Tests.GUI
          }
       }
 
-      // G9: deactivating during a comparison first cancels it; the port goes down once the
+      // Deactivating during a comparison first cancels it; the port goes down once the
       // cancel is confirmed.
       [Fact]
-      public void G9_DeactivationWaitsForTheCanceledComparison()
+      public void DeactivationWaitsForTheCanceledComparison()
       {
          using (Screen screen = new Screen())
          {
@@ -148,9 +148,9 @@ namespace Dtm.Tests.GUI
          }
       }
 
-      // G10: the screen is usable only at AccessAllowed; the configured toolbar items are shown.
+      // The screen is usable only at AccessAllowed; the configured toolbar items are shown.
       [Fact]
-      public void G10_LockLevelAndToolBarItems()
+      public void LockLevelAndToolBarItems()
       {
          using (Screen screen = new Screen())
          {

@@ -14,10 +14,10 @@ namespace Dtm.Tests.Host
     [Collection("WinForms")]
     public class FrameTests
     {
-        // B8: the frame prints the last comparison in one click, each page drawn into a PNG file:
+        // The frame prints the last comparison in one click, each page drawn into a PNG file:
         // two files whose root menu "Display" holds the contrast itself.
         [Fact]
-        public void B8_PrintsTheLastComparisonIntoPngPages()
+        public void PrintsTheLastComparisonIntoPngPages()
         {
             using (Screen screen = new Screen())
             {
@@ -44,10 +44,10 @@ namespace Dtm.Tests.Host
             }
         }
 
-        // B3: the device is lost while its dataset is read: the comparison is aborted with a
+        // The device is lost while its dataset is read: the comparison is aborted with a
         // message and the screen returns to Idle without a result.
         [Fact]
-        public void B3_ConnectionLossAbortsTheOnlineRead()
+        public void ConnectionLossAbortsTheOnlineRead()
         {
             using (Screen screen = new Screen())
             {

@@ -12,7 +12,7 @@ namespace Dtm.Tests.DeviceModel.Rules
             return ((OfflineDeviceModelDataset)dataset.DataObjectContainer).Parameters;
         }
 
-        // D2: changing the temperature unit re-runs the rule of the fixed fluid temperature
+        // Changing the temperature unit re-runs the rule of the fixed fluid temperature
         // (unit, edit range restated from -200..450 °C); the locking state makes it read-only.
         [Fact]
         public void RuleFollowsTheParametersItReads()
