@@ -20,7 +20,7 @@ namespace DtmHost
     {
         public Frame(bool enableOffline = true, bool enableOnline = true, bool enableFile = true)
         {
-            // Device model (002) on the device model base, with the communication manager and its device.
+            // Device model on the device model base, with the communication manager and its device.
             Device = new InMemoryCDIDevice();
             DeviceModel = new DeviceModelMainPort(new Dataset(), new DatasetMasterOnlineMenuContainer(),
                 new DatasetParameterContainer(CommonContainerAttrProviders.NoAttribute));
@@ -29,7 +29,7 @@ namespace DtmHost
             Host.Add(new DeviceApplicationModule("t_CommunicationManager", new CommunicationManagerMainPort(Device), new CommunicationQueueManagerPort()));
             Host.Add(new DeviceApplicationModule("t_DtmBusinessObject", null, Messaging, new DataSynchronizationPort()));
 
-            // The comparison's business module (003).
+            // The comparison's business module.
             BoMain.Configuration = BoConfiguration();
             BoMain.ModuleDataset = new Bo.Dataset.ModuleDataset();
             Host.Add(new DeviceApplicationModule("t_DatasetComparisonBO", BoMain, new Bo.Ports.ComparisonSettingsPort(), BoFunctions, BoPrint));
@@ -38,7 +38,7 @@ namespace DtmHost
             FunctionManager.RegisterFunction("StartCompare", BoFunctions);
             Host.Add(new DeviceApplicationModule("t_FunctionManager", null, FunctionManager));
 
-            // The comparison's screen (001), added last: it activates last.
+            // The comparison's screen, added last: it activates last.
             GuiMain.Configuration["EnableOffline"] = enableOffline.ToString();
             GuiMain.Configuration["EnableOnline"] = enableOnline.ToString();
             GuiMain.Configuration["EnableFile"] = enableFile.ToString();

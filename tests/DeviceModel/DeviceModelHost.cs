@@ -15,7 +15,7 @@ namespace Dtm.Tests.DeviceModel
     using ZenbeFen.Components.CoDIA.DeviceModel;
 
     /// <summary>
-    /// The device model module as the host creates it: 002's Dataset and ports with the base
+    /// The device model module as the host creates it: the device model's Dataset and ports with the base
     /// ports, the communication manager with its in-memory device, the business object's data
     /// synchronization and messaging, and the given modules (e.g. the comparison BO); Read/Write
     /// go through a port's data access service.

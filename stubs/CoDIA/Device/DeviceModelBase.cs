@@ -170,7 +170,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
     {
         private int nextRequestId;
 
-        /// <param name="offline">The module's dataset (e.g. 002's Dataset).</param>
+        /// <param name="offline">The module's dataset (e.g. the device model's Dataset).</param>
         /// <param name="onlineRoot">The online menu container; onlineParameters is added to it as "Parameters" when it has none.</param>
         public DeviceModelMainPort(DataObjectDataset offline, DataObjectContainerBase onlineRoot, DataObjectContainerBase onlineParameters)
         {
@@ -351,7 +351,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
     }
 
     /// <summary>
-    /// Base of the device model's communication port (002's FDAPort): it takes the communication
+    /// Base of the device model's communication port (the device model's FDAPort): it takes the communication
     /// manager's transaction service (port alias "ExtendedCommunication"), serves the online
     /// dataset and passes transactions on, and runs the online port sequences when the device
     /// connects and disconnects.

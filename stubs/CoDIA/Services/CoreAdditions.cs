@@ -1,4 +1,4 @@
-// Stand-in additions to the CoDIA core types: members 003 calls that the common core lacks.
+// Stand-in additions to the CoDIA core types: members the business module calls that the common core lacks.
 namespace CoDIA.BasicDataTypes
 {
     using CoDIA.Services.Application.DataAccess.DataAccessService;
@@ -52,7 +52,7 @@ namespace CoDIA.Services.Application.DataAccess.DataAccessService
 
     public partial class ReadResponseData
     {
-        /// <summary>A read value is a data container of the block transfer too (003 casts it so).</summary>
+        /// <summary>A read value is a data container of the block transfer too (the business module casts it so).</summary>
         public static explicit operator DataContainer(ReadResponseData data)
         {
             return data == null ? null : new DataContainer(data.ClientReference, data.Value, data.Flags);
