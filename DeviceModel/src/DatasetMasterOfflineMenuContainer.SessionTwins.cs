@@ -3,8 +3,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 
     /// <summary>
-    /// The offline master menus that DataSet_Master_Offline.ECI.cs declares take the same page
-    /// attributes as their session twins in DatasetSessionOfflineMenuContainer.cs.
+    /// The offline master menus that DatasetMasterOfflineMenuContainer.MenuObjects.cs declares take
+    /// the same page attributes as their session twins in DatasetSessionOfflineMenuContainer.cs.
     /// </summary>
     public partial class DatasetMasterOfflineMenuContainer
     {

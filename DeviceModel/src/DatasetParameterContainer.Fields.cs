@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public partial class DatasetParameterContainer
     {
-        // attributes in DatasetParameterContainer.2.cs
+        // attributes in DatasetParameterContainer.DiagListItem4-5.cs
         public EDDEnumerated32DataObject Check_DiagListItem4Union_Local;
         public EDDEnumerated32DataObject Check_DiagListItem4Union_Local_MI;
         public EDDEnumerated32DataObject Check_DiagListItem5Union_Local;
@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem5Union_Local;
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem5Union_Local_MI;
 
-        // attributes in DatasetParameterContainer.Partial.2.cs
+        // attributes in DatasetParameterContainer.HBTR_Record1-2.cs
         public EDDFloatDataObject HBTR_DSCTemperaturePT2_2;
         public EDDFloatDataObject HBTR_ElectronicTemperatureActual_1;
         public EDDFloatDataObject HBTR_FlowVelocityActual_1;
@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject HBTR_VerificationTempMeasResult_2;
         public EDDFloatDataObject HBTR_VolumeFlowActual_1;
 
-        // attributes in DatasetParameterContainer.3.cs
+        // attributes in DatasetParameterContainer.General_AIPNI_Instance1.cs
         public EDDFloatDataObject AIPNI_Damping_1;
         public EDDStringASCIIDataObject AIPNI_IMTagFunction_1;
         public EDDEnumerated8DataObject AIPNI_OutStatusEnumGoUnBa_1;
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject OfflineConfiguration_SelectionOk_Local;
         public EDDEnumerated16DataObject SerienNrParameter;
 
-        // attributes in DatasetParameterContainer.4.cs
+        // attributes in DatasetParameterContainer.AIPNI_Instance1-2.cs
         public EDDFloatDataObject AIPNI_Damping_2;
         public EDDStringASCIIDataObject AIPNI_IMTagFunction_2;
         public EDDEnumerated8DataObject AIPNI_OutStatusEnumGoUnBa_2;
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDU8DataObject AIPNI_SimulateEnabled_2;
         public EDDU8DataObject AIPNI_SimulateStatus_2;
 
-        // attributes in DatasetParameterContainer.5.cs
+        // attributes in DatasetParameterContainer.AIPNI_Instance4_AOPNI_Instance1.cs
         public EDDFloatDataObject AIPNI_Damping_4;
         public EDDStringASCIIDataObject AIPNI_IMTagFunction_4;
         public EDDEnumerated32DataObject AIPNI_InputSelector_4;
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDU8DataObject AOPNI_ProcessValueStatus_1;
         public EDDEnumerated8DataObject AOPNI_TargetMode_1;
 
-        // attributes in DatasetParameterContainer.6.cs
+        // attributes in DatasetParameterContainer.AOPNI_Instance1-2.cs
         public EDDEnumerated8DataObject AOPNI_FailSafeMode_2;
         public EDDFloatDataObject AOPNI_FailSafeTime_1;
         public EDDStringASCIIDataObject AOPNI_IMTagFunction_1;
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject AOPNI_ProcessValueValue_1;
         public EDDEnumerated8DataObject AOPNI_TargetMode_2;
 
-        // attributes in DatasetParameterContainer.7.cs
+        // attributes in DatasetParameterContainer.AOPNI_Instance2-3.cs
         public EDDEnumerated8DataObject AOPNI_FailSafeMode_3;
         public EDDFloatDataObject AOPNI_FailSafeTime_2;
         public EDDStringASCIIDataObject AOPNI_IMTagFunction_2;
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDU8DataObject AOPNI_ProcessValueStatus_3;
         public EDDEnumerated8DataObject AOPNI_TargetMode_3;
 
-        // attributes in DatasetParameterContainer.8.cs
+        // attributes in DatasetParameterContainer.AOPNI_Instance3_BI8PNI_BO8PNI.cs
         public EDDFloatDataObject AOPNI_FailSafeTime_3;
         public EDDStringASCIIDataObject AOPNI_IMTagFunction_3;
         public EDDEnumerated8DataObject AOPNI_ProcessValueOutStatusEnum_3;
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDU8DataObject BI8PNI_SimulateEnabled_2;
         public EDDFloatDataObject BO8PNI_FailSafeTime_1;
 
-        // attributes in DatasetParameterContainer.9.cs
+        // attributes in DatasetParameterContainer.BO8PNI_BDT_CDIIP.cs
         public EDDStringASCIIDataObject BDT_CfgReadWrite_1;
         public EDDStringASCIIDataObject BDT_DataTransferred_1;
         public EDDStringASCIIDataObject BDT_Data_1;
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDStringASCIIDataObject CDIIP_DeviceStandardGateway_1;
         public EDDEnumerated16DataObject CDIIP_PhysicalTransmitAmplitude_1;
 
-        // attributes in DatasetParameterContainer.10.cs
+        // attributes in DatasetParameterContainer.CDIIP_Dev.cs
         public EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1;
         public EDDStringASCIIDataObject CDIIP_DeviceIPAddress_1;
         public EDDStringASCIIDataObject CDIIP_DeviceSubnetMask_1;
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDU16DataObject Dev_ConfigChangedCounter_1;
         public EDDStringASCIIDataObject Dev_PlantSection_1;
 
-        // attributes in DatasetParameterContainer.11.cs
+        // attributes in DatasetParameterContainer.Dev.cs
         public EDDFloatDataObject Dev_CalFactorSelectedEntry_1;
         public EDDU32DataObject Dev_CalHistoryCounter_1;
         public EDDU8DataObject Dev_CalHistoryEntryNum_1;
@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated32DataObject Dev_FlowSensorType_1;
         public EDDU8DataObject Dev_Progress_1;
 
-        // attributes in DatasetParameterContainer.12.cs
+        // attributes in DatasetParameterContainer.Dev_DISP.cs
         public EDDFloatDataObject DISP_AlternatingTime_1;
         public EDDFloatDataObject DISP_Contrast_1;
         public EDDEnumerated16DataObject DISP_DecimalPlaces01_1;
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject Dev_MapCalFactor_1;
         public EDDEnumerated16DataObject Dev_ResetAllTotalizers_1;
 
-        // attributes in DatasetParameterContainer.13.cs
+        // attributes in DatasetParameterContainer.DISP.cs
         public EDDEnumerated16DataObject DISP_BackLight_1;
         public EDDFloatDataObject DISP_DampingTime_1;
         public EDDEnumerated16DataObject DISP_DecimalPlaces02_1;
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject DISP_MainMeasDesignation_1;
         public EDDEnumerated16DataObject DISP_MainMeasFormat_1;
 
-        // attributes in DatasetParameterContainer.14.cs
+        // attributes in DatasetParameterContainer.DISP_FLOW.cs
         public EDDStringASCIIDataObject DISP_FreeText_1;
         public EDDEnumerated16DataObject DISP_Language_1;
         public EDDFloatDataObject FLOW_EnergyFlow_1;
@@ -207,7 +207,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDU8DataObject FLOW_ReynoldsNumberStatus_1;
         public EDDFloatDataObject FLOW_Temperature_1;
 
-        // attributes in DatasetParameterContainer.15.cs
+        // attributes in DatasetParameterContainer.FLOW.cs
         public EDDFloatDataObject FLOW_CalcSaturatedSteamPressure_1;
         public EDDU8DataObject FLOW_CorrVolumeFlowStatus_1;
         public EDDFloatDataObject FLOW_CorrVolumeFlow_1;
@@ -222,7 +222,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject FLOW_SteamQuality_1;
         public EDDFloatDataObject FLOW_VolumeFlow_1;
 
-        // attributes in DatasetParameterContainer.16.cs
+        // attributes in DatasetParameterContainer.FLOW_HBTR_Record1.cs
         public EDDFloatDataObject FLOW_FlowDampingTime_1;
         public EDDU8DataObject FLOW_FlowVelocityStatus_1;
         public EDDFloatDataObject FLOW_HeatFlowDifference_1;
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject HBTR_VerificationPSensorResult_1;
         public EDDEnumerated16DataObject HBTR_VerificationTempMeasResult_1;
 
-        // attributes in DatasetParameterContainer.17.cs
+        // attributes in DatasetParameterContainer.HBTR_Record2-3.cs
         public EDDFloatDataObject HBTR_DSCTemperaturePT2_3;
         public EDDFloatDataObject HBTR_ElectronicTemperatureActual_2;
         public EDDFloatDataObject HBTR_FlowVelocityActual_2;
@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject HBTR_VerificationTempMeasResult_3;
         public EDDFloatDataObject HBTR_VolumeFlowActual_2;
 
-        // attributes in DatasetParameterContainer.18.cs
+        // attributes in DatasetParameterContainer.HBTR_Record3.cs
         public EDDFloatDataObject HBTR_Amplitude_3;
         public EDDFloatDataObject HBTR_DSCTemperaturePT1_3;
         public EDDFloatDataObject HBTR_Frequency_3;
@@ -276,7 +276,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject HBTR_VerificationSupplyVoltageResult_3;
         public EDDEnumerated16DataObject HBTR_VerificationSystemCondResult_3;
 
-        // attributes in DatasetParameterContainer.19.cs
+        // attributes in DatasetParameterContainer.HBTR_Record3-4.cs
         public EDDFloatDataObject HBTR_DSCTemperaturePT2_4;
         public EDDFloatDataObject HBTR_ElectronicTemperatureActual_3;
         public EDDFloatDataObject HBTR_FlowVelocityActual_3;
@@ -295,7 +295,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject HBTR_VerificationTempMeasResult_4;
         public EDDFloatDataObject HBTR_VolumeFlowActual_3;
 
-        // attributes in DatasetParameterContainer.20.cs
+        // attributes in DatasetParameterContainer.HBTR_Record4.cs
         public EDDFloatDataObject HBTR_Amplitude_4;
         public EDDFloatDataObject HBTR_DSCTemperaturePT1_4;
         public EDDFloatDataObject HBTR_Frequency_4;
@@ -314,7 +314,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject HBTR_VerificationSupplyVoltageResult_4;
         public EDDEnumerated16DataObject HBTR_VerificationSystemCondResult_4;
 
-        // attributes in DatasetParameterContainer.21.cs
+        // attributes in DatasetParameterContainer.HBTR_Record4-5.cs
         public EDDFloatDataObject HBTR_DSCTemperaturePT2_5;
         public EDDFloatDataObject HBTR_ElectronicTemperatureActual_4;
         public EDDFloatDataObject HBTR_FlowVelocityActual_4;
@@ -333,7 +333,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject HBTR_VerificationTempMeasResult_5;
         public EDDFloatDataObject HBTR_VolumeFlowActual_4;
 
-        // attributes in DatasetParameterContainer.22.cs
+        // attributes in DatasetParameterContainer.HBTR_Record5.cs
         public EDDFloatDataObject HBTR_Amplitude_5;
         public EDDFloatDataObject HBTR_DSCTemperaturePT1_5;
         public EDDFloatDataObject HBTR_Frequency_5;
@@ -352,7 +352,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject HBTR_VerificationSupplyVoltageResult_5;
         public EDDEnumerated16DataObject HBTR_VerificationSystemCondResult_5;
 
-        // attributes in DatasetParameterContainer.23.cs
+        // attributes in DatasetParameterContainer.HBTR_Record5-6.cs
         public EDDFloatDataObject HBTR_DSCTemperaturePT2_6;
         public EDDFloatDataObject HBTR_ElectronicTemperatureActual_5;
         public EDDFloatDataObject HBTR_FlowVelocityActual_5;
@@ -371,7 +371,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject HBTR_VerificationTempMeasResult_6;
         public EDDFloatDataObject HBTR_VolumeFlowActual_5;
 
-        // attributes in DatasetParameterContainer.24.cs
+        // attributes in DatasetParameterContainer.HBTR_Record6.cs
         public EDDFloatDataObject HBTR_Amplitude_6;
         public EDDFloatDataObject HBTR_DSCTemperaturePT1_6;
         public EDDFloatDataObject HBTR_Frequency_6;
@@ -390,7 +390,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject HBTR_VerificationSupplyVoltageResult_6;
         public EDDEnumerated16DataObject HBTR_VerificationSystemCondResult_6;
 
-        // attributes in DatasetParameterContainer.25.cs
+        // attributes in DatasetParameterContainer.HBTR_Record6-7.cs
         public EDDFloatDataObject HBTR_DSCTemperaturePT2_7;
         public EDDFloatDataObject HBTR_ElectronicTemperatureActual_6;
         public EDDFloatDataObject HBTR_FlowVelocityActual_6;
@@ -409,7 +409,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject HBTR_VerificationTempMeasResult_7;
         public EDDFloatDataObject HBTR_VolumeFlowActual_6;
 
-        // attributes in DatasetParameterContainer.26.cs
+        // attributes in DatasetParameterContainer.HBTR_Record7.cs
         public EDDFloatDataObject HBTR_Amplitude_7;
         public EDDFloatDataObject HBTR_DSCTemperaturePT1_7;
         public EDDFloatDataObject HBTR_Frequency_7;
@@ -428,7 +428,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject HBTR_VerificationSupplyVoltageResult_7;
         public EDDEnumerated16DataObject HBTR_VerificationSystemCondResult_7;
 
-        // attributes in DatasetParameterContainer.27.cs
+        // attributes in DatasetParameterContainer.HBTR_Record7-8.cs
         public EDDFloatDataObject HBTR_DSCTemperaturePT2_8;
         public EDDFloatDataObject HBTR_ElectronicTemperatureActual_7;
         public EDDFloatDataObject HBTR_FlowVelocityActual_7;
@@ -447,7 +447,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject HBTR_VerificationTempMeasResult_8;
         public EDDFloatDataObject HBTR_VolumeFlowActual_7;
 
-        // attributes in DatasetParameterContainer.28.cs
+        // attributes in DatasetParameterContainer.HBTR_Record8.cs
         public EDDFloatDataObject HBTR_Amplitude_8;
         public EDDFloatDataObject HBTR_DSCTemperaturePT1_8;
         public EDDFloatDataObject HBTR_Frequency_8;
@@ -466,7 +466,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject HBTR_VerificationSupplyVoltageResult_8;
         public EDDEnumerated16DataObject HBTR_VerificationSystemCondResult_8;
 
-        // attributes in DatasetParameterContainer.29.cs
+        // attributes in DatasetParameterContainer.HBTR_Record8_HBT.cs
         public EDDFloatDataObject HBTR_ElectronicTemperatureActual_8;
         public EDDFloatDataObject HBTR_FlowVelocityActual_8;
         public EDDFloatDataObject HBTR_FrequencyReferenceDrift_8;
@@ -481,7 +481,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject HBT_VerificationSensElectronicResult_1;
         public EDDEnumerated16DataObject HBT_VerificationStatus_1;
 
-        // attributes in DatasetParameterContainer.30.cs
+        // attributes in DatasetParameterContainer.HBT_IC_MDI_Module1.cs
         public EDDEnumerated16DataObject HBT_PerformVerification_1;
         public EDDU16DataObject HBT_VerificationCounter_1;
         public EDDStringASCIIDataObject HBT_VerificationDateTime_1;
@@ -496,7 +496,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDU16DataObject MDI_ModuleID_1;
         public EDDStringASCIIDataObject MDI_ModuleSerialNumber_1;
 
-        // attributes in DatasetParameterContainer.31.cs
+        // attributes in DatasetParameterContainer.MDI_Module3-4.cs
         public EDDU32DataObject MDI_ModuleBootloaderRevision_3;
         public EDDU32DataObject MDI_ModuleBootloaderRevision_4;
         public EDDU16DataObject MDI_ModuleFirmwareBuildNumber_3;
@@ -510,7 +510,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDStringASCIIDataObject MDI_ModuleName_4;
         public EDDStringASCIIDataObject MDI_ModuleSerialNumber_4;
 
-        // attributes in DatasetParameterContainer.32.cs
+        // attributes in DatasetParameterContainer.MDI_Module4_PHYPNI.cs
         public EDDStringASCIIDataObject MDI_ModuleHardwareRevision_4;
         public EDDStringASCIIDataObject PHYPNI_DeviceType_1;
         public EDDStringASCIIDataObject PHYPNI_HardwareRev_1;
@@ -527,7 +527,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDStringOctetDataObject PHYPNI_LinkNE107Common_1;
         public EDDEnumerated8DataObject PHYPNI_UpdateEventMode_1;
 
-        // attributes in DatasetParameterContainer.33.cs
+        // attributes in DatasetParameterContainer.PHYPNI_PNIO.cs
         public EDDU16DataObject PHYPNI_AlarmDelay_1;
         public EDDU16DataObject PHYPNI_BlkProfileRev_1;
         public EDDStringASCIIDataObject PHYPNI_IMTagLocation_1;
@@ -542,7 +542,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDStringASCIIDataObject PNIO_IocMACAddressSRBackupAR_1;
         public EDDStringASCIIDataObject PNIO_NameOfStationShort_1;
 
-        // attributes in DatasetParameterContainer.34.cs
+        // attributes in DatasetParameterContainer.PNIO_STD.cs
         public EDDStringASCIIDataObject PNIO_DeviceType_1;
         public EDDStringASCIIDataObject PNIO_IM1TagFunction_1;
         public EDDStringASCIIDataObject PNIO_IM3Descriptor_1;
@@ -559,7 +559,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDU32DataObject STD_LicenseCode_1;
         public EDDEnumerated16DataObject STD_UDLOperationCode_1;
 
-        // attributes in DatasetParameterContainer.35.cs
+        // attributes in DatasetParameterContainer.STD.cs
         public EDDBitEnumerated16DataObject STD_ChangeLoginPasswordState_1;
         public EDDU8DataObject STD_CustomizedData_1;
         public EDDStringASCIIDataObject STD_ENPDeviceOrderCodeAPS1_1;
@@ -570,7 +570,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject STD_ResetLevel_1;
         public EDDBitEnumerated16DataObject STD_UDLFeature_1;
 
-        // attributes in DatasetParameterContainer.36.cs
+        // attributes in DatasetParameterContainer.SPV_A-S.cs
         public EDDFloatDataObject SPV_AlarmDelay_1;
         public EDDU32DataObject SPV_DiagnoseListeItemsNeedUpdate_1;
         public EDDEnumerated16DataObject SPV_EventClassDSCSensorResonance_1;
@@ -579,7 +579,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject SPV_EventClassVPATempSensorError_1;
         public EDDEnumerated16DataObject SPV_SimulationFailsafeMode_1;
 
-        // attributes in DatasetParameterContainer.37.cs
+        // attributes in DatasetParameterContainer.SPV_D-V.cs
         public EDDEnumerated16DataObject SPV_EventClassDrynessFractionLimit_1;
         public EDDEnumerated16DataObject SPV_EventClassEnteringSuperSteam_1;
         public EDDEnumerated16DataObject SPV_EventClassOutOfPTCurve_1;
@@ -589,17 +589,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated32DataObject SPV_SimulateDiagCode_1;
         public EDDU8DataObject SPV_Version_1;
 
-        // attributes in DatasetParameterContainer.38.cs
+        // attributes in DatasetParameterContainer.SPV_SU.cs
         public EDDStringASCIIDataObject SPV_OperationHours_1;
 
-        // attributes in DatasetParameterContainer.39.cs
+        // attributes in DatasetParameterContainer.SU_C-T.cs
         public EDDEnumerated16DataObject SU_CorrVolumeFlow_1_Local;
         public EDDEnumerated16DataObject SU_Density_1_Local;
         public EDDEnumerated16DataObject SU_MassFlow_1_Local;
         public EDDEnumerated16DataObject SU_SpecificEnthalpy_1_Local;
         public EDDEnumerated16DataObject SU_Temperature_1_Local;
 
-        // attributes in DatasetParameterContainer.40.cs
+        // attributes in DatasetParameterContainer.SU_C-V.cs
         public EDDEnumerated16DataObject SU_CalorificValue_1_Local;
         public EDDEnumerated16DataObject SU_CorrVolume_1;
         public EDDEnumerated16DataObject SU_Energy_1;
@@ -608,7 +608,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject SU_SpecificHeatCapacity_1_Local;
         public EDDEnumerated16DataObject SU_VolumeFlow_1_Local;
 
-        // attributes in DatasetParameterContainer.41.cs
+        // attributes in DatasetParameterContainer.SU_TOTPNI_Instance1.cs
         public EDDEnumerated16DataObject SU_CalorificValueMass_1;
         public EDDEnumerated16DataObject SU_CalorificValueMass_1_Local;
         public EDDEnumerated16DataObject SU_DynamicViscosity_1_Local;
@@ -620,7 +620,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated8DataObject TOTPNI_FailSafeMode_1;
         public EDDFloatDataObject TOTPNI_PresetQuantity_1;
 
-        // attributes in DatasetParameterContainer.42.cs
+        // attributes in DatasetParameterContainer.TOTPNI_Instance1-2.cs
         public EDDEnumerated8DataObject TOTPNI_FailSafeMode_2;
         public EDDStringASCIIDataObject TOTPNI_IMTagFunction_1;
         public EDDStringASCIIDataObject TOTPNI_IMTagFunction_2;
@@ -636,7 +636,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject TOTPNI_Unit_1;
         public EDDEnumerated16DataObject TOTPNI_Unit_1_Local;
 
-        // attributes in DatasetParameterContainer.43.cs
+        // attributes in DatasetParameterContainer.TOTPNI_Instance2-3.cs
         public EDDEnumerated8DataObject TOTPNI_FailSafeMode_3;
         public EDDStringASCIIDataObject TOTPNI_IMTagFunction_3;
         public EDDEnumerated8DataObject TOTPNI_InputSelector_3;
@@ -652,7 +652,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject TOTPNI_Unit_2;
         public EDDEnumerated16DataObject TOTPNI_Unit_2_Local;
 
-        // attributes in DatasetParameterContainer.44.cs
+        // attributes in DatasetParameterContainer.TOTPNI_Instance3_TRFPNI_HB.cs
         public EDDEnumerated16DataObject HB_Control_1;
         public EDDU16DataObject HB_Delay_1;
         public EDDEnumerated16DataObject HB_InputSelector1_1;
@@ -668,7 +668,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDStringOctetDataObject TRFPNI_LinkNE107Vortex_1;
         public EDDFloatDataObject TRFPNI_LowFlowCutOff_1;
 
-        // attributes in DatasetParameterContainer.45.cs
+        // attributes in DatasetParameterContainer.HB_VTX.cs
         public EDDEnumerated16DataObject HB_InputSelector2_1;
         public EDDEnumerated16DataObject HB_InputSelector3_1;
         public EDDEnumerated16DataObject HB_InputSelector4_1;
@@ -684,7 +684,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject VTX_ReferenceZFactor_1;
         public EDDFloatDataObject VTX_TemperatureRefPT1_1;
 
-        // attributes in DatasetParameterContainer.46.cs
+        // attributes in DatasetParameterContainer.VTX_A-V.cs
         public EDDFloatDataObject VTX_AmbientPressure_1;
         public EDDEnumerated16DataObject VTX_CalorificValueType_1;
         public EDDStringASCIIDataObject VTX_DSCSerialNumber_1;
@@ -697,7 +697,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDStringASCIIDataObject VTX_PSensorSerialNumber_1;
         public EDDFloatDataObject VTX_VPATempMin_1;
 
-        // attributes in DatasetParameterContainer.47.cs
+        // attributes in DatasetParameterContainer.VTX_D-S.cs
         public EDDFloatDataObject VTX_DSCTemp1Min_1;
         public EDDFloatDataObject VTX_DSCTemp2Max_1;
         public EDDFloatDataObject VTX_ElectronicsTemperature_1;
@@ -710,7 +710,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject VTX_RefCapacityLimMin_1;
         public EDDEnumerated16DataObject VTX_SingleGasSelector_1;
 
-        // attributes in DatasetParameterContainer.48.cs
+        // attributes in DatasetParameterContainer.VTX_D-T.cs
         public EDDFloatDataObject VTX_DSCLeakageC0_1;
         public EDDFloatDataObject VTX_Enthalpy_1;
         public EDDFloatDataObject VTX_FixDensity_1;
@@ -724,7 +724,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject VTX_SaturationTemperature_1;
         public EDDFloatDataObject VTX_TemperatureRefPT2_1;
 
-        // attributes in DatasetParameterContainer.49.cs
+        // attributes in DatasetParameterContainer.VTX_F-S.cs
         public EDDFloatDataObject VTX_FixCalorificValue_1;
         public EDDFloatDataObject VTX_FixZFactor_1;
         public EDDFloatDataObject VTX_GapCapacityDeltaMax_1;
@@ -738,7 +738,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject VTX_ResetMinMaxRecords_1;
         public EDDFloatDataObject VTX_SteamQualityLimit_1;
 
-        // attributes in DatasetParameterContainer.50.cs
+        // attributes in DatasetParameterContainer.VTX_G-S.cs
         public EDDFloatDataObject VTX_GapCapacityDeltaLimMax_1;
         public EDDFloatDataObject VTX_GapCapacityLimMin_1;
         public EDDEnumerated16DataObject VTX_InletConfig_1;
@@ -751,7 +751,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject VTX_ReferenceTemperature_1;
         public EDDEnumerated16DataObject VTX_SensorEmergencyMode_1;
 
-        // attributes in DatasetParameterContainer.51.cs
+        // attributes in DatasetParameterContainer.VTX_C-S.cs
         public EDDFloatDataObject VTX_CalibrationFactor_1;
         public EDDEnumerated16DataObject VTX_DSCAdjustment_1;
         public EDDBitEnumerated32DataObject VTX_DSPMode_1;
@@ -764,7 +764,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject VTX_Pressure_1;
         public EDDFloatDataObject VTX_SuperheatingLevel_1;
 
-        // attributes in DatasetParameterContainer.52.cs
+        // attributes in DatasetParameterContainer.VTX_E-V.cs
         public EDDFloatDataObject VTX_FixViscosityGas_1;
         public EDDFloatDataObject VTX_GapCapacityMax_1;
         public EDDFloatDataObject VTX_MolPercentAr_1;
@@ -775,7 +775,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject VTX_ReferencePressure_1;
         public EDDFloatDataObject VTX_TemperaturePSensor_1;
 
-        // attributes in DatasetParameterContainer.53.cs
+        // attributes in DatasetParameterContainer.VTX_D-VPATempMax.cs
         public EDDStringASCIIDataObject VTX_DSCID_1;
         public EDDFloatDataObject VTX_DSCTemperaturePT1_1;
         public EDDFloatDataObject VTX_InnerDiameter_1;
@@ -789,7 +789,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject VTX_SensorDiameter_1;
         public EDDFloatDataObject VTX_VPATempMax_1;
 
-        // attributes in DatasetParameterContainer.54.cs
+        // attributes in DatasetParameterContainer.VTX_D-VortexMinFlowCoeff.cs
         public EDDFloatDataObject VTX_DSCTemp1Max_1;
         public EDDFloatDataObject VTX_FixViscosityLiquid_1;
         public EDDFloatDataObject VTX_FreqRefDriftLimMin_1;
@@ -804,7 +804,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject VTX_SteamQualitySelector_1;
         public EDDFloatDataObject VTX_VortexMinFlowCoeff_1;
 
-        // attributes in DatasetParameterContainer.55.cs
+        // attributes in DatasetParameterContainer.VTX_E-T.cs
         public EDDFloatDataObject VTX_ExternalPressureMax_1;
         public EDDFloatDataObject VTX_GapCapacityDeltaMin_1;
         public EDDFloatDataObject VTX_GapCapacityDelta_1;
@@ -818,7 +818,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject VTX_ReferenceGrossCalorificValue_1;
         public EDDFloatDataObject VTX_TurnDown_1;
 
-        // attributes in DatasetParameterContainer.56.cs
+        // attributes in DatasetParameterContainer.VTX_D-VortexFrequencyMax.cs
         public EDDFloatDataObject VTX_DSCTemperaturePT2_1;
         public EDDFloatDataObject VTX_Density_1;
         public EDDFloatDataObject VTX_GapCapacityDeltaLimMin_1;
@@ -832,10 +832,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject VTX_VPATemperature_1;
         public EDDFloatDataObject VTX_VortexFrequencyMax_1;
 
-        // attributes in DatasetParameterContainer.57.cs
+        // attributes in DatasetParameterContainer.cs
         public EDDU16DataObject MaxCountPrintableMenuParameter;
 
-        // attributes in DatasetParameterContainer-1.132.0.162.cs
+        // attributes in DatasetParameterContainer.VTX_A-S.cs
         public EDDFloatDataObject VTX_Amplitude_1;
         public EDDFloatDataObject VTX_DSCTemp2Min_1;
         public EDDFloatDataObject VTX_Fix2ndFluidTemperature_1;
@@ -845,7 +845,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject VTX_SaturatedSteamCalcMode_1;
         public EDDFloatDataObject VTX_SpecificHeatCapacity_1;
 
-        // attributes in DatasetParameterContainer.Attrs.cs
+        // attributes in DatasetParameterContainer.HBTR_Record2.cs
         public EDDFloatDataObject HBTR_Amplitude_2;
         public EDDFloatDataObject HBTR_DSCTemperaturePT1_2;
         public EDDFloatDataObject HBTR_Frequency_2;
@@ -864,7 +864,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject HBTR_VerificationSupplyVoltageResult_2;
         public EDDEnumerated16DataObject HBTR_VerificationSystemCondResult_2;
 
-        // attributes in DatasetParameterContainer.Designer.cs
+        // attributes in DatasetParameterContainer.AIPNI_Instance3-4.cs
         public EDDFloatDataObject AIPNI_Damping_3;
         public EDDStringASCIIDataObject AIPNI_IMTagFunction_3;
         public EDDEnumerated32DataObject AIPNI_InputSelector_3;
@@ -875,7 +875,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDU8DataObject AIPNI_SimulateEnabled_3;
         public EDDU8DataObject AIPNI_SimulateStatus_3;
 
-        // attributes in DatasetParameterContainer.Generated.cs
+        // attributes in DatasetParameterContainer.DiagListItem1-2.cs
         public EDDEnumerated32DataObject Check_DiagListItem1Union_Local;
         public EDDEnumerated32DataObject Check_DiagListItem1Union_Local_MI;
         public EDDEnumerated32DataObject Check_DiagListItem2Union_Local;
@@ -893,7 +893,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem1Union_Local;
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem1Union_Local_MI;
 
-        // attributes in DatasetParameterContainer.Partial.cs
+        // attributes in DatasetParameterContainer.HBTR_Record1.cs
         public EDDFloatDataObject HBTR_Amplitude_1;
         public EDDFloatDataObject HBTR_DSCTemperaturePT1_1;
         public EDDFloatDataObject HBTR_Frequency_1;
@@ -912,7 +912,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject HBTR_VerificationSupplyVoltageResult_1;
         public EDDEnumerated16DataObject HBTR_VerificationSystemCondResult_1;
 
-        // attributes in DatasetParameterContainer.Schema.cs
+        // attributes in DatasetParameterContainer.SPV_C-O.cs
         public EDDU16DataObject SPV_CurrentEventId_1;
         public EDDStringASCIIDataObject SPV_CurrentTimestamp_1;
         public EDDEnumerated16DataObject SPV_EventClassElecTempLow_1;
@@ -922,7 +922,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated16DataObject SPV_EventClassVelocityLimit_1;
         public EDDStringASCIIDataObject SPV_OperationHoursSinceReset_1;
 
-        // attributes in DatasetParameterContainer.cs
+        // attributes in DatasetParameterContainer.DiagListItem2-4.cs
         public EDDEnumerated32DataObject Check_DiagListItem3Union_Local;
         public EDDEnumerated32DataObject Check_DiagListItem3Union_Local_MI;
         public EDDEnumerated32DataObject Failure_DiagListItem3Union_Local;
@@ -941,7 +941,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem3Union_Local;
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem3Union_Local_MI;
 
-        // attributes in DatasetParameterContainer.g.cs
+        // attributes in DatasetParameterContainer.VTX_D-Z.cs
         public EDDEnumerated16DataObject VTX_DeltaHeatCalculation_1;
         public EDDEnumerated16DataObject VTX_FluidSelectorSteam_1;
         public EDDFloatDataObject VTX_GapCapacityLimMax_1;
@@ -951,7 +951,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDFloatDataObject VTX_VortexFrequency_1;
         public EDDFloatDataObject VTX_ZFactor_1;
 
-        // attributes in Dataset_Parameter_Container.Generated.cs
+        // attributes in DatasetParameterContainer.SPV_D-S.cs
         public EDDEnumerated16DataObject SPV_EventClassFluidTempLow_1;
         public EDDEnumerated16DataObject SPV_EventClassLimitSuperheatedSteam_1;
         public EDDEnumerated16DataObject SPV_EventClassNoSteam_1;
@@ -962,7 +962,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDStringASCIIDataObject SPV_PreviousTimestamp_1;
         public EDDU32DataObject SPV_SimulationEvent_1;
 
-        // attributes in DeviceModel.designerx.cs
+        // attributes in DatasetParameterContainer.MDI_Module1-3.cs
         public EDDU32DataObject MDI_ModuleBootloaderRevision_1;
         public EDDU32DataObject MDI_ModuleBootloaderRevision_2;
         public EDDU16DataObject MDI_ModuleFirmwareBuildNumber_2;

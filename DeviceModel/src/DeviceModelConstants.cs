@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
-    /// User levels of the UserLevel attributes in DatasetParameterContainer.10.cs, numbered as
+    /// User levels of the UserLevel attributes in DatasetParameterContainer.CDIIP_Dev.cs, numbered as
     /// their comments give them: USER (1), MAINTENANCE (2), SERVICE (4).
     /// </summary>
     public enum USER_LEVELS
