@@ -23,7 +23,7 @@ public override void DoCalculate(CalcInfo calcInfo)
 	
 	EDDEnumerated16DataObject _Unit = _arguments[0] as EDDEnumerated16DataObject;
 	EDDEnumerated16DataObject _Process_Medium_Liquid = _arguments[1] as EDDEnumerated16DataObject;
-	EDDEnumerated16DataObject _Mass_Flow_Opt = _arguments[2] as EDDEnumerated16DataObject;
+	EDDEnumerated16DataObject _Medium_Selector = _arguments[2] as EDDEnumerated16DataObject;
 	EDDBitEnumerated16DataObject _DEVICE_VARIABLE_STATUS_6 = _arguments[3] as EDDBitEnumerated16DataObject;
 	EDDBitEnumerated32DataObject _Optional_Modules_1 = _arguments[4] as EDDBitEnumerated32DataObject;
 
@@ -64,16 +64,16 @@ public override void DoCalculate(CalcInfo calcInfo)
 	
 	calcInfo.CheckArgument(_Process_Medium_Liquid);
 	calcInfo.CheckArgument(_Optional_Modules_1);
-	calcInfo.CheckArgument(_Mass_Flow_Opt);
+	calcInfo.CheckArgument(_Medium_Selector);
 	// The outer test passes if the medium is 0x330, or if bit 0x04 of _Optional_Modules_1 is
-	// clear. Otherwise the value is hidden whatever _Mass_Flow_Opt holds.
+	// clear. Otherwise the value is hidden whatever _Medium_Selector holds.
 	if (_Process_Medium_Liquid.Value == 0x330 || (_Optional_Modules_1.Value & 0x04u) != 0x04u)
 	//Process Medium is Liquid or Fluid Density Option is not installed
 	{
-		// Inside that branch the value is shown only when mass flow optimisation equals 0x80BD.
+		// Inside that branch the value is shown only when the medium selector is 0x80BD (liquid).
 		// This is the opposite of the gas rule, so both are never shown from the same
-		// _Mass_Flow_Opt state.
-		if (_Mass_Flow_Opt.Value == 0x80BD) //Enabled
+		// _Medium_Selector state.
+		if (_Medium_Selector.Value == 0x80BD) //Liquid
 		{
 dataObject.IsVisible = true;		
 dataObject.IsPrintable = true;		
@@ -125,7 +125,7 @@ public override void DoCalculate(CalcInfo calcInfo)
 	EDDEnumerated16DataObject _Unit = _arguments[0] as EDDEnumerated16DataObject;
 	EDDEnumerated16DataObject _Process_Medium = _arguments[1] as EDDEnumerated16DataObject;
 	EDDBitEnumerated32DataObject _MGP_MEDIUM = _arguments[2] as EDDBitEnumerated32DataObject;
-	EDDEnumerated16DataObject _Mass_Flow_Optimization = _arguments[3] as EDDEnumerated16DataObject;
+	EDDEnumerated16DataObject _Medium_Selector = _arguments[3] as EDDEnumerated16DataObject;
 	EDDBitEnumerated16DataObject _DEVICE_VARIABLE_STATUS_6 = _arguments[4] as EDDBitEnumerated16DataObject;
 	EDDBitEnumerated32DataObject _Optional_Modules_1 = _arguments[5] as EDDBitEnumerated32DataObject;
 
@@ -165,21 +165,21 @@ public override void DoCalculate(CalcInfo calcInfo)
 	calcInfo.CheckArgument(_Process_Medium);
 	calcInfo.CheckArgument(_MGP_MEDIUM);
 	calcInfo.CheckArgument(_Optional_Modules_1);
-	calcInfo.CheckArgument(_Mass_Flow_Optimization);
-	// The outer test has two ways to pass. The first: module bit 0x04 is set, optimisation is
+	calcInfo.CheckArgument(_Medium_Selector);
+	// The outer test has two ways to pass. The first: module bit 0x04 is set, the medium selector is
 	// 0xB8, and the medium is either 0x32D with _MGP_MEDIUM bit 0x00400000 set, or 0x32E. The
 	// second: module bit 0x04 is clear, whatever the medium.
 	if ((((_Process_Medium.Value == 0x32D && ((_MGP_MEDIUM.Value
 		& 0x00400000u) == 0x00400000u)) //Is a Gas and is a calorific gas mixture
 		|| _Process_Medium.Value == 0x32E) //Is a Vapour
 		&& ((_Optional_Modules_1.Value & 0x04u) == 0x04u
-			&& _Mass_Flow_Optimization.Value == 0xB8))
+			&& _Medium_Selector.Value == 0xB8))
 		|| (_Optional_Modules_1.Value & 0x04u) != 0x04u) //Fluid Density module is not installed
 	{
 		// When the module bit is set, the outer test already required 0xB8, so this check can only
-		// fail when the module is absent. For example, module absent and optimisation 0x80BD gives
+		// fail when the module is absent. For example, module absent and medium selector 0x80BD gives
 		// hidden.
-		if (_Mass_Flow_Optimization.Value != 0x80BD) //Mass Flow Opt is not enabled
+		if (_Medium_Selector.Value != 0x80BD) //Medium is not liquid
 		{
 dataObject.IsVisible = true;		
 dataObject.IsPrintable = true;		
