@@ -921,13 +921,8 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.PrintEngine.XmlPen
           }
         }
 
-        // Left and Right rectangles are kept so that the Fill pass sees the first docked one.
-        ArrayList arrDockedRectangles = new ArrayList(arrChildRectangles);
-
-        // Cleared so that the index of the next pass starts again at the first rectangle of that
-        // pass.
-        arrChildRectangles.Clear();
-
+        // The Right and Fill passes add to the same list and nIndex runs on, so the Fill pass
+        // sees the first docked rectangle at index 0, as when the size was measured.
         ProcessChildLayout(ref gr,
                             ref arrChildRectangles,
                             blocksDockingLeft,
@@ -937,7 +932,6 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.PrintEngine.XmlPen
                             ref rectDrawRegion,
                             defaultDimesions,
                             bAllowAutosize);
-        nIndex = 0;
 
         foreach (BlockFloatingPanel block in blocksDockingRight)
         {
@@ -957,10 +951,6 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.PrintEngine.XmlPen
           }
         }
 
-        arrDockedRectangles.AddRange(arrChildRectangles);
-        arrChildRectangles.Clear();
-        arrChildRectangles.AddRange(arrDockedRectangles);
-
         ProcessChildLayout(ref gr,
                             ref arrChildRectangles,
                             blocksDockingLeft,
@@ -970,8 +960,6 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.PrintEngine.XmlPen
                             ref rectDrawRegion,
                             defaultDimesions,
                             bAllowAutosize);
-
-        nIndex = arrDockedRectangles.Count;
 
         foreach (BlockFloatingPanel block in blocksDockingFill)
         {
