@@ -351,7 +351,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
     }
 
     /// <summary>
-    /// Base of the device model's communication port (the device model's FDAPort): it takes the communication
+    /// Base of the device model's communication port (FDAPort): it takes the communication
     /// manager's transaction service (port alias "ExtendedCommunication"), serves the online
     /// dataset and passes transactions on, and runs the online port sequences when the device
     /// connects and disconnects.
