@@ -1158,9 +1158,9 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
                },
                delegate {
                   #region AddMenuFunction
-                  // The add-function menu is only read after the main menu succeeded. Its items
-                  // are appended below the same root menu.
-                  if (menuAddFct != null && result.IsSuccess())
+                  // The add-function menu is only read after the main menu succeeded with a root
+                  // menu. Its items are appended below that root menu.
+                  if (menuAddFct != null && result.IsSuccess() && dataItemInfos.Length > 0)
                   {
                      localContext = new SequenceContext(context);
                      reader.Sequence_ReadDataset(localContext, new DataObjectReferenceValue(menuAddFct), cmpMasterDataReferences);
@@ -1169,7 +1169,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
                   #endregion AddMenuFunction
                },
                delegate {
-                  if (menuAddFct != null && result.IsSuccess())
+                  if (menuAddFct != null && result.IsSuccess() && dataItemInfos.Length > 0)
                   {
                      result = context.ExecutionResult.Result.ResponseCode;
                      if (result.IsSuccess())
